@@ -1,0 +1,113 @@
+namespace Welririx.WorkManagement
+{
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Add, Update and Delete each run the base internal operation inside its own named transaction
+    /// and commit only on success.
+    /// </summary>
+    [Serializable]
+    public class DataGroupSecurity : DataGroupSecurityBase, IDataGroupSecurity, IDataGroupSecurityBase, IComponentCode, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+    {
+
+        public DataGroupSecurity()
+        {
+        }
+
+        public DataGroupSecurity(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        public override Result Add()
+        {
+            Result success = Result.Success;
+            // The same transaction name must be passed to Begin, Commit and RollBack; changing one
+            // without the others breaks the pairing.
+            success = base.BeginTransaction("A_1064_2195");
+            if (success.IsSuccess)
+            {
+                try
+                {
+                    success = base.AddInternal();
+                    if (success.IsSuccess)
+                    {
+                        success = base.CommitTransaction("A_1064_2195");
+                        return success;
+                    }
+                    // A failed add is not committed; the rollback result is combined with the
+                    // failure so neither is lost.
+                    success = success + base.RollBackTransaction("A_1064_2195");
+                    return success;
+                }
+                catch (Exception exception)
+                {
+                    // If Begin succeeded but the internal call or commit throws, the transaction
+                    // is rolled back and the exception is appended to whatever result was already
+                    // gathered, so the caller sees both.
+                    success = (success + base.RollBackTransaction("A_1064_2195")) + new Result(0x7efL, ResultSeverity.Error, exception);
+                }
+            }
+            return success;
+        }
+
+        public override Result Delete()
+        {
+            Result success = Result.Success;
+            // If the transaction cannot begin, nothing is deleted and the begin failure is
+            // returned as is.
+            success = base.BeginTransaction("D_1064_2195");
+            if (success.IsSuccess)
+            {
+                try
+                {
+                    success = base.DeleteInternal();
+                    if (success.IsSuccess)
+                    {
+                        success = base.CommitTransaction("D_1064_2195");
+                        return success;
+                    }
+                    success = success + base.RollBackTransaction("D_1064_2195");
+                    return success;
+                }
+                catch (Exception exception)
+                {
+                    // Each operation attaches its own error code to a caught exception, so callers
+                    // can tell which one failed.
+                    success = (success + base.RollBackTransaction("D_1064_2195")) + new Result(0x7f1L, ResultSeverity.Error, exception);
+                }
+            }
+            return success;
+        }
+
+        public override Result Update()
+        {
+            Result success = Result.Success;
+            success = base.BeginTransaction("U_1064_2195");
+            if (success.IsSuccess)
+            {
+                try
+                {
+                    // Same shape as Add: commit on success, otherwise roll back and merge both
+                    // results.
+                    success = base.UpdateInternal();
+                    if (success.IsSuccess)
+                    {
+                        success = base.CommitTransaction("U_1064_2195");
+                        return success;
+                    }
+                    success = success + base.RollBackTransaction("U_1064_2195");
+                    return success;
+                }
+                catch (Exception exception)
+                {
+                    success = (success + base.RollBackTransaction("U_1064_2195")) + new Result(0x7f0L, ResultSeverity.Error, exception);
+                }
+            }
+            return success;
+        }
+    }
+}

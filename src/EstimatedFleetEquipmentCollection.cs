@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+
+namespace Welririx.WorkManagement
+{
+	/// <summary>
+	/// Concrete, serializable collection; all column handling comes from the base class.
+	/// </summary>
+	[ Serializable ]
+	public class EstimatedFleetEquipmentCollection : EstimatedFleetEquipmentCollectionBase, IEstimatedFleetEquipmentCollection
+	{
+		public EstimatedFleetEquipmentCollection()
+		{}
+
+		public EstimatedFleetEquipmentCollection(SerializationInfo info, StreamingContext context) : 
+			base( info, context) 
+		{}
+	}
+}

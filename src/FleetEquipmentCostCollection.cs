@@ -1,0 +1,38 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Cursors;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Attributes;
+using Welririx.Core.Utilities;
+using Welririx.Core.Modules;
+using Welririx.WorkManagement.ProcedureCallWrappers;
+using System.Runtime.Serialization;
+
+namespace Welririx.WorkManagement
+{
+    /// <summary>
+    /// A collection of fleet equipment cost components.
+    /// </summary>
+    [Serializable()]
+    public class FleetEquipmentCostCollection : FleetEquipmentCostCollectionBase, IFleetEquipmentCostCollection
+    {
+        /// <summary>
+        /// Initializes an instance of the FleetEquipmentCostCollection class.
+        /// </summary>
+        public FleetEquipmentCostCollection()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Initializes an instance of the FleetEquipmentCostCollection class.
+        /// </summary>
+		/// <param name="info">Information</param>
+		/// <param name="context">Context</param>
+        public FleetEquipmentCostCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core.Business;
+
+namespace Welririx.WorkManagement
+{
+	/// <summary>
+	/// Collection of group project tool costs; its children are GroupProjectToolCost components.
+	/// </summary>
+	[Serializable()]
+	public class GroupProjectToolCostCollection : GroupProjectToolCostCollectionBase, IGroupProjectToolCostCollection
+    {
+		#region Constructors
+
+		public GroupProjectToolCostCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// Needed so the collection can be rebuilt by serialization.
+		/// </summary>
+		public GroupProjectToolCostCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+	
+		#endregion // Constructors
+	}
+}

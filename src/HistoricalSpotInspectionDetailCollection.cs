@@ -1,0 +1,27 @@
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+namespace Welririx.WorkManagement
+{
+	/// <summary>
+	/// Customer extensible version
+	/// </summary>
+	public class HistoricalSpotInspectionDetailCollection : HistoricalSpotInspectionDetailCollectionBase, IHistoricalSpotInspectionDetailCollection
+    {
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public HistoricalSpotInspectionDetailCollection() : base()
+		{
+		}
+	
+		/// <summary>
+		/// Constructor for remoting support
+		/// </summary>
+		public HistoricalSpotInspectionDetailCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Data.SqlClient;
+using System.Security.Permissions;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+
+using Welririx.Core;
+using Welririx.Core.Messaging;
+using Welririx.Core.Messaging.Xml;
+using Welririx.Core.Messaging.Xml.SchemaObjects;
+using Welririx.Core.Data;
+using Welririx.Core.Configuration;
+using Welririx.Core.Authorization;
+using Welririx.Core.AuditLogging;
+using Welririx.Core.Views;
+using Welririx.Core.Business;
+using Welririx.Core.Data.DataServices;
+using Transaction = Welririx.Core.Business.Transaction;
+
+namespace Welririx.WorkManagement
+{
+	[Serializable()]
+	public class TaskDefinitionCollection : TaskDefinitionCollectionBase
+	{
+		#region Constructors
+
+		public TaskDefinitionCollection()
+		{
+		}
+
+		public TaskDefinitionCollection(SerializationInfo info, StreamingContext context) 
+			: base(info, context)
+		{
+		}
+		#endregion
+
+		/// <summary>
+		/// Builds an estimated task for each definition, linked to the work order, and sums their
+		/// estimated costs. oWorkOrder must implement IWorkOrder or the cast throws. An empty
+		/// collection returns success with a total of zero.
+		/// </summary>
+		public Result AddEstCosts(out double dblTotalEstCost, object oWorkOrder)
+		{
+			Result result = Result.Success;
+			double dblTotalCost = 0.0;
+			IWorkOrder oWO = (IWorkOrder)oWorkOrder;
+
+			//Add in the estimated cost / resources
+			dblTotalEstCost = 0.0;
+			if (this.Count > 0)
+			{
+				foreach (ITaskDefinition oTaskDefinition in this)
+				{
+					dblTotalCost = 0.0;
+					IEstimatedTask oEstTask = (IEstimatedTask)Welririx.Core.ServerApplication.NewComponent("Welririx.WorkManagement.EstimatedTask", null, UserInfo);
+					oEstTask.TaskCode = oTaskDefinition.TaskCode;
+					oEstTask.TaskDescription = oTaskDefinition.Description;
+					oEstTask.TaskOrder = oTaskDefinition.TaskOrder;
+					oEstTask.WorkOrder = oWO;
+					oEstTask.IsFixedCost = oTaskDefinition.IsFixedCost;
+					oEstTask.Comments = oTaskDefinition.Comments;
+					oEstTask.ProbabilityOfUse = oTaskDefinition.ProbabilityOfUse;
+					oEstTask.StandardCompletionDays = oTaskDefinition.StandardCompletionDays;
+					oEstTask.StandardCompletionHours = oTaskDefinition.StandardCompletionHours;
+					oEstTask.StandardCompletionMinutes = oTaskDefinition.StandardCompletionMinutes;
+
+					result = oEstTask.AddEstimatedResources(oTaskDefinition.TaskDefinitionKey, oWO.PlannedQuantity);
+					// Stop at the first task whose resources cannot be added; tasks already
+					// processed keep their share of the total.
+					if (!result.IsSuccess)
+						break;
+
+					// A failed cost calculation leaves that task out of the total but does not
+					// stop the loop, and its failure is kept in result.
+					result += oEstTask.CalTotalEstResourcesCost(out dblTotalCost);
+					if (result.IsSuccess)
+						dblTotalEstCost += dblTotalCost;
+
+				}
+			}
+
+			return result;
+		}
+
+
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using System.Runtime.Serialization;
+
+namespace Welririx.WorkManagement
+{
+	[Serializable]
+	public class TaskPlantEquipmentCollection:TaskPlantEquipmentCollectionBase,ITaskPlantEquipmentCollection
+	{
+		public TaskPlantEquipmentCollection(){}
+		/// <summary>
+		/// Deserialization constructor: the base rebuilds the table, key, ID columns and parent
+		/// link, then resets defaults.
+		/// </summary>
+		public TaskPlantEquipmentCollection(SerializationInfo info, StreamingContext context) : base(info, context) {}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core;
+using Welririx.Core.Security;
+using Welririx.Foundation;
+using Welririx.Common;
+using Welririx.Providers;
+using Welririx.Core.Cache;
+using Welririx.Core.Attributes;
+using Welririx.Core.Collections;
+using Welririx.WorkManagement;
+
+namespace Welririx.WorkManagement
+{
+  /// <summary>
+  /// Collection for approval log entries; all column handling, key setup and defaults come from
+  /// WOApprovalLogCollectionBase, so both constructors only chain to it and add nothing.
+  /// </summary>
+  [Serializable]
+  public class WOApprovalLogCollection: Welririx.WorkManagement.WOApprovalLogCollectionBase , IWOApprovalLogCollection
+  {
+ 
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    public WOApprovalLogCollection() : base()
+    { 
+    }
+
+    /// <summary>
+    /// Constructor for deserialization
+    /// </summary>
+    public WOApprovalLogCollection(SerializationInfo info, StreamingContext context)  : base (info, context)
+    { 
+    }    
+  }
+}
