@@ -1,12 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Printing;
-using Welririx.FrameShare;
 using System.Runtime.Serialization;
 using System.ComponentModel.Design.Serialization;
 using System.Xml.Serialization;
@@ -14,6 +10,11 @@ using System.Xml.Schema;
 using System.Security.Permissions;
 
 namespace Welririx.WorkManagement{
+	/// <summary>The members of <see cref="ActivityAssetType"/> that its callers use.</summary>
+	public interface IActivityAssetType : IActivityAssetTypeBase
+	{
+	}
+
 	/// <summary>
 	/// A class that provides an asset type.
 	/// </summary>

@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityAssetTypeBase"/> that its callers use.</summary>
+	public interface IActivityAssetTypeBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// This object represents a ActivityAssetType.
 	/// </summary>

@@ -1,15 +1,16 @@
 using System;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
 using Welririx.Core;
-using Welririx.FrameShare;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Printing;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement{
+	/// <summary>The members of <see cref="ActivityAssetTypeCollection"/> that its callers use.</summary>
+	public interface IActivityAssetTypeCollection : IActivityAssetTypeCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Generated collection of ActivityAssetType objects.
 	/// </summary>

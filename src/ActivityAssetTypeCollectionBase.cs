@@ -1,12 +1,7 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
 using Welririx.Core;
-using Welririx.FrameShare;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Printing;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using System.ComponentModel.Design.Serialization;
@@ -15,6 +10,11 @@ using System.Xml.Schema;
 using System.Security.Permissions;
 
 namespace Welririx.WorkManagement{
+	/// <summary>The members of <see cref="ActivityAssetTypeCollectionBase"/> that its callers use.</summary>
+	public interface IActivityAssetTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Generated collection of ActivityAssetType objects.
 	/// </summary>

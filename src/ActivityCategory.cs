@@ -7,6 +7,11 @@ using Welririx.Core.Business;
 namespace Welririx.WorkManagement
 {
 	#region ActivityCategory
+	/// <summary>The members of <see cref="ActivityCategory"/> that its callers use.</summary>
+	public interface IActivityCategory : IActivityCategoryBase
+	{
+	}
+
 	/// <summary>
 	/// ActivityCategory component.
 	/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -10,11 +9,13 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Documents;
-using Welririx.Core.Events;
-using Welririx.Attachments.Attachments;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="ActivityCategoryBase"/> that its callers use.</summary>
+	public interface IActivityCategoryBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// ActivityCategory Business Object implementation
 	///	</summary>

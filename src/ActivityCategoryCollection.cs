@@ -6,6 +6,11 @@ using Welririx.Core.Data;
 namespace Welririx.WorkManagement
 {
 	#region ActivityCategoryCollection
+	/// <summary>The members of <see cref="ActivityCategoryCollection"/> that its callers use.</summary>
+	public interface IActivityCategoryCollection : IActivityCategoryCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// ActivityCategoryCollection component.
 	/// </summary>

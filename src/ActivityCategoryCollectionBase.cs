@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
@@ -11,6 +10,11 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.WorkManagement
 {
 	#region Base ActivityCategoryCollection
+	/// <summary>The members of <see cref="ActivityCategoryCollectionBase"/> that its callers use.</summary>
+	public interface IActivityCategoryCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// ActivityCategoryCollectionBase component.
 	/// </summary>

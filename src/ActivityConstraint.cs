@@ -4,6 +4,11 @@ namespace Welririx.WorkManagement
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 
+	/// <summary>The members of <see cref="ActivityConstraint"/> that its callers use.</summary>
+	public interface IActivityConstraint : IActivityConstraintBase
+	{
+	}
+
 	[Serializable]
 	public class ActivityConstraint : ActivityConstraintBase, IActivityConstraint
 	{

@@ -9,6 +9,11 @@ using Welririx.Core.Business;
 
 
 namespace Welririx.WorkManagement{
+	/// <summary>The members of <see cref="ActivityConstraintBase"/> that its callers use.</summary>
+	public interface IActivityConstraintBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Example Systems Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ActivityConstraintBase: Component, IActivityConstraintBase 
 	{

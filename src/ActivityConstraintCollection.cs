@@ -7,16 +7,13 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;	
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.DataProvider;
-	using Welririx.Core.Data.DataConnection;
-	using Welririx.Core.Security;
-	using Welririx.Core.Validation;
 	using Welririx.Core.Business;
-	using Welririx.Core.Navigation;
-	using Welririx.Core.Navigation.UserNavigation;
-	using Welririx.Core.GlobalFunctions;
-	using Welririx.Core.Cache;
 	
+	/// <summary>The members of <see cref="ActivityConstraintCollection"/> that its callers use.</summary>
+	public interface IActivityConstraintCollection : IActivityConstraintCollectionBase
+	{
+	}
+
 	///<summary> 
 	///This class is an auto generated component collection class for the component object type <see cref="ActivityConstraint"/>.
 	/// Please use this class to implement additional methods not implemented in the auto generated class.

@@ -1,21 +1,19 @@
 namespace Welririx.WorkManagement
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Search;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.DataProvider;
-	using Welririx.Core.Data.DataConnection;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
-	using Welririx.Core.Navigation;
-	using Welririx.Core.Cache;
+
+	/// <summary>The members of <see cref="ActivityConstraintCollectionBase"/> that its callers use.</summary>
+	public interface IActivityConstraintCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
 
 	///<summary>
 	///This class is an auto generated collection class for the component object type <see cref="ActivityConstraint"/>.

@@ -5,12 +5,16 @@ using System.Diagnostics;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.WorkManagement.Street;
 
 
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDefinition"/> that its callers use.</summary>
+	public interface IActivityDefinition : IActivityDefinitionBase
+	{
+	}
+
 	[Serializable]
 	public class ActivityDefinition : ActivityDefinitionBase, IActivityDefinition
 	{

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 

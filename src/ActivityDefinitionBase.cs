@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 
 
@@ -16,6 +15,11 @@ using DBL = System.Double;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDefinitionBase"/> that its callers use.</summary>
+	public interface IActivityDefinitionBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	///  Activities, a fundamental part of Dorveren Public Sector EAM, outline the various services that you use to upkeep
 	///  your organizations physical assets and resources and detail the tasks that you undertake to perform those

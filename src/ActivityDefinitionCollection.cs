@@ -7,6 +7,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDefinitionCollection"/> that its callers use.</summary>
+	public interface IActivityDefinitionCollection : IActivityDefinitionCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// This class represents an collection of ActivityDefinition, all of the class ActivityDefinition, and is
 	/// available through the property ActivityDefinition of the system object WorkManagement.

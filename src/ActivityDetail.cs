@@ -12,6 +12,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDetail"/> that its callers use.</summary>
+	public interface IActivityDetail : IActivityDetailBase
+	{
+	}
+
 	/// <summary>
 	/// This class is a concrete extension of the class: ActivityDetailBase.cs.
 	/// </summary>

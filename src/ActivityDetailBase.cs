@@ -9,6 +9,11 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
 
+	/// <summary>The members of <see cref="ActivityDetailBase"/> that its callers use.</summary>
+	public interface IActivityDetailBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     /// <summary>
     /// This is the Base Class that represents a ActivityDetail Business Component
     /// that enhances the CoreObjects Component. This class is collection of ActivityDetail fields,

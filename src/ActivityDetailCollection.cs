@@ -5,6 +5,11 @@ using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="ActivityDetailCollection"/> that its callers use.</summary>
+	public interface IActivityDetailCollection : IActivityDetailCollectionBase
+	{
+	}
+
 	/// <summary>
 	///   This class is a concrete extension of the class: ActivityDetailCollectionBase.cs.
 	/// </summary>

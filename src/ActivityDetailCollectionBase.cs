@@ -10,6 +10,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDetailCollectionBase"/> that its callers use.</summary>
+	public interface IActivityDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	///	<summary>
 	/// This is the concrete ActivityDetailCollection component
 	///	</summary>

@@ -6,6 +6,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDetailType"/> that its callers use.</summary>
+	public interface IActivityDetailType : IActivityDetailTypeBase
+	{
+	}
+
 	/// <summary>
 	/// Transactional wrapper over ActivityDetailTypeBase: each Add, Update and Delete runs its
 	/// Internal call inside a named transaction and rolls it back on failure.

@@ -11,6 +11,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement {
 
+	/// <summary>The members of <see cref="ActivityDetailTypeBase"/> that its callers use.</summary>
+	public interface IActivityDetailTypeBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// ActivityDetailType component base class.
 	/// </summary>

@@ -7,6 +7,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDetailTypeCollection"/> that its callers use.</summary>
+	public interface IActivityDetailTypeCollection : IActivityDetailTypeCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Adds no behaviour; table, key, parent link to the activity and child type all come from
 	/// ActivityDetailTypeCollectionBase.

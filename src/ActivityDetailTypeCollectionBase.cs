@@ -11,6 +11,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivityDetailTypeCollectionBase"/> that its callers use.</summary>
+	public interface IActivityDetailTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[GeneratedCodeAttribute("Contoso Systems - Municipal Suite Rev 8.4.0.0", "8.4.0.0")]
 	public class ActivityDetailTypeCollectionBase : ComponentCollection, IActivityDetailTypeCollectionBase, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, System.ComponentModel.IListSource
 	{

@@ -7,9 +7,13 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
-using DataDictionary=Welririx.Core.Data.DataDictionary;
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="ActivitySafetyMessageBase"/> that its callers use.</summary>
+    public interface IActivitySafetyMessageBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class ActivitySafetyMessageBase :
         Component,

@@ -5,17 +5,18 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.CMM;
-using Welririx.Core.Data.Logging;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
 	#region ActivitySafetyMessageCollection
+	/// <summary>The members of <see cref="ActivitySafetyMessageCollection"/> that its callers use.</summary>
+	public interface IActivitySafetyMessageCollection : IActivitySafetyMessageCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// business logic for non-persistent methods and properties
 	/// </summary>

@@ -3,19 +3,19 @@ using System.CodeDom.Compiler;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.CMM;
-using Welririx.Core.Data.Logging;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivitySafetyMessageCollectionBase"/> that its callers use.</summary>
+	public interface IActivitySafetyMessageCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// class contains base code for ActivitySafetyMessageCollection
 	/// </summary>

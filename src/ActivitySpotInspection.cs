@@ -1,10 +1,14 @@
 using Welririx.Core;
-using Welririx.Core.Server;
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivitySpotInspection"/> that its callers use.</summary>
+	public interface IActivitySpotInspection : IActivitySpotInspectionBase
+	{
+	}
+
 	/// <summary>
 	/// The main activity spot inspection class.
 	/// </summary>

@@ -6,20 +6,19 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Access;
-using Welririx.Core.Help;
 using Welririx.Core.Business;
-using Welririx.Core.Assert;
-using Welririx.Core.Framework;
 using Welririx.Core.Attributes;
-using Welririx.Common;
 using Component = Welririx.Core.Business.Component;
 using IComponent = Welririx.Core.Business.IComponent;
 
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivitySpotInspectionBase"/> that its callers use.</summary>
+	public interface IActivitySpotInspectionBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// <p>Defines the common functionality for the <see cref="ActivitySpotInspection"/> class.  You should only create subclasses of <see cref="ActivitySpotInspection"/>.</p>
 	/// <p>You cannot make instances of an abstract class, you can only make instances of subclasses of the class.</p>

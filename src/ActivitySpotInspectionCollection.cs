@@ -1,8 +1,12 @@
 using Welririx.Core;
-using Welririx.Core.Server;
 using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ActivitySpotInspectionCollection"/> that its callers use.</summary>
+	public interface IActivitySpotInspectionCollection : IActivitySpotInspectionCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// ActivitySpotInspectionCollection class definition
 	/// </summary>

@@ -5,10 +5,14 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Server;
 	using System;
 	using System.Runtime.Serialization;
 	
+	/// <summary>The members of <see cref="ActivitySpotInspectionCollectionBase"/> that its callers use.</summary>
+	public interface IActivitySpotInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// The Base implementation for the ActivitySpotInspectionCollection child class.
 	/// </summary>

@@ -7,6 +7,11 @@ using System;
 	using System.Runtime.Serialization;
 	
 
+	/// <summary>The members of <see cref="ActivityWorkFlow"/> that its callers use.</summary>
+	public interface IActivityWorkFlow : IActivityWorkFlowBase
+	{
+	}
+
 	/// <summary> 
 	/// This class compliments the generated class ActivityWorkFlowBase.
 	/// This class can be customized as desired.

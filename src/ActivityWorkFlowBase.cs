@@ -4,15 +4,17 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Search;
 using Welririx.Core.Attributes;
-using Welririx.Attachments;
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="ActivityWorkFlowBase"/> that its callers use.</summary>
+	public interface IActivityWorkFlowBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Software - Civic Suite Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ActivityWorkFlowBase : Welririx.Core.Business.Component, IActivityWorkFlowBase ,Welririx.Core.Business.IReadOnlyComponent
 	{

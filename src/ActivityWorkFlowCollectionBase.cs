@@ -4,7 +4,6 @@ namespace Welririx.WorkManagement
     using System.Xml.Schema;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
@@ -13,6 +12,16 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Data.Paging;
     using Welririx.WorkManagement;
     
+	/// <summary>The members of <see cref="ActivityWorkFlowCollection"/> that its callers use.</summary>
+	public interface IActivityWorkFlowCollection : IActivityWorkFlowCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="ActivityWorkFlowCollectionBase"/> that its callers use.</summary>
+	public interface IActivityWorkFlowCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary> 
 	/// This class represents a ADO.NET backed data collection of ActivityWorkFlow objects.
 	/// This class inherits from ComponentCollection.

@@ -4,6 +4,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AffectedIndexes"/> that its callers use.</summary>
+	public interface IAffectedIndexes : IAffectedIndexesBase
+	{
+	}
+
 	/// <summary>
 	/// Represents a record in the AffectedIndexes table.	
 	/// </summary>

@@ -3,13 +3,17 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Settings;
 using Welririx.Core.Business;
 using Welririx.WorkManagement;
 using Welririx.AssetManagement;
 
 namespace  Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AffectedIndexesBase"/> that its callers use.</summary>
+	public interface IAffectedIndexesBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     /// <summary>
     /// This is the base class for AffectedIndexes.
     /// </summary>

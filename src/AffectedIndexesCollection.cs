@@ -3,6 +3,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AffectedIndexesCollection"/> that its callers use.</summary>
+	public interface IAffectedIndexesCollection : IAffectedIndexesCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Contains a typed collection of AffectedIndexes objects.
 	/// </summary>

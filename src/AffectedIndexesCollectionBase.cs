@@ -6,6 +6,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AffectedIndexesCollectionBase"/> that its callers use.</summary>
+	public interface IAffectedIndexesCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Contains a typed collection of AffectedIndexes objects.
 	/// </summary>

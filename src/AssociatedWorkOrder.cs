@@ -1,18 +1,30 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Persistence;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AssociatedWorkOrder"/> that its callers use.</summary>
+	public interface IAssociatedWorkOrder : IAssociatedWorkOrderBase
+	{
+	}
+
+	/// <summary>The members of <see cref="AssociatedWorkOrderCollection"/> that its callers use.</summary>
+	public interface IAssociatedWorkOrderCollection : IAssociatedWorkOrderCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="AssociatedWorkOrderCollectionBase"/> that its callers use.</summary>
+	public interface IAssociatedWorkOrderCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Generated component for AssociatedWorkOrder object.<br></br> 
 	/// This class is the base class for the <see cref="AssociatedWorkOrder"/> component.<br></br>

@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AssociatedWorkOrderBase"/> that its callers use.</summary>
+	public interface IAssociatedWorkOrderBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// This class manages data for the AssociatedWorkOrderBase component
 	/// </summary>

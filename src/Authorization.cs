@@ -2,22 +2,17 @@ namespace Welririx.WorkManagement
 {
 	using System;
 	using System.Runtime.Serialization;
-	using Welririx.Utility.Logging;
 	using Welririx.Core;
-	using Welririx.Utility;
-	using Welririx.Utility.Collections;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.ComponentCode;
-	using Welririx.Reports;
-	using Welririx.Core.ComponentCode.Data;
 	using System.Xml.Serialization;
-	using Welririx.Attachments;
-	using Welririx.Core.ComponentCode.Data.Hierarchical;
-	using Welririx.Scripting;
-	using Welririx.Core.DataStore;
 	using Welririx.Core.Data;
-	using Welririx.DataFlow.Configuration;
+	/// <summary>The members of <see cref="Authorization"/> that its callers use.</summary>
+	public interface IAuthorization : IAuthorizationBase
+	{
+	}
+
     /// <summary>
     /// Represents data access and business logic to persist and manage a permit approval. 
     /// Provides read, write, update, delete and validate operations on the Permit Approval.

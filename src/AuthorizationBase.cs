@@ -2,25 +2,20 @@ namespace Welririx.WorkManagement
 {
 	using System;
 	using System.Runtime.Serialization;
-	using Welririx.Utility.Logging;
 	using Welririx.Core;
-	using Welririx.Utility;
-	using Welririx.Utility.Collections;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.ComponentCode;
-	using Welririx.Reports;
-	using Welririx.Core.ComponentCode.Data;
 	using System.Xml.Serialization;
-	using Welririx.Attachments;
-	using Welririx.Core.ComponentCode.Data.Hierarchical;
-	using Welririx.Scripting;
-	using Welririx.Core.DataStore;
 	using Welririx.Core.Data;
-	using Welririx.DataFlow.Configuration;
+
+	/// <summary>The members of <see cref="AuthorizationBase"/> that its callers use.</summary>
+	public interface IAuthorizationBase : Welririx.Core.Business.IComponentCode
+	{
+	}
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class AuthorizationBase : Welririx.Core.ComponentCode, IAuthorizationBase
+    public abstract class AuthorizationBase : ComponentCode, IAuthorizationBase
     {
         [System.Serializable()]
         [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

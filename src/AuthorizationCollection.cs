@@ -4,13 +4,15 @@ using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Services.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utility.Helpers;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AuthorizationCollection"/> that its callers use.</summary>
+	public interface IAuthorizationCollection : IAuthorizationCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Serializable so instances can round-trip through the SerializationInfo constructor.
 	/// </summary>

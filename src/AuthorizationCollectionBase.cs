@@ -6,19 +6,18 @@ using System.ComponentModel;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Services.Serialization;
-using Welririx.Core.Utility;
-using Welririx.Core.Exceptions;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility.Comparers;
-using Welririx.Core.Utility.Helpers;
 using IComponent = Welririx.Core.Business.IComponent;
 using TimeSpan = System.TimeSpan;
-using static Welririx.Core.Utility.Helpers.TaskHelpers;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="AuthorizationCollectionBase"/> that its callers use.</summary>
+	public interface IAuthorizationCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class AuthorizationCollectionBase : Welririx.Core.ComponentCodeCollection, IAuthorizationCollectionBase
 	{

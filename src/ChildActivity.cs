@@ -2,6 +2,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ChildActivity"/> that its callers use.</summary>
+	public interface IChildActivity : IChildActivityBase
+	{
+	}
+
 	[System.Serializable()]
 	public class ChildActivity : ChildActivityBase, IChildActivity
 	{

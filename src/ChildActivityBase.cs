@@ -7,10 +7,14 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Debugging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ChildActivityBase"/> that its callers use.</summary>
+	public interface IChildActivityBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     /// <summary>
     /// Base class for ChildActivity
     /// 

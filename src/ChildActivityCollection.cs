@@ -3,6 +3,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ChildActivityCollection"/> that its callers use.</summary>
+	public interface IChildActivityCollection : IChildActivityCollectionBase
+	{
+	}
+
 	[System.Serializable()]
 	public class ChildActivityCollection : ChildActivityCollectionBase, IChildActivityCollection
 	{

@@ -3,15 +3,18 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ChildActivityCollectionBase"/> that its callers use.</summary>
+	public interface IChildActivityCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class ChildActivityCollectionBase : ComponentCollection, IChildActivityCollectionBase
 	{

@@ -12,7 +12,18 @@ namespace Welririx.WorkManagement
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
+using Welririx.Core.ComponentCode;
   using Welririx.Core.Attributes;
+
+    /// <summary>The members of <see cref="Condition"/> that its callers use.</summary>
+    public interface ICondition : IConditionBase
+    {
+    }
+
+    /// <summary>The members of <see cref="ConditionBase"/> that its callers use.</summary>
+    public interface IConditionBase : Welririx.Core.Business.IComponentCode
+    {
+    }
 
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public abstract class ConditionBase : 

@@ -1,13 +1,21 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Business.Metadata;
 
 namespace Welririx.WorkManagement
 {
 	#region ConditionBase Interface
+	/// <summary>The members of <see cref="ConditionCollection"/> that its callers use.</summary>
+	public interface IConditionCollection : IConditionCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="ConditionCollectionBase"/> that its callers use.</summary>
+	public interface IConditionCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCode("Vendor Codegen Rev 8.4.0.0","8.4.0.0")]
     public class ConditionCollectionBase : ComponentCodeCollection, IConditionCollectionBase
 	{	

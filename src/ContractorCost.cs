@@ -3,18 +3,19 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using COL = Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 
-using Welririx.Core.Services.Data;
-using Welririx.Services.Data;
 
 using Welririx.Resources;
 using Resources=Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ContractorCost"/> that its callers use.</summary>
+	public interface IContractorCost : IContractorCostBase
+	{
+	}
+
 	/// <summary>
 	/// Business Component for ContractorCost
 	/// </summary>

@@ -5,29 +5,21 @@ using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.LongRunning;
-using Welririx.Exceptions;
-using Welririx.Common;
-using Welririx.Core.Reporting;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.LongRunning;
-using Welririx.Security.Impl;
-using Welririx.Core.Security;
-using Welririx.Threading;
-using Welririx.Core.BackgroundProcesses;
 using Welririx.Security;
-using Welririx.Entity;
-using Welririx.Event;
-using Welririx.Event.Impl;
 using Welririx.WorkManagement;
 using Welririx.Contract;
 using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ContractorCostBase"/> that its callers use.</summary>
+	public interface IContractorCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// ContractorCostBase is the base Infrastructure class for the ContractorCost.
 	/// </summary>

@@ -6,10 +6,14 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.CoreData;
 using Welririx.WorkManagement;
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="ContractorCostCollection"/> that its callers use.</summary>
+    public interface IContractorCostCollection : IContractorCostCollectionBase
+    {
+    }
+
     /// <summary>
     /// This is the collection of ContractorCost objects. This class 
     /// is used for working with the DataComponentCollection object. 

@@ -7,10 +7,14 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.CoreData;
 using Welririx.WorkManagement;
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="ContractorCostCollectionBase"/> that its callers use.</summary>
+    public interface IContractorCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ContractorCostCollectionBase : Welririx.Core.Business.ComponentCollection, IContractorCostCollectionBase
     {

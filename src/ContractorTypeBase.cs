@@ -6,18 +6,22 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Types;
-using Welririx.Core.Srvc;
-using Welririx.Core.Security;
-using Welririx.Core.Config;
-using Welririx.Core.Interface;
 
 
 namespace Welririx.WorkManagement
 {
     #region  class WorkManagement.ContractorTypeCollectionBase
+	/// <summary>The members of <see cref="ContractorTypeCollection"/> that its callers use.</summary>
+	public interface IContractorTypeCollection : IContractorTypeCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="ContractorTypeCollectionBase"/> that its callers use.</summary>
+	public interface IContractorTypeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
     /// <summary>
     /// This class has been auto-generated.
     /// </summary>

@@ -4,6 +4,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="CrewType"/> that its callers use.</summary>
+	public interface ICrewType : ICrewTypeBase
+	{
+	}
+
 	/// <summary>
 	/// Top-level business class for WorkManagement.CrewType
 	/// </summary>

@@ -4,12 +4,18 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="CrewTypeBase"/> that its callers use.</summary>
+	public interface ICrewTypeBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	public abstract partial class CrewTypeBase
 	{
 		/// <summary>

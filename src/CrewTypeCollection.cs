@@ -4,6 +4,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="CrewTypeCollection"/> that its callers use.</summary>
+	public interface ICrewTypeCollection : ICrewTypeCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Collection (of) class for WorkManagement.CrewType
 	/// </summary>

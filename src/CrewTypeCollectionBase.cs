@@ -9,6 +9,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="CrewTypeCollectionBase"/> that its callers use.</summary>
+	public interface ICrewTypeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// Collection Base class for WorkManagement.CrewType
 	/// </summary>

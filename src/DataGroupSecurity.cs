@@ -6,6 +6,11 @@ namespace Welririx.WorkManagement
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
+    /// <summary>The members of <see cref="DataGroupSecurity"/> that its callers use.</summary>
+    public interface IDataGroupSecurity : IDataGroupSecurityBase
+    {
+    }
+
     /// <summary>
     /// Add, Update and Delete each run the base internal operation inside its own named transaction
     /// and commit only on success.

@@ -4,10 +4,16 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
+using Welririx.Core.ComponentCode;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
+
+    /// <summary>The members of <see cref="DataGroupSecurityBase"/> that its callers use.</summary>
+    public interface IDataGroupSecurityBase : Welririx.Core.Business.IComponentCode
+    {
+    }
 
     [GeneratedCode("Component Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class DataGroupSecurityBase : ComponentCode, IDataGroupSecurityBase, IComponentCode, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager

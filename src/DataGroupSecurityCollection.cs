@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -11,6 +10,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="DataGroupSecurityCollection"/> that its callers use.</summary>
+    public interface IDataGroupSecurityCollection : IDataGroupSecurityCollectionBase
+    {
+    }
+
     /// <summary>
     /// <para>DataGroupSecurity of a Dataset.</para>
     /// <para>You should use this class to access DataGroupSecuritys.</para>

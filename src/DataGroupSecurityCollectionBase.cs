@@ -16,6 +16,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="DataGroupSecurityCollectionBase"/> that its callers use.</summary>
+	public interface IDataGroupSecurityCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
     /// <summary>
     /// <para>DataGroupSecurity of a Dataset.</para>
     /// <para>Base Class for DataGroupSecurityCollection.  This class is not intended to be used directly, use DataGroupSecurityCollection instead.</para>

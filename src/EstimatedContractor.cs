@@ -3,10 +3,14 @@ using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="EstimatedContractor"/> that its callers use.</summary>
+	public interface IEstimatedContractor : IEstimatedContractorBase
+	{
+	}
+
     /// <summary>
     /// Represents the EstimatedContractor component.
     /// EstimatedContractors manage specific backend business logic and database operations.

@@ -4,12 +4,16 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Data.Paging;
 
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement {
+    /// <summary>The members of <see cref="EstimatedContractorCollection"/> that its callers use.</summary>
+    public interface IEstimatedContractorCollection : IEstimatedContractorCollectionBase
+    {
+    }
+
     /// <summary>
     /// Represents the Collection implementation of <a href="com.welririx.WorkManagement.EstimatedContractor.htm">EstimatedContractor</a>.
     /// This class manage specific business logic and database operations.

@@ -5,12 +5,16 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Data.Paging;
 
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="EstimatedContractorCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedContractorCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// Represents the Collection implementation of <a href="com.welririx.WorkManagement.EstimatedContractor.htm">EstimatedContractor</a>.
     /// This is the collection base class.

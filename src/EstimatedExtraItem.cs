@@ -5,12 +5,15 @@ namespace Welririx.WorkManagement
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Utility;
   using Welririx.Core.Attributes;
-  using Welririx.ORM;
   using System.Runtime.Serialization;
 
   #region EstimatedExtraItem
+
+    /// <summary>The members of <see cref="EstimatedExtraItem"/> that its callers use.</summary>
+    public interface IEstimatedExtraItem : IEstimatedExtraItemBase
+    {
+    }
 
   /// <summary>
   /// EstimatedExtraItem is used in conjunction with the <link EstimatedExtraItemCollection, EstimatedExtraItemCollection class>.

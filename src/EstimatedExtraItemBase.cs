@@ -9,6 +9,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedExtraItemBase"/> that its callers use.</summary>
+	public interface IEstimatedExtraItemBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class EstimatedExtraItemBase : Component, IEstimatedExtraItemBase
 	{

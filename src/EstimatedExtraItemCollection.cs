@@ -5,12 +5,15 @@ namespace Welririx.WorkManagement
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Utility;
   using Welririx.Core.Attributes;
-  using Welririx.ORM;
   using System.Runtime.Serialization;
 
   #region EstimatedExtraItemCollection
+
+    /// <summary>The members of <see cref="EstimatedExtraItemCollection"/> that its callers use.</summary>
+    public interface IEstimatedExtraItemCollection : IEstimatedExtraItemCollectionBase
+    {
+    }
 
   /// <summary>
   /// EstimatedExtraItemCollection is used in conjunction with the <link EstimatedExtraItem, EstimatedExtraItem class>.  We suggest you 

@@ -5,11 +5,14 @@ namespace Welririx.WorkManagement
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Utility;
   using Welririx.Core.Attributes;
-  using Welririx.ORM;
   using System.Runtime.Serialization;
   using System.CodeDom.Compiler;
+
+	/// <summary>The members of <see cref="EstimatedExtraItemCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedExtraItemCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
 
   /// <summary>
   /// A collection class.  When inheriting, the Add method must be marked

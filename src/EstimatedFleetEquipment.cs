@@ -7,6 +7,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedFleetEquipment"/> that its callers use.</summary>
+	public interface IEstimatedFleetEquipment : IEstimatedFleetEquipmentBase
+	{
+	}
+
 	/// <summary>
 	/// Estimated fleet equipment entry whose add, update and delete each run in their own named
 	/// transaction and can recalculate the work order's estimated cost.

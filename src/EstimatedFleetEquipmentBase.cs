@@ -9,6 +9,11 @@ using Welririx.Core.Business;
 using Welririx.AssetManagement.Fleet;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedFleetEquipmentBase"/> that its callers use.</summary>
+	public interface IEstimatedFleetEquipmentBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Summary description for EstimatedFleetEquipmentBase.
 	/// </summary>

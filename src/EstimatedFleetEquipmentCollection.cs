@@ -6,6 +6,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedFleetEquipmentCollection"/> that its callers use.</summary>
+	public interface IEstimatedFleetEquipmentCollection : IEstimatedFleetEquipmentCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Concrete, serializable collection; all column handling comes from the base class.
 	/// </summary>

@@ -9,6 +9,11 @@ namespace Welririx.WorkManagement
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
+    /// <summary>The members of <see cref="EstimatedFleetEquipmentCollectionBase"/> that its callers use.</summary>
+    public interface IEstimatedFleetEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     public partial class EstimatedFleetEquipmentCollectionBase : ComponentCollection, IEstimatedFleetEquipmentCollectionBase, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager
     {
         private EstimatedFleetEquipmentBase.EstimatedFleetEquipmentBaseData _estimatedFleetEquipmentBaseData = new EstimatedFleetEquipmentBase.EstimatedFleetEquipmentBaseData();

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Resources;
 using System.Runtime.Serialization;
 using System.Security;
@@ -8,14 +7,26 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SchemaAttributes;
-using Welririx.Core.Data.TransactionObserver;
-using Welririx.Extensible.Attributes;
 
 
 namespace Welririx.WorkManagement
 {
 	#region EstimatedLabor
+
+	/// <summary>The members of <see cref="EstimatedLabor"/> that its callers use.</summary>
+	public interface IEstimatedLabor : IEstimatedLaborBase
+	{
+	}
+
+	/// <summary>The members of <see cref="EstimatedLaborCollection"/> that its callers use.</summary>
+	public interface IEstimatedLaborCollection : IEstimatedLaborCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="EstimatedLaborCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedLaborCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
 
 	[Serializable]
 	public class EstimatedLabor : EstimatedLaborBase, IEstimatedLabor

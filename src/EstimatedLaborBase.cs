@@ -4,10 +4,13 @@ using System.Runtime.Serialization;
 using System.Data.SqlClient;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Cache;
-using Welririx.CoreObjects;
 namespace Welririx.WorkManagement 
 {
+	/// <summary>The members of <see cref="EstimatedLaborBase"/> that its callers use.</summary>
+	public interface IEstimatedLaborBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class EstimatedLaborBase : Welririx.Core.Business.Component, IEstimatedLaborBase
 	{

@@ -2,14 +2,16 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.CoreObjects;
 using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedMaterial"/> that its callers use.</summary>
+	public interface IEstimatedMaterial : IEstimatedMaterialBase
+	{
+	}
+
 	/// <summary>
 	///  Estimated material objects resource.
 	/// </summary>

@@ -6,14 +6,16 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
-using Welririx.Core.XML;
 
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedMaterialBase"/> that its callers use.</summary>
+	public interface IEstimatedMaterialBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Class EstimatedMaterialBase.
 	/// </summary>

@@ -6,11 +6,15 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.CoreObjects;
 using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedMaterialCollection"/> that its callers use.</summary>
+	public interface IEstimatedMaterialCollection : IEstimatedMaterialCollectionBase
+	{
+	}
+
 	/// <summary>
 	///  A component collection representing the ESTIMATEDMATERIAL business object.
 	/// </summary>

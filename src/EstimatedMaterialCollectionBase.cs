@@ -1,14 +1,17 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.CoreObjects;
 using Welririx.Core.Data;
 using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement 
 {
+	/// <summary>The members of <see cref="EstimatedMaterialCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedMaterialCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	///  A component collection representing the ESTIMATEDMATERIAL  business object.
 	/// </summary>

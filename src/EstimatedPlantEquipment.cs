@@ -6,10 +6,6 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
-	using Welririx.Core.Security.Authentication;
-	using Welririx.Core.Security.Authorisation;
-	using Welririx.Core.Setup;
 
 	/// <summary>
 	///		Class <b>EstimatedPlantEquipment</b>.

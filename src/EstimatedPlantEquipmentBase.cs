@@ -3,14 +3,16 @@ namespace Welririx.WorkManagement
     using System;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Block;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Settings;
-    using Welririx.Core.Transaction;
 
     using Welririx.AssetManagement.Plant;
 
+
+	/// <summary>The members of <see cref="EstimatedPlantEquipmentBase"/> that its callers use.</summary>
+	public interface IEstimatedPlantEquipmentBase : Welririx.Core.Business.IComponent
+	{
+	}
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class EstimatedPlantEquipmentBase : Welririx.Core.Business.Component, IEstimatedPlantEquipmentBase

@@ -6,11 +6,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Security;
-	using Welririx.Core.Security.Authentication;
-	using Welririx.Core.Security.Authorisation;
-	using Welririx.Core.Setup;
+
+	/// <summary>The members of <see cref="EstimatedPlantEquipmentCollection"/> that its callers use.</summary>
+	public interface IEstimatedPlantEquipmentCollection : IEstimatedPlantEquipmentCollectionBase
+	{
+	}
 
 	/// <summary>
 	///		Collection of EstimatedPlantEquipment objects.

@@ -9,14 +9,14 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Security;
-	using Welririx.Core.Security.Authentication;
-	using Welririx.Core.Security.Authorisation;
-	using Welririx.Core.Setup;
 
 	
 	
+	/// <summary>The members of <see cref="EstimatedPlantEquipmentCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedPlantEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	///	Collection of <see cref="EstimatedPlantEquipment"/> objects.
 	/// </summary>

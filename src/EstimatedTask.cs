@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Resources;
 using Welririx.Inventory;
 using Welririx.AssetManagement;
@@ -12,6 +11,11 @@ using Welririx.AssetManagement.Plant;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="EstimatedTask"/> that its callers use.</summary>
+    public interface IEstimatedTask : IEstimatedTaskBase
+    {
+    }
+
     /// <summary>
     /// Represents a single executable instance of the task represented by the TaskDefinition class. All <see cref="Milestone">Milestones</see> 
     /// created from the same <see cref="ActivityDefinition"/> will see the same tasks but the attributes of each task such as quantity will

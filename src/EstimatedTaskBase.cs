@@ -3,9 +3,6 @@ namespace Welririx.WorkManagement {
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Factory;
-    using Welririx.Core.Diag;
-    using Welririx.Core.EventArgs;
     using Welririx.Resources;
     using System;
     using System.Runtime.Serialization;
@@ -13,6 +10,11 @@ namespace Welririx.WorkManagement {
     using System.Security.Permissions;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
+	/// <summary>The members of <see cref="EstimatedTaskBase"/> that its callers use.</summary>
+	public interface IEstimatedTaskBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Represents the generated class that contains all the commonly used definitions for the <see cref="IEstimatedTask"/> and <see cref="IEstimatedTaskCollection"/> 
 	/// configurable components.

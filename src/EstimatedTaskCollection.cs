@@ -10,13 +10,14 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DatabaseSpecific;
-using Welririx.Core.Data.Sorting;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Data.Paging;
 
+	/// <summary>The members of <see cref="EstimatedTaskCollection"/> that its callers use.</summary>
+	public interface IEstimatedTaskCollection : IEstimatedTaskCollectionBase
+	{
+	}
+
 // Attachments
-using Welririx.Attachments;
 
 #region General
 /// <summary>

@@ -4,7 +4,6 @@ namespace Welririx.WorkManagement
 	
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Security.Permissions;
 	using System.Xml.Schema;
@@ -14,13 +13,14 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.DatabaseSpecific;
-	using Welririx.Core.Data.Sorting;
-	using Welririx.Core.Data.Search;
 	using Welririx.Core.Data.Paging;
 
+	/// <summary>The members of <see cref="EstimatedTaskCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedTaskCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	// Attachments
-	using Welririx.Attachments;
 	
 /// <summary>
 /// A collection of <see cref="Welririx.WorkManagement.EstimatedTaskBase"/> instances

@@ -6,21 +6,17 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Resource;
 using Welririx.Core.Data.Paging;
-using Welririx.Attachments;
-using Welririx.Attachments.Helpers;
-using Welririx.Core.Structs;
-using Welririx.Core.Activity;
-using Welririx.Core.Caching;
-using Welririx.Core.Serialization;
-using Welririx.Core.Utilities;
 
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedTool"/> that its callers use.</summary>
+	public interface IEstimatedTool : IEstimatedToolBase
+	{
+	}
+
 	/// <summary>
 	/// Single estimated-tool record; Add, Update and Delete each run in one transaction and by
 	/// default recalculate the work order's estimated cost.

@@ -10,6 +10,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedToolBase"/> that its callers use.</summary>
+	public interface IEstimatedToolBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	// <summary>
 	// Implements a base EstimatedTool component.
 	// </summary>

@@ -8,24 +8,17 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Expressions;
-using Welririx.Core.CoreObjects.Computed;
-using Welririx.Core.CoreObjects.Config;
-using Welririx.Core.Collections;
-using Welririx.Core.Resource;
 using Welririx.Core.Data.Paging;
-using Welririx.Attachments;
-using Welririx.Attachments.Helpers;
-using Welririx.Core.Structs;
-using Welririx.Core.Activity;
-using Welririx.Core.Caching;
-using Welririx.Core.Serialization;
-using Welririx.Core.Utilities;
 
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedToolCollection"/> that its callers use.</summary>
+	public interface IEstimatedToolCollection : IEstimatedToolCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Collection of estimated-tool records over the ESTTOOL table, keyed by ESTTOOLKEY and linked
 	/// to ESTTASK through ESTKEY; the base class sets these up in both constructors, so this class

@@ -9,14 +9,16 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Expressions;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedToolCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedToolCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[GeneratedCode("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]
 	public class EstimatedToolCollectionBase : ComponentCollection, IEstimatedToolCollectionBase, IComponentCollection, System.ComponentModel.IListSource, ICollection, IPager
 	{

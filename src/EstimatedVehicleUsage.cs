@@ -5,6 +5,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedVehicleUsage"/> that its callers use.</summary>
+	public interface IEstimatedVehicleUsage : IEstimatedVehicleUsageBase
+	{
+	}
+
 	/// <summary>
 	/// The <b>EstimatedVehicleUsage</b> component represents a collection of vehicle resources required by an estimated task.
 	/// To instantiate an <b>EstimatedVehicleUsage</b> component, first set the EstimatedTask property to the key of an EstimatedTask.

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
@@ -12,6 +11,11 @@ using Welririx.AssetManagement.Fleet;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedVehicleUsageBase"/> that its callers use.</summary>
+	public interface IEstimatedVehicleUsageBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class EstimatedVehicleUsageBase : Component, IEstimatedVehicleUsageBase
 	{

@@ -2,6 +2,11 @@ using System;
 using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedVehicleUsageCollection"/> that its callers use.</summary>
+	public interface IEstimatedVehicleUsageCollection : IEstimatedVehicleUsageCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// The EstimatedVehicleUsageCollection is <b>read-only</b> collection of EstimatedVehicleUsage. 
 	/// <see cref="EstimatedVehicleUsage">EstimatedVehicleUsage</see> reperesent vehicles required 

@@ -8,6 +8,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="EstimatedVehicleUsageCollectionBase"/> that its callers use.</summary>
+	public interface IEstimatedVehicleUsageCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Base class for a collection of <see cref="EstimatedVehicleUsage"/> components.
 	/// </summary>

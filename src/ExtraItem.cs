@@ -1,13 +1,16 @@
 using System;
 using Welririx.Core;
-using Welririx.Utility;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Context;
 using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ExtraItem"/> that its callers use.</summary>
+	public interface IExtraItem : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Serializable with the streaming constructor so the item can be passed across serialization
 	/// boundaries.

@@ -1,13 +1,16 @@
 using System;
 using Welririx.Core;
-using Welririx.Utility;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Context;
 using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ExtraItemCollection"/> that its callers use.</summary>
+	public interface IExtraItemCollection : IExtraItemCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Serializable collection of extra items; the serialization constructor must stay for
 	/// deserialization to work.

@@ -1,9 +1,7 @@
 using System;
-using Welririx.Utility;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Context;
 using Welririx.Core;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -11,6 +9,11 @@ using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="ExtraItemCollectionBase"/> that its callers use.</summary>
+	public interface IExtraItemCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// The base component for the ExtraItemCollection class
 	/// </summary>

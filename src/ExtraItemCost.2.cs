@@ -5,12 +5,20 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using System.ComponentModel;
-using Welririx.CoreObjects;
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="ExtraItemCostCollection"/> that its callers use.</summary>
+    public interface IExtraItemCostCollection : IExtraItemCostCollectionBase
+    {
+    }
+
+    /// <summary>The members of <see cref="ExtraItemCostCollectionBase"/> that its callers use.</summary>
+    public interface IExtraItemCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     [Serializable()]
     public class ExtraItemCostCollection : ExtraItemCostCollectionBase, IExtraItemCostCollection, IWorkOrderCostCollection, ICostCollection
     {

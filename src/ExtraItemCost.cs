@@ -6,6 +6,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="ExtraItemCost"/> that its callers use.</summary>
+    public interface IExtraItemCost : IExtraItemCostBase
+    {
+    }
+
     /// <summary>
     /// Logic class for ExtraItemCost
     /// </summary>

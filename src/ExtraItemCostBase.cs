@@ -6,6 +6,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ExtraItemCostBase"/> that its callers use.</summary>
+	public interface IExtraItemCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ExtraItemCostBase : Welririx.Core.Business.Component, Welririx.WorkManagement.IExtraItemCostBase
 	{

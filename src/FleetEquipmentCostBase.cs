@@ -11,6 +11,11 @@ namespace Welririx.WorkManagement {
     using Welririx.AssetManagement.Fleet;
     using Welririx.Resources;
     
+    /// <summary>The members of <see cref="FleetEquipmentCostBase"/> that its callers use.</summary>
+    public interface IFleetEquipmentCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class FleetEquipmentCostBase : Welririx.Core.Business.Component, IFleetEquipmentCostBase {
         [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -2,16 +2,17 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Cursors;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Modules;
-using Welririx.WorkManagement.ProcedureCallWrappers;
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="FleetEquipmentCostCollection"/> that its callers use.</summary>
+	public interface IFleetEquipmentCostCollection : IFleetEquipmentCostCollectionBase
+	{
+	}
+
     /// <summary>
     /// A collection of fleet equipment cost components.
     /// </summary>

@@ -2,17 +2,17 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Cursors;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Modules;
-using Welririx.WorkManagement.ProcedureCallWrappers;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="FleetEquipmentCostCollectionBase"/> that its callers use.</summary>
+	public interface IFleetEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// Auto generated component collection base class for the FleetEquipmentCost component.
     /// </summary>

@@ -5,6 +5,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWODetailPage"/> that its callers use.</summary>
+	public interface IGlobalWODetailPage : IGlobalWODetailPageBase
+	{
+	}
+
 	/// <summary>
 	/// Generated as a child of: GlobalWODetailPageCollection
     /// 

@@ -9,10 +9,14 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWODetailPageBase"/> that its callers use.</summary>
+	public interface IGlobalWODetailPageBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     [GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class GlobalWODetailPageBase : Welririx.Core.Business.Component, IGlobalWODetailPageBase
     {

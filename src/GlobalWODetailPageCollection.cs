@@ -5,6 +5,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWODetailPageCollection"/> that its callers use.</summary>
+	public interface IGlobalWODetailPageCollection : IGlobalWODetailPageCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// The collection object with which you can access zero or more instances of GlobalWODetailPage
     ///

@@ -6,11 +6,15 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utils;
 using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWODetailPageCollectionBase"/> that its callers use.</summary>
+	public interface IGlobalWODetailPageCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>A collection object base representing 0 or many instances of Global WO Detail Pages.</summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]											
 	public class GlobalWODetailPageCollectionBase: ComponentCollection, IGlobalWODetailPageCollectionBase

@@ -3,17 +3,14 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.System.Logging;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Business.Objects;
-using Welririx.Foundation.Events;
-using Welririx.Foundation.Business;
-using Welririx.CoreObjects;
-using Welririx.CoreObjects.Calendar;
 using Welririx.Security;
-using Welririx.Attachments;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWOLogDetailPage"/> that its callers use.</summary>
+	public interface IGlobalWOLogDetailPage : IGlobalWOLogDetailPageBase
+	{
+	}
+
 	/// <summary>
 	/// Persisted page record whose add, update and delete each run inside a named save point, so a
 	/// failure undoes only this record's own work.

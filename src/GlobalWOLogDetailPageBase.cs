@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWOLogDetailPageBase"/> that its callers use.</summary>
+	public interface IGlobalWOLogDetailPageBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	///<summary>
 	///The object template for the pageList.GLOBALWOLOGDETAILPAGE dataset.
 	///</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Security.Permissions;
 using System.Runtime.Serialization;
 
@@ -7,16 +6,20 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Foundation.Data;
-using Welririx.System.Logging;
 
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Business.Objects;
-using Welririx.Foundation.Events;
-using Welririx.Personalization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GlobalWOLogDetailPageCollection"/> that its callers use.</summary>
+	public interface IGlobalWOLogDetailPageCollection : IGlobalWOLogDetailPageCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="GlobalWOLogDetailPageCollectionBase"/> that its callers use.</summary>
+	public interface IGlobalWOLogDetailPageCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	///<summary>
 	/// Collection class for GlobalWOLogDetailPage component objects.
 	///</summary>

@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using Welririx.Contract;
-using Welririx.Buildings;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 using Welririx.Inventory;
@@ -15,6 +14,11 @@ using Welririx.ResourcesManager.Scheduling;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProject"/> that its callers use.</summary>
+	public interface IGroupProject : IGroupProjectBase
+	{
+	}
+
 	/// <summary>
 	/// Summary description for GroupProject.
 	/// </summary>

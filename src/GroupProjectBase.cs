@@ -7,8 +7,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
-	using Welririx.Collections;
+
+	/// <summary>The members of <see cref="GroupProjectBase"/> that its callers use.</summary>
+	public interface IGroupProjectBase : Welririx.Core.Business.IComponent
+	{
+	}
 
 	/// <summary>
 	/// The GroupProjectBase class is the business component that represents the GRPPROJ table in the database.

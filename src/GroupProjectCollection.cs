@@ -10,10 +10,12 @@ namespace Welririx.WorkManagement
     using System.Security.Principal;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Interfaces.ClientServiceLayerData;
-    using FrameworkUP.Data.Client.Udp;
-    using LOG = Welririx.Core.Logging.Log;
 
+
+    /// <summary>The members of <see cref="GroupProjectCollection"/> that its callers use.</summary>
+    public interface IGroupProjectCollection : IGroupProjectCollectionBase
+    {
+    }
 
     /// <summary>
     /// Serializable so the collection can round-trip; the streaming constructor below must stay,

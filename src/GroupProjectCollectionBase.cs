@@ -5,14 +5,16 @@ namespace Welririx.WorkManagement
     using System.Security.Principal;
     using System.Security.Permissions;
     using System.Runtime.Serialization;
-    using FrameworkUP.Data.Client.Udp;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Interfaces.ClientServiceLayerData;
     using Welririx.Core.Attributes;
-    using LOG = Welririx.Core.Logging.Log;
+
+    /// <summary>The members of <see cref="GroupProjectCollectionBase"/> that its callers use.</summary>
+    public interface IGroupProjectCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
 
     [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectCollectionBase : ComponentCollection, 

@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectContractorCostBase"/> that its callers use.</summary>
+	public interface IGroupProjectContractorCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
   /// <summary>
   /// GroupProjectContractorCostBase - This is the base class for GroupProjectContractorCost.
   /// 

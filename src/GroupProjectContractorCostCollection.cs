@@ -4,8 +4,12 @@ namespace Welririx.WorkManagement
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.CodeGenerator;
     using Welririx.Core.Data;
+
+    /// <summary>The members of <see cref="GroupProjectContractorCostCollection"/> that its callers use.</summary>
+    public interface IGroupProjectContractorCostCollection : IGroupProjectContractorCostCollectionBase
+    {
+    }
 
     /// <summary>
     /// GroupProjectContractorCost is a collection of GroupProjectContractorCost Class, which

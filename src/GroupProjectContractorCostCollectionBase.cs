@@ -4,11 +4,13 @@ namespace Welririx.WorkManagement
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.CodeGenerator;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utility;
     
+	/// <summary>The members of <see cref="GroupProjectContractorCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectContractorCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// GroupProjectContractorCost is a collection of GroupProjectContractorCost Class, which
     /// represents a row in the GRPCONT table in the database. 

@@ -6,6 +6,11 @@ using System.Xml.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="GroupProjectExtraItemCost"/> that its callers use.</summary>
+    public interface IGroupProjectExtraItemCost : IGroupProjectExtraItemCostBase
+    {
+    }
+
     /// <summary>
     /// Extra item cost on a group project. Add, Update and Delete each run in one transaction that
     /// also posts or reverses the matching budget journal, so the cost row and its journals commit

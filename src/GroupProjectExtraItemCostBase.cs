@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -11,6 +10,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="GroupProjectExtraItemCostBase"/> that its callers use.</summary>
+    public interface IGroupProjectExtraItemCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     /// <summary>
     /// Base Component implementation for GroupProjectExtraItemCost.
     /// </summary>

@@ -4,6 +4,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="GroupProjectExtraItemCostCollection"/> that its callers use.</summary>
+    public interface IGroupProjectExtraItemCostCollection : IGroupProjectExtraItemCostCollectionBase
+    {
+    }
+
     /// <summary>
     /// Collection of a group project's extra item costs. Rows come from the GRPXTRA table keyed by
     /// COSTKEY and are linked to their parent through GRPPROJKEY.

@@ -4,24 +4,19 @@ using System.Xml.Serialization;
 using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.BpmVisualizer;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.DynamicReport;
-using Welririx.Core.DynamicReport.Serialization;
-using Welririx.Core.ExportImport;
-using Welririx.Core.Models;
-using Welririx.Core.UserPreferenceForFilter;
 
 using Welririx.Resources;
-using Welririx.Workflow;
-using Welririx.Workflow.Managers;
 
 namespace Welririx.WorkManagement
 {
 	#region GroupProjectFleetEquipmentCost
+
+	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCost"/> that its callers use.</summary>
+	public interface IGroupProjectFleetEquipmentCost : IGroupProjectFleetEquipmentCostBase
+	{
+	}
 
 	/// <summary>
 	/// Represents the GroupProjectFleetEquipmentCost business component.

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.ExceptionHandling;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.AssetManagement;
@@ -16,6 +15,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCostBase"/> that its callers use.</summary>
+	public interface IGroupProjectFleetEquipmentCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class GroupProjectFleetEquipmentCostBase : Component, IGroupProjectFleetEquipmentCostBase
 	{

@@ -8,6 +8,11 @@ namespace Welririx.WorkManagement
 	using System.Security.Permissions;
 	#endregion
 
+	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCostCollection"/> that its callers use.</summary>
+	public interface IGroupProjectFleetEquipmentCostCollection : IGroupProjectFleetEquipmentCostCollectionBase
+	{
+	}
+
 	/// <summary>
 	///	Primary Type:  		Database Collection class
 	///

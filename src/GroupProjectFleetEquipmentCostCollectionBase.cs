@@ -3,7 +3,6 @@ namespace Welririx.WorkManagement
 	#region Using Directives
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Security.Permissions;
 
@@ -12,6 +11,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	#endregion
+
+	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectFleetEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
 
 	/// <summary>
 	///	Primary Type:  		Database Collection class

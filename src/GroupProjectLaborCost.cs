@@ -5,6 +5,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectLaborCost"/> that its callers use.</summary>
+	public interface IGroupProjectLaborCost : IGroupProjectLaborCostBase
+	{
+	}
+
 	[Serializable()] 
 	public class GroupProjectLaborCost : GroupProjectLaborCostBase, IGroupProjectLaborCost
 	{

@@ -8,6 +8,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectLaborCostBase"/> that its callers use.</summary>
+	public interface IGroupProjectLaborCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Base class for GroupProjectLaborCost components.
 	/// </summary>

@@ -9,6 +9,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPartCost"/> that its callers use.</summary>
+	public interface IGroupProjectPartCost : IGroupProjectPartCostBase
+	{
+	}
+
 	/// <summary>
 	/// A part cost on a group project. Saving it keeps budget journals in step with its total.
 	/// </summary>

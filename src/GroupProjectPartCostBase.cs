@@ -6,12 +6,16 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Data;
 using Welririx.Inventory;
 using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="GroupProjectPartCostBase"/> that its callers use.</summary>
+    public interface IGroupProjectPartCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [GeneratedCode("Component Code Generator Rev 8.4.0.0","8.4.0.0")]
     public abstract class GroupProjectPartCostBase : Component, IGroupProjectPartCostBase
     {

@@ -9,6 +9,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPartCostCollection"/> that its callers use.</summary>
+	public interface IGroupProjectPartCostCollection : IGroupProjectPartCostCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Welririx.WorkManagement.GroupProjectPartCostCollection is a ComponentCollection class.
 	/// </summary>

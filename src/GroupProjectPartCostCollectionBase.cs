@@ -10,6 +10,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPartCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectPartCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Welririx.WorkManagement.GroupProjectPartCostCollectionBase is a ComponentCollection class.
 	///  

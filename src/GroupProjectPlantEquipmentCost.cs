@@ -3,10 +3,14 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.WorkManagement;
 using Welririx.Resources;
-using Welririx.Attachments;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPlantEquipmentCost"/> that its callers use.</summary>
+	public interface IGroupProjectPlantEquipmentCost : IGroupProjectPlantEquipmentCostBase
+	{
+	}
+
 	[Serializable]
 	public class GroupProjectPlantEquipmentCost : GroupProjectPlantEquipmentCostBase, IGroupProjectPlantEquipmentCost
 	{

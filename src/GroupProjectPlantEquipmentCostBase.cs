@@ -2,6 +2,11 @@ namespace Welririx.WorkManagement
 {
     using System;
 
+    /// <summary>The members of <see cref="GroupProjectPlantEquipmentCostBase"/> that its callers use.</summary>
+    public interface IGroupProjectPlantEquipmentCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     /// <summary>
     /// Base class for one plant equipment cost row in table GRPPEQ, keyed by COSTKEY and linked to
     /// a parent group project through GRPPROJKEY. All column values live in the nested data object.

@@ -6,6 +6,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectToolCost"/> that its callers use.</summary>
+	public interface IGroupProjectToolCost : IGroupProjectToolCostBase
+	{
+	}
+
 	/// <summary>
 	/// Business component for one tool cost row on a group project. Add, Update and Delete each run
 	/// in their own named transaction and post budget journal entries inside it, so a failed

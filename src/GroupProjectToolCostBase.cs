@@ -6,10 +6,13 @@ namespace Welririx.WorkManagement {
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Utility;
-    using Welririx.Utility.Validation;
     
     
+    /// <summary>The members of <see cref="GroupProjectToolCostBase"/> that its callers use.</summary>
+    public interface IGroupProjectToolCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     /// <summary>
     /// Base component for group project tool cost records.
     /// </summary>

@@ -4,6 +4,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectToolCostCollection"/> that its callers use.</summary>
+	public interface IGroupProjectToolCostCollection : IGroupProjectToolCostCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Collection of group project tool costs; its children are GroupProjectToolCost components.
 	/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
@@ -8,6 +7,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectToolCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectToolCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     [System.CodeDom.Compiler.GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectToolCostCollectionBase : ComponentCollection, IGroupProjectToolCostCollectionBase
     {  

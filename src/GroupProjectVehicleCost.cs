@@ -3,13 +3,16 @@ using System.Runtime.Serialization;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 
-using Welririx.DataAccess;
 using Welririx.Core;
 using Welririx.Resources;
-using Welririx.Util;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectVehicleCost"/> that its callers use.</summary>
+	public interface IGroupProjectVehicleCost : IGroupProjectVehicleCostBase
+	{
+	}
+
 	/// <summary>
 	/// This class is responsible for the handling the busineess rules for GroupProjectVehicleCost
 	/// </summary>

@@ -13,6 +13,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectVehicleCostBase"/> that its callers use.</summary>
+	public interface IGroupProjectVehicleCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Northwind Codegen - Municipal Suite Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class GroupProjectVehicleCostBase : Component, IGroupProjectVehicleCostBase
 	{

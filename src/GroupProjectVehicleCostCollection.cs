@@ -3,11 +3,15 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectVehicleCostCollection"/> that its callers use.</summary>
+	public interface IGroupProjectVehicleCostCollection : IGroupProjectVehicleCostCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// This class defines the GroupProjectVehicleCostCollection class which holds all 
 	/// information and fuctionality to manage the collection of GroupProjectVehicleCost objects.

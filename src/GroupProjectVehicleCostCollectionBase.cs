@@ -1,16 +1,19 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectVehicleCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectVehicleCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// This class defines the GroupProjectVehicleCostCollectionBase class which holds all information and fuctionality to manage the collection of GroupProjectVehicleCost objects.
 	/// All changes should be made in GroupProjectVehicleCostCollection since GroupProjectVehicleCostCollection extends GroupProjectVehicleCostCollectionBase.

@@ -3,10 +3,13 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
-using Welririx.Common.JobQueues;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="HistoricalSpotInspectionDetail"/> that its callers use.</summary>
+	public interface IHistoricalSpotInspectionDetail : IHistoricalSpotInspectionDetailBase
+	{
+	}
+
 	/// <summary>
 	/// Customer extensible version
 	/// </summary>

@@ -4,20 +4,18 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DataUpgradeExecution;
-using Welririx.Core.Security;
-using Welririx.Attachments.Business;
-using Welririx.Configuration.Data;
 using System.Xml.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reporting;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="HistoricalSpotInspectionDetailBase"/> that its callers use.</summary>
+	public interface IHistoricalSpotInspectionDetailBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// The HistoricalSpotInspectionDetailBase class represents a single instance of Welririx.WorkManagement.HistoricalSpotInspectionDetail
 	/// which maps to data source table WorkManagement.HISTSPOT.

@@ -5,6 +5,11 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="HistoricalSpotInspectionDetailCollection"/> that its callers use.</summary>
+	public interface IHistoricalSpotInspectionDetailCollection : IHistoricalSpotInspectionDetailCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Customer extensible version
 	/// </summary>

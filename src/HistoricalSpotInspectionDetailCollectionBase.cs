@@ -3,12 +3,14 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
-using Welririx.Common.JobQueues;
-using Welririx.Work.AttachmentMgmt;
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="HistoricalSpotInspectionDetailCollectionBase"/> that its callers use.</summary>
+	public interface IHistoricalSpotInspectionDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// CLR BASE CLASS FOR : Component Class
 	/// <para>

@@ -4,9 +4,13 @@ namespace Welririx.WorkManagement {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Attachments;
     using Welririx.Resources;
     using Welririx.WorkManagement;
+    /// <summary>The members of <see cref="LaborCostBase"/> that its callers use.</summary>
+    public interface ILaborCostBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class LaborCostBase : Welririx.Core.Business.Component, ILaborCostBase, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, System.IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager {
         

@@ -2,6 +2,11 @@ namespace Welririx.WorkManagement
 {
     using System;
 
+    /// <summary>The members of <see cref="LaborCostCollection"/> that its callers use.</summary>
+    public interface ILaborCostCollection : ILaborCostCollectionBase
+    {
+    }
+
     /// <summary>
     /// A LaborCostCollection is a ComponentCollection that represents all the LaborCost 
     /// objects stored in the application database for a particular WorkOrder.

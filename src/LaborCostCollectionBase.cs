@@ -5,15 +5,16 @@ namespace Welririx.WorkManagement
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.Expressions;
     using Welririx.Core.Data;
-    using Welririx.Core.Xml;
-    using Welririx.WorkManagement.Accessors;
 
     using Attributes = Welririx.Core.Attributes;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
+
+    /// <summary>The members of <see cref="LaborCostCollectionBase"/> that its callers use.</summary>
+    public interface ILaborCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
 
     /// <summary>
     /// A LaborCostCollection is a ComponentCollection that represents all the LaborCost 

@@ -5,10 +5,14 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.ComponentCode;
-using Welririx.Core.WindowsDesignerV2;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="LogType"/> that its callers use.</summary>
+	public interface ILogType : ILogTypeBase
+	{
+	}
+
 	/// <summary>
     /// <para>The LogType class defines the standard interface for the <see cref="ILogType"/> collection
 	/// interface and the concrete implementation for a single <b>LogType</b> object in the DataCom collection</para>

@@ -6,10 +6,14 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.ComponentCode;
-using Welririx.Core.WindowsDesignerV2;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="LogTypeBase"/> that its callers use.</summary>
+	public interface ILogTypeBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
 	/// <summary>
 	/// <para>The LogTypeBase class defines the standard implementation for the <see cref="ILogType"/> collection
 	/// interface and the <see langword="abstract"/> implementation for a single <b>LogTypeBase</b> object in the DataCom collection</para>

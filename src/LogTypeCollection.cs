@@ -7,7 +7,6 @@ using Welririx;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Consts = Welririx.Core.Business.Constants;
 using NullDefault = Welririx.Core.Business.NullDefault;
 using RdoError = Welririx.Core.RdoErrors;
 

@@ -4,6 +4,11 @@ namespace Welririx.WorkManagement
     using System.Runtime.Serialization;
     using Welririx.Core;
 
+    /// <summary>The members of <see cref="MStoneDetailLink"/> that its callers use.</summary>
+    public interface IMStoneDetailLink : IMStoneDetailLinkBase
+    {
+    }
+
     [Serializable()]
     public class MStoneDetailLink : 
         MStoneDetailLinkBase, 

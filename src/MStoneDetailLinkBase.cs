@@ -12,6 +12,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="MStoneDetailLinkBase"/> that its callers use.</summary>
+	public interface IMStoneDetailLinkBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	//---------------------------------------------------------------------
 	/// <summary>
 	/// Abstract Base Class representing the MStoneDetailLink class.

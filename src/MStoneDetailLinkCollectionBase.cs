@@ -15,6 +15,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="MStoneDetailLinkCollectionBase"/> that its callers use.</summary>
+    public interface IMStoneDetailLinkCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     [GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
     public class MStoneDetailLinkCollectionBase : LinkComponentCollection,
         IMStoneDetailLinkCollectionBase

@@ -3,13 +3,16 @@ using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Inventory;
 using Welririx.Resources;
-using Welririx.Assets;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="MaterialCost"/> that its callers use.</summary>
+	public interface IMaterialCost : IMaterialCostBase
+	{
+	}
+
 	[Serializable]
 	public class MaterialCost : MaterialCostBase, IMaterialCost
 	{

@@ -7,18 +7,17 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Security;
-using Welririx.Services;
-using Welririx.Foundation.WorkFlow;
-using Welririx.Foundation.Document;
-using Welririx.Foundation.Recipient;
-using Welririx.Foundation.AttributeDictionary;
 using Welririx.Inventory;
 using Welririx.Resources;
 using Welririx.WorkManagement;
-using Welririx.Core.Classes;
 namespace Welririx.WorkManagement
 {
 	#region MaterialCostBase
+
+	/// <summary>The members of <see cref="MaterialCostBase"/> that its callers use.</summary>
+	public interface IMaterialCostBase : Welririx.Core.Business.IComponent
+	{
+	}
 
 	/// <summary>
 	/// Generated base class for MaterialCost.

@@ -5,7 +5,11 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
+
+    /// <summary>The members of <see cref="MaterialCostCollection"/> that its callers use.</summary>
+    public interface IMaterialCostCollection : IMaterialCostCollectionBase
+    {
+    }
 
     /// <summary>
     /// This is a Collection Component.

@@ -7,9 +7,13 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
     using System.Runtime.Serialization;
     using Welririx.WorkManagement;
+
+    /// <summary>The members of <see cref="MaterialCostCollectionBase"/> that its callers use.</summary>
+    public interface IMaterialCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
 
     /// <summary>
     /// This is a Collection Component.

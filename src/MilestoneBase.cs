@@ -5,6 +5,11 @@ namespace Welririx.WorkManagement
 {
 	#region Milestone
 
+	/// <summary>The members of <see cref="MilestoneBase"/> that its callers use.</summary>
+	public interface IMilestoneBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Generated strongly-typed class for the business component Welririx.WorkManagement.Milestone.
 	/// </summary>

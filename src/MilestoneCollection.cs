@@ -4,14 +4,15 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Reports;
-using Welririx.Core.Utility;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="MilestoneCollection"/> that its callers use.</summary>
+    public interface IMilestoneCollection : IMilestoneCollectionBase
+    {
+    }
+
   /// <summary>
   /// Represents a collection of <c>Milestone</c> components. <seealso cref="MilestoneCollection" />
   /// </summary>

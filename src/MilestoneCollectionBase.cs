@@ -3,18 +3,17 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Roles;
-using Welririx.Core.Security.CallingContext;
-using Welririx.Core.Reports;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="MilestoneCollectionBase"/> that its callers use.</summary>
+	public interface IMilestoneCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
   /// <summary>
   /// Represents a collection of <c>Milestone</c> components. <seealso cref="MilestoneCollection" />
   /// </summary>

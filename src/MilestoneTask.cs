@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
@@ -12,6 +11,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="MilestoneTask"/> that its callers use.</summary>
+	public interface IMilestoneTask : IMilestoneTaskBase
+	{
+	}
+
     /// <summary>
     /// MilestoneTask provides the business implementation of the MilestoneTask object.  This is the layer that is used by most external
     /// users of this library to interact with this object.

@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Utility;
-using Welririx.Utility.Cloning;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
@@ -16,6 +14,11 @@ using WorkManagement = Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="MilestoneTaskBase"/> that its callers use.</summary>
+	public interface IMilestoneTaskBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// MilestoneTaskBase provides the base implementation of the MilestoneTask object.  Any changes to this file may cause incorrect behavior who may modifying the file and will be lost if
 	/// the code is regenerated.

@@ -7,7 +7,6 @@ namespace Welririx.WorkManagement
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Persistence;
 	using Welririx.Resources;
 	
 	#endregion Namespaces

@@ -9,6 +9,11 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 
+	/// <summary>The members of <see cref="PlantEquipmentCostBase"/> that its callers use.</summary>
+	public interface IPlantEquipmentCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class PlantEquipmentCostBase : Component, IPlantEquipmentCostBase
 	{

@@ -5,6 +5,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="PriorityCollection"/> that its callers use.</summary>
+	public interface IPriorityCollection : IPriorityCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Represents a collection of <see cref="Priority"/> objects. 
 	/// </summary>

@@ -9,6 +9,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="PriorityCollectionBase"/> that its callers use.</summary>
+	public interface IPriorityCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// Represents a collection of <see cref="Priority"/> objects. 
 	/// </summary>

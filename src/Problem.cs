@@ -4,11 +4,14 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityUtil;
-using Welririx.Core.SqlTypes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="Problem"/> that its callers use.</summary>
+	public interface IProblem : IProblemBase
+	{
+	}
+
     /// <summary>
     /// A Problem is a set of descriptive characteristics of the type of problem or the physical condition of an asset that require attention.
     /// </summary>

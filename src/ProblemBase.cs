@@ -6,15 +6,18 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityUtil;
-using Welririx.Core.SqlTypes;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 
-using Welririx.Core.Runtime;
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ProblemBase"/> that its callers use.</summary>
+	public interface IProblemBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ProblemBase : ComponentCode, IProblemBase
 	{

@@ -7,11 +7,14 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Exceptions;
 	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Data;
-	using WorkManagement.Business.Localization;
 	
+	/// <summary>The members of <see cref="ProblemCollection"/> that its callers use.</summary>
+	public interface IProblemCollection : IProblemCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Code Component, an extension of ComponentCollection for Components with Codes
 	/// </summary>

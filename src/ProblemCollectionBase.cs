@@ -6,13 +6,17 @@ namespace Welririx.WorkManagement
 	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
+	using Attributes = Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Exceptions;
 	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Data;
-	using WorkManagement.Business.Localization;
 	
 	
+	/// <summary>The members of <see cref="ProblemCollectionBase"/> that its callers use.</summary>
+	public interface IProblemCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ProblemCollectionBase : ComponentCodeCollection, IProblemCollectionBase
 	{

@@ -5,6 +5,11 @@ using Welririx.Core;
 using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="Project"/> that its callers use.</summary>
+	public interface IProject : IProjectBase
+	{
+	}
+
 	/// <summary>
 	/// Concrete project type, which wraps each add, update and delete from ProjectBase in its own
 	/// database transaction.

@@ -11,6 +11,11 @@ using Welririx.Core.Data;
 
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="ProjectCollectionBase"/> that its callers use.</summary>
+	public interface IProjectCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// A collection object representing a PROJECT.
 	/// </summary> 

@@ -1,14 +1,16 @@
 using System;
-using Welririx.Utilities;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Authorization;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="Source"/> that its callers use.</summary>
+    public interface ISource : Welririx.Core.Business.IComponent
+    {
+    }
+
   /// <summary>
   /// Business object for a record of the SOURCE table.
   /// </summary>

@@ -1,15 +1,18 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Utilities;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="SourceCollection"/> that its callers use.</summary>
+	public interface ISourceCollection : ISourceCollectionBase
+	{
+	}
+
   /// <summary>
   /// Collection of Source records.<br />
   /// This class is inherited from <see cref="SourceCollectionBase">SourceCollectionBase</see><br />

@@ -7,9 +7,15 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.ComponentCode;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="SpotInspectionTypeBase"/> that its callers use.</summary>
+	public interface ISpotInspectionTypeBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
 	/// <summary>
 	/// Generated Base class for objects defined by the SpotInspectionType table.
 	/// Defines generated properties and methods for the table.

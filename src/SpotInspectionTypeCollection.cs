@@ -5,6 +5,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="SpotInspectionTypeCollection"/> that its callers use.</summary>
+	public interface ISpotInspectionTypeCollection : ISpotInspectionTypeCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// The <see cref="SpotInspectionTypeCollection"/> component allows one to perform CRUD operations (Create, Read, Update and Delete) on
 	/// a collection of <see cref="SpotInspectionType"/> elements from the database.

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Services.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -11,6 +10,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="SpotInspectionTypeCollectionBase"/> that its callers use.</summary>
+	public interface ISpotInspectionTypeCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// A <see cref="SpotInspectionTypeCollection"/> is a collection of <see cref="SpotInspectionType"/> components..
 	/// </summary>

@@ -2,9 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Lib;
-using Welririx.Core.Lib.Search;
 using Welririx.Resources;
 using System.Xml.Serialization;
 using Welririx.Planning;
@@ -17,6 +14,11 @@ using System.Collections.Generic;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StandardWorkOrder"/> that its callers use.</summary>
+	public interface IStandardWorkOrder : IStandardWorkOrderBase
+	{
+	}
+
 	/// <summary>
 	/// A template for work orders. FillFrom captures the values of an existing work order, and Fill
 	/// later copies them into the empty fields of a new work order. Per-table detail values are

@@ -4,6 +4,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="StandardWorkOrderActivity"/> that its callers use.</summary>
+    public interface IStandardWorkOrderActivity : IStandardWorkOrderActivityBase
+    {
+    }
+
     [Serializable()]
     public class StandardWorkOrderActivity : StandardWorkOrderActivityBase, IStandardWorkOrderActivity
     {

@@ -1,13 +1,16 @@
 using System;
-using Welririx.ComponentManager;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Types;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StandardWorkOrderActivityBase"/> that its callers use.</summary>
+	public interface IStandardWorkOrderActivityBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	//<summary>
 	// Abstract Proxy class StandardWorkOrderActivityBase.
 	//</summary>

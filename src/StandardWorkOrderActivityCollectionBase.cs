@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Tools;
 using Welririx.Core.Data;
 
 using Welririx.WorkManagement;
@@ -10,6 +9,16 @@ using Welririx.WorkManagement;
 namespace Welririx.WorkManagement
 {
     #region StandardWorkOrderActivityCollectionBase
+    /// <summary>The members of <see cref="StandardWorkOrderActivityCollection"/> that its callers use.</summary>
+    public interface IStandardWorkOrderActivityCollection : IStandardWorkOrderActivityCollectionBase
+    {
+    }
+
+    /// <summary>The members of <see cref="StandardWorkOrderActivityCollectionBase"/> that its callers use.</summary>
+    public interface IStandardWorkOrderActivityCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     [System.CodeDom.Compiler.GeneratedCode("Business Object Generator Rev 8.4.0.0", "8.4.0.0")]
     public class StandardWorkOrderActivityCollectionBase : LinkComponentCollection, IStandardWorkOrderActivityCollectionBase
     {

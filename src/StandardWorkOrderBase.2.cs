@@ -8,12 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
-using Welririx.Core.Serialization;
-using Welririx.Core.Validation;
-using Welririx.CoreObjects.CoreData;
 
-using Welririx.Common.Interfaces;
 namespace Welririx.WorkManagement
 {
   /// <summary>

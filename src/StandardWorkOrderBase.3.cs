@@ -3,9 +3,7 @@ namespace Welririx.WorkManagement {
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
-    using Welririx.Core.Patterns;
     using Welririx.AssetManagement;
     
     

@@ -5,20 +5,13 @@ namespace Welririx.WorkManagement
     using System.CodeDom.Compiler;
 
     using Welririx.Core;
-    using Welririx.Core.Utility;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Data.Minder;
-    using Welririx.Core.Resources;
-    using Welririx.Core.BusinessServices;
-    using Welririx.Security.Authorization;
 
     using Welririx.AssetManagement;
     using Welririx.AssetManagement.Building;
     using Welririx.Planning;
-    using Welririx.Project;
     using Welririx.Resources;
-    using AssetManagement.Types;
     #endregion
 
     public abstract partial class StandardWorkOrderBase : Component, IStandardWorkOrderBase

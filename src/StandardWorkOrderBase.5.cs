@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Attachments;
 
 namespace Welririx.WorkManagement {
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Interfaces.Attachments;
 using Welririx.Core;
-using Welririx.WorkManagement.Attachments;
 namespace Welririx.WorkManagement
 {
 	public abstract partial class StandardWorkOrderBase : Component, IStandardWorkOrderBase

@@ -1,11 +1,15 @@
 using System;
 using System.CodeDom.Compiler;
 using Welririx.Core.Business;
-using Welririx.Core.IntegrationHandler;
 
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="StandardWorkOrderBase"/> that its callers use.</summary>
+    public interface IStandardWorkOrderBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     /// <remarks>
     /// Standard work order - this table holds the work to be done
     /// </remarks>

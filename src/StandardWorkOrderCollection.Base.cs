@@ -7,13 +7,13 @@ namespace Welririx.WorkManagement
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Localization;
-    using Welririx.Core.Localization.Helper;
-    using Welririx.Core.Logging;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Managers;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.BusinessComponentData;
+
+    /// <summary>The members of <see cref="StandardWorkOrderCollectionBase"/> that its callers use.</summary>
+    public interface IStandardWorkOrderCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
 
     /// <summary>
     /// A generated Component Collection that defines the "STANDARDWORKORDER" table's data component and populates it with data

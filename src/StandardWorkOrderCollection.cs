@@ -1,7 +1,11 @@
-using Welririx.ComponentManager;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StandardWorkOrderCollection"/> that its callers use.</summary>
+	public interface IStandardWorkOrderCollection : IStandardWorkOrderCollectionBase
+	{
+	}
+
    //<summary>
    // Proxy Class StandardWorkOrderCollection.
    //</summary>

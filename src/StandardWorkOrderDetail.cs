@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="StandardWorkOrderDetail"/> that its callers use.</summary>
+    public interface IStandardWorkOrderDetail : IStandardWorkOrderDetailBase
+    {
+    }
+
    /// <summary>
    /// Detail row with a name, a value and a declared SQL type. Add, Update and Delete each wrap
    /// their work in a transaction keyed by a savepoint name of their own.

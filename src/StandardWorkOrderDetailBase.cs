@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Transactions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -15,6 +14,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StandardWorkOrderDetailBase"/> that its callers use.</summary>
+	public interface IStandardWorkOrderDetailBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class StandardWorkOrderDetailBase : Welririx.Core.Business.Component, IStandardWorkOrderDetailBase
 	{

@@ -9,6 +9,11 @@ using Welririx.Core.Data;
 namespace Welririx.WorkManagement
 {
 	#region StandardWorkOrderDetailCollection
+	/// <summary>The members of <see cref="StandardWorkOrderDetailCollection"/> that its callers use.</summary>
+	public interface IStandardWorkOrderDetailCollection : IStandardWorkOrderDetailCollectionBase
+	{
+	}
+
 	/// <summary>
 	///     The DCStandardWorkOrderDetailCollection object is a collection class for the DCStandardWorkOrderDetailBase data component.
     /// </summary>

@@ -11,6 +11,11 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.WorkManagement
 {
 	#region StandardWorkOrderDetailCollectionBase
+	/// <summary>The members of <see cref="StandardWorkOrderDetailCollectionBase"/> that its callers use.</summary>
+	public interface IStandardWorkOrderDetailCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	///     The StandardWorkOrderDetailCollectionBase object is a base class for a collection of DCStandardWorkOrderDetailBase objects.
 	/// </summary>

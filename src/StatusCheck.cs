@@ -5,11 +5,15 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StatusCheck"/> that its callers use.</summary>
+	public interface IStatusCheck : IStatusCheckBase
+	{
+	}
+
 	/// <summary>
 	/// StatusCheck object. 
 	/// </summary>

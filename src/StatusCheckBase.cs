@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;
@@ -11,6 +10,11 @@ using System.Xml.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="StatusCheckBase"/> that its callers use.</summary>
+    public interface IStatusCheckBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [Serializable]
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class StatusCheckBase : Component, IStatusCheckBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager

@@ -4,10 +4,14 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StatusCheckCollection"/> that its callers use.</summary>
+	public interface IStatusCheckCollection : IStatusCheckCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// StatusCheckCollection object. 
 	/// </summary>

@@ -1,15 +1,18 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="StatusCheckCollectionBase"/> that its callers use.</summary>
+	public interface IStatusCheckCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// StatusCheckCollection object. 
 	/// </summary>

@@ -8,6 +8,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskContractor"/> that its callers use.</summary>
+	public interface ITaskContractor : ITaskContractorBase
+	{
+	}
+
 	/// <summary>
 	/// TaskContractor : Business class for a contractor type assigned to a task
 	/// </summary>

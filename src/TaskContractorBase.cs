@@ -6,6 +6,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskContractorBase"/> that its callers use.</summary>
+	public interface ITaskContractorBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCode("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]
 
 	public abstract class TaskContractorBase : Welririx.Core.Business.Component, 

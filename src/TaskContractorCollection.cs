@@ -4,11 +4,15 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskContractorCollection"/> that its callers use.</summary>
+	public interface ITaskContractorCollection : ITaskContractorCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// TaskContractorCollection : Collection class for TaskContractor
 	/// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data;
 using System.Xml.Serialization;
 
@@ -9,10 +8,14 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.BusinessRules;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskContractorCollectionBase"/> that its callers use.</summary>
+	public interface ITaskContractorCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// TaskContractorCollectionBase : Collection business class for TaskContractor
 	/// </summary>

@@ -4,10 +4,14 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CoreObjects;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskDefinitionBase"/> that its callers use.</summary>
+	public interface ITaskDefinitionBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// TaskDefinitionBase class - this is a base class implementation
 	/// </summary>

@@ -5,20 +5,16 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Messaging;
-using Welririx.Core.Messaging.Xml;
-using Welririx.Core.Messaging.Xml.SchemaObjects;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Authorization;
-using Welririx.Core.AuditLogging;
-using Welririx.Core.Views;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DataServices;
-using Transaction = Welririx.Core.Business.Transaction;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskDefinitionCollection"/> that its callers use.</summary>
+	public interface ITaskDefinitionCollection : ITaskDefinitionCollectionBase
+	{
+	}
+
 	[Serializable()]
 	public class TaskDefinitionCollection : TaskDefinitionCollectionBase
 	{

@@ -6,15 +6,15 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Runtime;
-using Welririx.Core.Data.Runtime;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Permissions;
-using Transaction = Welririx.Core.Business.Transaction;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskDefinitionCollectionBase"/> that its callers use.</summary>
+	public interface ITaskDefinitionCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class TaskDefinitionCollectionBase : Welririx.Core.Business.ComponentCollection, Welririx.WorkManagement.ITaskDefinitionCollectionBase
 	{

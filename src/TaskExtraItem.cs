@@ -7,6 +7,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskExtraItem"/> that its callers use.</summary>
+	public interface ITaskExtraItem : ITaskExtraItemBase
+	{
+	}
+
 	/// <summary>
 	/// Each write runs in its own named transaction and reports through Result instead of throwing,
 	/// so callers must check IsSuccess.

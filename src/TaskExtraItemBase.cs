@@ -5,13 +5,17 @@ using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Cache;
 using Welririx.Core.Attributes;
 
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskExtraItemBase"/> that its callers use.</summary>
+	public interface ITaskExtraItemBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]public abstract class TaskExtraItemBase : Welririx.Core.Business.Component, ITaskExtraItemBase
 {
 	#region Constructors/Finalizers

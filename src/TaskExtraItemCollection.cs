@@ -11,6 +11,16 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskExtraItemCollection"/> that its callers use.</summary>
+	public interface ITaskExtraItemCollection : ITaskExtraItemCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="TaskExtraItemCollectionBase"/> that its callers use.</summary>
+	public interface ITaskExtraItemCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[Serializable()]
     public class TaskExtraItemCollection : TaskExtraItemCollectionBase, ITaskExtraItemCollection
     {

@@ -10,6 +10,11 @@ using System.Linq;
 
 
 namespace Welririx.WorkManagement{
+	/// <summary>The members of <see cref="TaskFleetEquipmentBase"/> that its callers use.</summary>
+	public interface ITaskFleetEquipmentBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 //<summary>
 // Base class that implements the TaskFleetEquipment business component.
 //</summary>

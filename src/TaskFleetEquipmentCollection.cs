@@ -3,19 +3,20 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections;
 
-using Dorveren.Tokens;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Notification;
-using Welririx.Core.Security;
-using Welririx.Core.Search;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskFleetEquipmentCollection"/> that its callers use.</summary>
+	public interface ITaskFleetEquipmentCollection : ITaskFleetEquipmentCollectionBase
+	{
+	}
+
 	/// <summary>
 	///   TaskFleetEquipmentCollection
 	/// </summary>

@@ -3,19 +3,20 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Dorveren.Tokens;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Notification;
-using Welririx.Core.Security;
-using Welririx.Core.Search;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskFleetEquipmentCollectionBase"/> that its callers use.</summary>
+	public interface ITaskFleetEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	///   TaskFleetEquipmentCollection Base Class
 	/// </summary>

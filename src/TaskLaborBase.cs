@@ -1,11 +1,9 @@
 namespace Welririx.WorkManagement
 {
-    using Welririx.Attachments;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.CoreObjects;
     using Welririx.Resources;
     using System;
     using System.CodeDom.Compiler;
@@ -13,6 +11,11 @@ namespace Welririx.WorkManagement
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
+
+    /// <summary>The members of <see cref="TaskLaborBase"/> that its callers use.</summary>
+    public interface ITaskLaborBase : Welririx.Core.Business.IComponent
+    {
+    }
 
     /// <summary>
     ///	This defines the base class for all components of type TaskLaborBase.

@@ -10,6 +10,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskLaborCollection"/> that its callers use.</summary>
+    public interface ITaskLaborCollection : ITaskLaborCollectionBase
+    {
+    }
+
     /// <summary>
     /// Adds nothing to the generated base, so this class is where collection-specific logic
     /// belongs.

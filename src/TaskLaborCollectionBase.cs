@@ -12,6 +12,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskLaborCollectionBase"/> that its callers use.</summary>
+	public interface ITaskLaborCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// <para>TaskLaborCollection is the auto generated base collection class for the TaskLabor
     /// component.  This class maintains and enforces the component's attributes and methods.</para>

@@ -4,22 +4,18 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Validations;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
-using Welririx.Utility.Log;
-using Welririx.Utility.Reflection;
-using Welririx.Utility.Event;
-using Welririx.Utility.Configuration;
-using Welririx.Utility.Configuration.Meta;
 
 namespace Welririx.WorkManagement
 {
 	#region TaskMaterial
+	/// <summary>The members of <see cref="TaskMaterial"/> that its callers use.</summary>
+	public interface ITaskMaterial : ITaskMaterialBase
+	{
+	}
+
 	/// <summary>
 	/// TaskMaterial Component
 	/// </summary>

@@ -8,6 +8,11 @@ using Welririx.Inventory;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskMaterialBase"/> that its callers use.</summary>
+	public interface ITaskMaterialBase : Welririx.Core.Business.IComponent
+	{
+	}
+
  /// <summary>
  /// <para>The task Material entity is used to relate Materials to Task Definitions.  Each
  /// TASKPART row represents a single material that is related to a particular Task Definition.

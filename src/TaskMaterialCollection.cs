@@ -6,18 +6,9 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Validations;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
-using Welririx.Utility.Log;
-using Welririx.Utility.Reflection;
-using Welririx.Utility.Event;
-using Welririx.Utility.Configuration;
-using Welririx.Utility.Configuration.Meta;
 using System.CodeDom.Compiler;
 using System.ComponentModel.Design.Serialization;
 using System.Reflection.Emit;
@@ -25,6 +16,11 @@ using System.Reflection.Emit;
 namespace Welririx.WorkManagement
 {
 	#region TaskMaterialCollection
+	/// <summary>The members of <see cref="TaskMaterialCollection"/> that its callers use.</summary>
+	public interface ITaskMaterialCollection : ITaskMaterialCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Collection of TaskMaterial.
 	/// </summary>

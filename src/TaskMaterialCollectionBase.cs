@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -7,23 +6,18 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.Design.Serialization;
 using System.Reflection.Emit;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Querying;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Validations;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
-using Welririx.Utility.Log;
-using Welririx.Utility.Reflection;
-using Welririx.Utility.Event;
-using Welririx.Utility.Configuration;
-using Welririx.Utility.Configuration.Meta;
 
 namespace Welririx.WorkManagement
 {
 	#region TaskMaterialCollectionBase
+	/// <summary>The members of <see cref="TaskMaterialCollectionBase"/> that its callers use.</summary>
+	public interface ITaskMaterialCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// Collection of TaskMaterial.
 	/// </summary>

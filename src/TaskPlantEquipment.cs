@@ -8,6 +8,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskPlantEquipment"/> that its callers use.</summary>
+	public interface ITaskPlantEquipment : ITaskPlantEquipmentBase
+	{
+	}
+
 //public methods here
 	[Serializable]
 	public class TaskPlantEquipment:TaskPlantEquipmentBase,ITaskPlantEquipment

@@ -2,10 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.InterProdComm;
-using Welririx.Core.Persistence;
-using Welririx.Core.Rules;
-using Welririx.Core.Messaging;
 using System;
 using System.Runtime.Serialization;
 using System.Resources;
@@ -13,6 +9,11 @@ using Welririx.AssetManagement.Plant;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskPlantEquipmentBase"/> that its callers use.</summary>
+	public interface ITaskPlantEquipmentBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Defines the <see cref="TaskPlantEquipmentBase"/> class.
 	/// </summary>

@@ -7,6 +7,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskPlantEquipmentCollection"/> that its callers use.</summary>
+	public interface ITaskPlantEquipmentCollection : ITaskPlantEquipmentCollectionBase
+	{
+	}
+
 	[Serializable]
 	public class TaskPlantEquipmentCollection:TaskPlantEquipmentCollectionBase,ITaskPlantEquipmentCollection
 	{

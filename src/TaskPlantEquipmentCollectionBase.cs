@@ -4,12 +4,15 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Licensing;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskPlantEquipmentCollectionBase"/> that its callers use.</summary>
+	public interface ITaskPlantEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
 	public class TaskPlantEquipmentCollectionBase : ComponentCollection, ITaskPlantEquipmentCollectionBase
 	{

@@ -10,6 +10,11 @@ using Welririx.Core.Data.Paging;
 /// </summary>
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskTool"/> that its callers use.</summary>
+	public interface ITaskTool : ITaskToolBase
+	{
+	}
+
 	[Serializable()]
 	public class TaskTool : TaskToolBase, ITaskTool
 	{

@@ -11,6 +11,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskToolBase"/> that its callers use.</summary>
+    public interface ITaskToolBase : Welririx.Core.Business.IComponent
+    {
+    }
+
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public abstract class TaskToolBase : Component, ITaskToolBase
   {

@@ -7,6 +7,11 @@ using Welririx.Core.Business;
 /// </summary>
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskToolCollection"/> that its callers use.</summary>
+	public interface ITaskToolCollection : ITaskToolCollectionBase
+	{
+	}
+
 	[Serializable()]
 	public class TaskToolCollection : TaskToolCollectionBase, ITaskToolCollection
 	{

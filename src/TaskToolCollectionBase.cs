@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.WorkManagement;
-using Welririx.Attachments;
 using Welririx.Core.Data.Paging;
 
 /// <summary>
@@ -12,6 +11,11 @@ using Welririx.Core.Data.Paging;
 /// </summary>
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskToolCollectionBase"/> that its callers use.</summary>
+	public interface ITaskToolCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Software - Example Suite Rev 8.4.0.0", "8.4.0.0")]
 	public class TaskToolCollectionBase : ComponentCollection, ITaskToolCollectionBase
 	{

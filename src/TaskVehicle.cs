@@ -3,6 +3,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskVehicle"/> that its callers use.</summary>
+    public interface ITaskVehicle : ITaskVehicleBase
+    {
+    }
+
     /// <summary>
     /// TaskVehicle Component.
     /// </summary>

@@ -3,6 +3,11 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="TaskVehicleBase"/> that its callers use.</summary>
+	public interface ITaskVehicleBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Generator 8.4.0.0", "8.4.0.0")]
 	abstract public class TaskVehicleBase:	Welririx.Core.Business.Component, ITaskVehicleBase
 	{

@@ -3,6 +3,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskVehicleCollection"/> that its callers use.</summary>
+    public interface ITaskVehicleCollection : ITaskVehicleCollectionBase
+    {
+    }
+
     /// <summary>
     /// TaskVehicleCollection Component.
     /// </summary>

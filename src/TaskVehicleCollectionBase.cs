@@ -11,6 +11,11 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskVehicleCollectionBase"/> that its callers use.</summary>
+    public interface ITaskVehicleCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     [GeneratedCode("Fabrikam Systems - Fabrikam Civic Suite Rev 8.4.0.0", "8.4.0.0")]
     public class TaskVehicleCollectionBase : ComponentCollection, ITaskVehicleCollectionBase
     {

@@ -7,6 +7,11 @@ namespace Welririx.WorkManagement
 {
 	#region Tool
 
+	/// <summary>The members of <see cref="Tool"/> that its callers use.</summary>
+	public interface ITool : IToolBase
+	{
+	}
+
 	/// <summary>
 	/// Tool Business Component
 	/// </summary>

@@ -11,10 +11,13 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Textual;
-	using Welririx.Core.Type;
-	using Welririx.Core.Util;
+using Welririx.Core.ComponentCode;
 
+
+	/// <summary>The members of <see cref="ToolBase"/> that its callers use.</summary>
+	public interface IToolBase : Welririx.Core.Business.IComponentCode
+	{
+	}
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ToolBase : ComponentCode, IToolBase

@@ -7,6 +7,11 @@ namespace Welririx.WorkManagement
 {
 	#region ToolCollection
 
+	/// <summary>The members of <see cref="ToolCollection"/> that its callers use.</summary>
+	public interface IToolCollection : IToolCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// ToolCollection Business Component
 	/// </summary>

@@ -12,6 +12,11 @@ namespace Welririx.WorkManagement
 {
 	#region ToolCollectionBase
 
+	/// <summary>The members of <see cref="ToolCollectionBase"/> that its callers use.</summary>
+	public interface IToolCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>
 	/// ToolCollectionBase Business Component
 	/// </summary>

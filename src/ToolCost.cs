@@ -9,8 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
-using Welririx.Core.Persistence;
 using Welririx.Resources;
 
 namespace Welririx.WorkManagement

@@ -10,6 +10,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ToolCostBase"/> that its callers use.</summary>
+	public interface IToolCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Represents a Tool Cost in the underlying database.
 	/// </summary>

@@ -2,6 +2,11 @@ using System;
 
 namespace Welririx.WorkManagement 
 {
+	/// <summary>The members of <see cref="ToolCostCollection"/> that its callers use.</summary>
+	public interface IToolCostCollection : IToolCostCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// A collection Component of the specified ToolCost items.
 	/// </summary>

@@ -10,11 +10,14 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
-using Welririx.Core.Persistence;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ToolCostCollectionBase"/> that its callers use.</summary>
+	public interface IToolCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// This is the base class for ToolCostCollection component. 
 	/// </summary>

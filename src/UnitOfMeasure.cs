@@ -3,6 +3,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement 
 {
+	/// <summary>The members of <see cref="UnitOfMeasure"/> that its callers use.</summary>
+	public interface IUnitOfMeasure : IUnitOfMeasureBase
+	{
+	}
+
 	/// <summary>
 	/// A component representing a UnitOfMeasure
 	/// </summary>

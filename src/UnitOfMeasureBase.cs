@@ -2,11 +2,17 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="UnitOfMeasureBase"/> that its callers use.</summary>
+	public interface IUnitOfMeasureBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
     /// <summary>
     /// The base class for the UnitOfMeasure component.
     /// This class contains the business logic that is common to all UnitOfMeasure components.

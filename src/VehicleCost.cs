@@ -3,11 +3,15 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DAO;
 using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="VehicleCost"/> that its callers use.</summary>
+	public interface IVehicleCost : IVehicleCostBase
+	{
+	}
+
 	/// <summary>
 	/// Summary description for VehicleCost.
 	/// </summary>

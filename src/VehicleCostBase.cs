@@ -7,6 +7,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="VehicleCostBase"/> that its callers use.</summary>
+	public interface IVehicleCostBase : Welririx.Core.Business.IComponent
+	{
+	}
+
     /// <summary>
     ///     Non-static VehicleCostBase
     /// </summary>

@@ -11,14 +11,17 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.FieldDefinitions;
 
-using Welririx.Common;
 #endregion
 
 #pragma warning disable 1591             // ignore the lack of xmldoc
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="VehicleCostCollection"/> that its callers use.</summary>
+	public interface IVehicleCostCollection : IVehicleCostCollectionBase
+	{
+	}
+
 /// <summary>
 /// The VehicleCostCollection class
 /// </summary>

@@ -1,6 +1,5 @@
 #region Using directives
 using System;
-using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Resources;
@@ -14,15 +13,18 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.FieldDefinitions;
 
-using Welririx.Common;
 #endregion
 
 #pragma warning disable 0109             // new keyword not required for Framework assemblies
 #pragma warning disable 1591             // ignore the lack of xmldoc
 
 namespace Welririx.WorkManagement {
+	/// <summary>The members of <see cref="VehicleCostCollectionBase"/> that its callers use.</summary>
+	public interface IVehicleCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 public class VehicleCostCollectionBase :
 		ComponentCollection,

@@ -1,17 +1,19 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Common;
 using Welririx.Core.AccessControl;
-using Welririx.Common;
 using System.Resources;
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WOApprovalLevel"/> that its callers use.</summary>
+	public interface IWOApprovalLevel : IWOApprovalLevelBase
+	{
+	}
+
 	/// <summary>
 	/// A Business Component
 	/// </summary>

@@ -2,11 +2,15 @@ using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
 using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WOApprovalLevelCollectionBase"/> that its callers use.</summary>
+	public interface IWOApprovalLevelCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// A Base Business Component Collection
 	/// </summary>

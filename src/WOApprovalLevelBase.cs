@@ -9,6 +9,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WOApprovalLevelBase"/> that its callers use.</summary>
+	public interface IWOApprovalLevelBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Example Software Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class WOApprovalLevelBase : Component, IWOApprovalLevelBase
 	{

@@ -6,6 +6,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WOApprovalLevelCollection"/> that its callers use.</summary>
+	public interface IWOApprovalLevelCollection : IWOApprovalLevelCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// A Business Component Collection
 	/// </summary>

@@ -5,14 +5,16 @@ namespace Welririx.WorkManagement {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.CoreObjects.Business;
-    using Welririx.CoreObjects.SecurityProfile.Business;
     using Welririx.Core.Data.Paging;
 
     #region WOApprovalLog
+
+    /// <summary>The members of <see cref="WOApprovalLog"/> that its callers use.</summary>
+    public interface IWOApprovalLog : IWOApprovalLogBase
+    {
+    }
 
     [Serializable()]
     public class WOApprovalLog : WOApprovalLogBase, IWOApprovalLog{

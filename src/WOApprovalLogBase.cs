@@ -3,11 +3,14 @@ namespace Welririx.WorkManagement
 	using System;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Tools;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
 	using Welririx.Resources;
+	/// <summary>The members of <see cref="WOApprovalLogBase"/> that its callers use.</summary>
+	public interface IWOApprovalLogBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("ObtaZa - RenraTro Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class WOApprovalLogBase
 		: Component, IWOApprovalLogBase

@@ -4,17 +4,16 @@ using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Foundation;
-using Welririx.Common;
-using Welririx.Providers;
-using Welririx.Core.Cache;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="WOApprovalLogCollection"/> that its callers use.</summary>
+    public interface IWOApprovalLogCollection : IWOApprovalLogCollectionBase
+    {
+    }
+
   /// <summary>
   /// Collection for approval log entries; all column handling, key setup and defaults come from
   /// WOApprovalLogCollectionBase, so both constructors only chain to it and add nothing.

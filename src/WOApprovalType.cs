@@ -2,15 +2,17 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Metaclasses;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Logging;
-using Welririx.Core.Print;
 using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
 	#region Class Declaration
+	/// <summary>The members of <see cref="WOApprovalType"/> that its callers use.</summary>
+	public interface IWOApprovalType : IWOApprovalTypeBase
+	{
+	}
+
 	[System.SerializableAttribute()]
 	public class WOApprovalType : WOApprovalTypeBase, IWOApprovalType
 	{

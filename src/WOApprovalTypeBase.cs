@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
@@ -11,6 +10,11 @@ using System.Xml.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="WOApprovalTypeBase"/> that its callers use.</summary>
+    public interface IWOApprovalTypeBase : Welririx.Core.Business.IComponent
+    {
+    }
+
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class WOApprovalTypeBase
         : Component, IWOApprovalTypeBase

@@ -7,6 +7,11 @@ using System.Runtime.Serialization;
 namespace Welririx.WorkManagement 
 {
 	#region Class WOApprovalTypeCollection
+	/// <summary>The members of <see cref="WOApprovalTypeCollection"/> that its callers use.</summary>
+	public interface IWOApprovalTypeCollection : IWOApprovalTypeCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Concrete collection type. Key, ID columns and child type all come from the base class.
 	/// </summary>

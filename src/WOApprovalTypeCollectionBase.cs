@@ -1,20 +1,20 @@
 using System;
 
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Business.ManageActions;
-using Welririx.Core.Business.Metaclasses;
-using Welririx.Core.Print;
 using Welririx.Core.AccessControl;
 using System.Runtime.Serialization;
 
 namespace  Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WOApprovalTypeCollectionBase"/> that its callers use.</summary>
+	public interface IWOApprovalTypeCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class WOApprovalTypeCollectionBase : Welririx.Core.Business.ComponentCollection, IWOApprovalTypeCollectionBase
 	{

@@ -1,5 +1,10 @@
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="MilestoneTaskCollection"/> that its callers use.</summary>
+    public interface IMilestoneTaskCollection : IMilestoneTaskCollectionBase
+    {
+    }
+
     /// <summary>
     /// Represents the implemesntation of the ComponentCollection class for the WorkManagement_MILESTONETASK
     /// Core welririx component.

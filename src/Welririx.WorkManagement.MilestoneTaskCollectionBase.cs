@@ -1,5 +1,10 @@
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="MilestoneTaskCollectionBase"/> that its callers use.</summary>
+    public interface IMilestoneTaskCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
     /// <summary>
     /// Represents the underlying class definition for the WorkManagement_MILESTONETASK component collection object but
     /// does not contain any business rules or custom coding.  The object extends the Welririx.Core.Business.ComponentCollection

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Core.Validation;
 using Welririx.Planning;
 using Welririx.Resources;
 

@@ -5,8 +5,12 @@ namespace Welririx.WorkManagement
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Text;
     using System.CodeDom.Compiler;
+
+	/// <summary>The members of <see cref="WorkApplication"/> that its callers use.</summary>
+	public interface IWorkApplication : IWorkApplicationBase
+	{
+	}
 
     /// <summary>
     ///  Business entity that links use applications to work orders.

@@ -5,9 +5,13 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Text;
     using System;
     using System.CodeDom.Compiler;
+
+	/// <summary>The members of <see cref="WorkApplicationBase"/> that its callers use.</summary>
+	public interface IWorkApplicationBase : Welririx.Core.Business.IComponent
+	{
+	}
 
     /// <summary>
     ///  Business entity that links use applications to work orders.

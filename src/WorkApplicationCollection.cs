@@ -2,12 +2,15 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Config;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkApplicationCollection"/> that its callers use.</summary>
+	public interface IWorkApplicationCollection : IWorkApplicationCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// User-defined type to extend collection behaviour and support for WorkApplicationCollectionBase
 	/// </summary>

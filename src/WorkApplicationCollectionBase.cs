@@ -5,18 +5,18 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Security;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Config;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.State;
-using Welririx.Core.Security.DataHiding;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.WorkManagement;
-using Welririx.CoreObjects;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkApplicationCollectionBase"/> that its callers use.</summary>
+	public interface IWorkApplicationCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// Represents a collection of <see cref="WorkApplicationBase.WorkApplicationBaseData"/> objects.
     /// </summary>

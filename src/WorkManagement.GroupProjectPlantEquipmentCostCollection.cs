@@ -11,10 +11,16 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollection"/> that its callers use.</summary>
+	public interface IGroupProjectPlantEquipmentCostCollection : IGroupProjectPlantEquipmentCostCollectionBase
+	{
+	}
+
     /// <summary>
     /// Adds no members: all columns, key and parent link come from the base class, so table mapping
     /// changes belong there.

@@ -10,11 +10,17 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 using System.Collections.Generic;
 
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollectionBase"/> that its callers use.</summary>
+	public interface IGroupProjectPlantEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     [GeneratedCode("Dorveren Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectPlantEquipmentCostCollectionBase : Welririx.Core.Business.ComponentCollection, IGroupProjectPlantEquipmentCostCollectionBase, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
     {

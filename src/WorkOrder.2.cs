@@ -1,21 +1,11 @@
 namespace Welririx.WorkManagement
 {
-    using Welririx.Budget;
-    using Welririx.Calendar;
-    using Welririx.Contacts;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Common;
     using Welririx.Core.Data;
-    using Welririx.Core.DataObjects.DataAccess;
-    using Welririx.Core.DataObjects.Definition;
-    using Welririx.DatasetFramework.Workflow;
     using Welririx.GISLib;
-    using Welririx.GLDistribution;
-    using Welririx.PostingAction;
     using Welririx.Resources;
-    using Welririx.WorkflowTasks;
     using System;
     using System.Data;
     using System.Text;

@@ -3,7 +3,6 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Extensions;
 using Welririx.Core.Data;
 using Welririx.Resources;
 using Welririx.CRM;

@@ -1,18 +1,11 @@
 #region System using
 using System;
-using Welririx.Staff;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Common;
-using Welririx.Common.UnitConversions;
-using Welririx.Communication;
 using Welririx.Inventory;
-using Welririx.Location;
 using Welririx.Billing;
 using Welririx.Resources;
-using Welririx.WorkManagement.Properties;
 #endregion System using
 
 namespace Welririx.WorkManagement

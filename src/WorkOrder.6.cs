@@ -5,14 +5,10 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.GISLib;
-using Welririx.Core.Messaging;
 using Welririx.CRM;
-using Welririx.ResourcesManager;
 using Welririx.ResourcesManager.Scheduling;
-using Welririx.ResourcesManager.Security;
 using Welririx.AssetManagement;
 using Welririx.Inventory;
-using Welririx.Messaging;
 
 namespace Welririx.WorkManagement
 {

@@ -7,15 +7,11 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Modules;
-using Welririx.Core.Extensions;
 
 using Welririx.GISLib;
 
-using Welririx.Attachments;
 
 using Welririx.AssetManagement;
-using Welririx.Financials;
 using Welririx.Resources;
 using Welririx.CRM;
 

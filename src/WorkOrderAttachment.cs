@@ -2,12 +2,14 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Query;
-using Welririx.Core.SharedSchema;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderAttachment"/> that its callers use.</summary>
+	public interface IWorkOrderAttachment : IWorkOrderAttachmentBase
+	{
+	}
+
     /// <summary>
     /// WorkOrderAttachment Business Component
     /// </summary>

@@ -12,6 +12,11 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderAttachmentBase"/> that its callers use.</summary>
+	public interface IWorkOrderAttachmentBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class WorkOrderAttachmentBase : AttachmentLink, IWorkOrderAttachmentBase
 	{

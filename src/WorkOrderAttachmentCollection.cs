@@ -2,6 +2,11 @@ using System;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderAttachmentCollection"/> that its callers use.</summary>
+	public interface IWorkOrderAttachmentCollection : IWorkOrderAttachmentCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// WorkOrderAttachment Collection Business Component.
 	/// </summary>

@@ -5,12 +5,14 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
-using Welririx.Core.Query;
-using Welririx.Core.StateManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderAttachmentCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// WorkOrderAttachment Collection Business Component.
 	/// </summary>

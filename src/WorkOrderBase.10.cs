@@ -1,21 +1,11 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
-using Welririx.Core.DataProvider;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using Welririx.Core.Gateway;
 using Welririx.Core;
-using Welririx.Core.Engine;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Client.ClientAgents;
-using Welririx.Core.Collections;
-using Welririx.Common;
-using Welririx.Common.Utilities;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Utilities;
 
 
 namespace Welririx.WorkManagement

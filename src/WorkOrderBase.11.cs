@@ -3,12 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Foundation;
-using Welririx.Collections;
-using Welririx.Logging;
-using Welririx.CoreObjects.Rules;
-using Welririx.Core.Filtering;
-using Welririx.Core.Sorting;
 namespace Welririx.WorkManagement
 {
     public abstract partial class WorkOrderBase : Component, IWorkOrderBase

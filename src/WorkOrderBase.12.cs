@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Metadata;
-using Welririx.Core.Business.Reflection;
 using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;

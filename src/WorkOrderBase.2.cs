@@ -2,26 +2,24 @@
 // ReSharper disable UnusedImportClause
 
 using System;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using Welririx.AssetManagement;
-using Welririx.Contracts;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Metadata;
-using Welririx.Globalisation;
 using Welririx.Incident;
-using Welririx.PCM.Business;
 using Welririx.Resources;
-using Welririx.Util;
-using Welririx.WorkAllocation;
 
 // ReSharper restore UnusedImportClause
 #endregion
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderBase"/> that its callers use.</summary>
+	public interface IWorkOrderBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Component WorkOrderBase is the base class for
 	/// Welririx.WorkManagement.WorkOrder.

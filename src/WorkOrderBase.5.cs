@@ -6,14 +6,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Base;
 // ReSharper disable RedundantUsingDirective
-using Welririx.Core.Collections;
-using Welririx.Core.Controls;
 using Welririx.Core.Data;
-using Welririx.Core.Reports;
-using Welririx.Core.Validation;
-using Welririx.Core.Utils;
 
 
 // ReSharper disable CheckNamespace

@@ -1,19 +1,9 @@
 namespace Welririx.WorkManagement
 {
 	using System;
-	using Welririx.Core.Common;
-	using Welririx.Core.Interface.Attachments;
-	using Welririx.CoreObjects;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
-	using Welririx.Core.Data.Util;
-	using Welririx.Core.Data.Protocol;
-	using Welririx.Core.Data.Qbe;
-	using Welririx.Core.Xml;
 	using System.Xml.Serialization;
-	using Welririx.Core.Messaging.Builder.Extensions;
-	using Welririx.Core.Messaging;
 	public abstract partial class WorkOrderBase : Welririx.Core.Business.Component, IWorkOrderBase
 	{
 

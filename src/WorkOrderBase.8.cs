@@ -3,13 +3,10 @@ namespace Welririx.WorkManagement
     using Welririx.Resources;
     using System;
     using System.Xml.Serialization;
-    using Welririx.SecurityAndAccess;
-    using Welririx.CommonUtility;
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
 
     [GeneratedCode("Contoso Tools Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class WorkOrderBase : Component, IWorkOrderBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager

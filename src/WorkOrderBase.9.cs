@@ -2,15 +2,8 @@ namespace Welririx.WorkManagement
 {
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
-	using XmlPersistence = Welririx.Core.XmlPersistence;
 
-	using Attachments;
-	using AssetManagement;
-	using Property;
-	using CRM;
-	using Resources;
 
 
 	public abstract partial class WorkOrderBase : Welririx.Core.Business.Component, IWorkOrderBase

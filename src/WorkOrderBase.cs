@@ -1,22 +1,11 @@
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.CoreData;
 using Welririx.Core.Data;
-using Welririx.Exceptions;
-using Welririx.Messaging;
-using Welririx.Objects;
-using Welririx.Server.Data;
-using Welririx.Server.Data.Metadata;
 using Welririx.Property;
 using Welririx.Resources;
 using Welririx.Security;
-using Welririx.Attachments.Business;
-using Welririx.Attachments.Business.DataObjects;
-using Welririx.Workflows;
-using Welririx.Configuration.Data.DataObjects;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
 

@@ -5,12 +5,16 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderCollection"/> that its callers use.</summary>
+	public interface IWorkOrderCollection : IWorkOrderCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// Represents a an entire business object collection.
 	/// Inherits from WorkOrderCollectionBase.

@@ -4,11 +4,15 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// This is  the base class for the WorkOrderCollection specialized component.
 	/// </summary>

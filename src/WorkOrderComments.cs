@@ -5,8 +5,12 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.DataServices;
 	
+
+	/// <summary>The members of <see cref="WorkOrderComments"/> that its callers use.</summary>
+	public interface IWorkOrderComments : IWorkOrderCommentsBase
+	{
+	}
 
 	/// <summary>
 	/// WorkOrderComments is the component class to use in all new WorkOrderComments classes.

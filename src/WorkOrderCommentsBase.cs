@@ -6,10 +6,13 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.ExceptionManagment;
-	using Welririx.DataServices;
 	using Welririx.Core.Attributes;
 	
+
+	/// <summary>The members of <see cref="WorkOrderCommentsBase"/> that its callers use.</summary>
+	public interface IWorkOrderCommentsBase : Welririx.Core.Business.IComponent
+	{
+	}
 
 	/// <summary>
 	/// WorkOrderCommentsBase is the base class to use in all new WorkOrderComments classes.

@@ -7,6 +7,16 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderCommentsCollection"/> that its callers use.</summary>
+	public interface IWorkOrderCommentsCollection : IWorkOrderCommentsCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="WorkOrderCommentsCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderCommentsCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
   /// <para>Auto-generated code, DO NOT MODIFY.</para>
   /// <para>A Data object containing a collection of Work Order comments data for a work order.</para>

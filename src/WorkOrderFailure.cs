@@ -4,6 +4,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="WorkOrderFailure"/> that its callers use.</summary>
+    public interface IWorkOrderFailure : IWorkOrderFailureBase
+    {
+    }
+
     /// <summary>
     /// <para> 
     /// A <see cref="Failure Codes" qualify="true"/> is a structured code that, when assigned to a <see cref="Work Order" qualify="true"/>,  identifies the 

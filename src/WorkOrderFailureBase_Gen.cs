@@ -7,6 +7,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes ;
 	using System.Runtime.Serialization ;
 	
+	/// <summary>The members of <see cref="WorkOrderFailureBase"/> that its callers use.</summary>
+	public interface IWorkOrderFailureBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Base class for the work order failure component.
 	///		</summary>

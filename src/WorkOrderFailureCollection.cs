@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Client;
-using Welririx.Core.Reflection;
-using Welririx.Core.Security;
-using Welririx.Core.SystemManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
@@ -12,6 +8,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="WorkOrderFailureCollection"/> that its callers use.</summary>
+    public interface IWorkOrderFailureCollection : IWorkOrderFailureCollectionBase
+    {
+    }
+
     /// <summary>
     /// Represents a list of <see cref="Failure Codes" qualify="true"/> that are associated with a 
     ///  <see cref="Failure Codes" qualify="true"/>. This component is useful for both finding  

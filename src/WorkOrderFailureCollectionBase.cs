@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Client;
-using Welririx.Core.Reflection;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
@@ -11,6 +9,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderFailureCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderFailureCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// This class implements the enhancable, generated portion of the
     /// collection of<see cref="WorkOrderFailure" qualify="true"/> component. 

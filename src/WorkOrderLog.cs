@@ -7,6 +7,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 
+	/// <summary>The members of <see cref="WorkOrderLog"/> that its callers use.</summary>
+	public interface IWorkOrderLog : IWorkOrderLogBase
+	{
+	}
+
 	/// <summary>
 	/// A class that represents a WorkOrderLog.
 	/// </summary>

@@ -9,12 +9,14 @@ using Welririx.Core.Attributes;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Caching;
-using Welririx.Diagnostics;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderLogBase"/> that its callers use.</summary>
+	public interface IWorkOrderLogBase : Welririx.Core.Business.IComponent
+	{
+	}
+
      [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
       public abstract class WorkOrderLogBase : Welririx.Core.Business.Component, IWorkOrderLogBase
      {

@@ -4,6 +4,11 @@ namespace Welririx.WorkManagement
 	using System.Runtime.Serialization;
 	using Welririx.Core.Attributes;
 
+	/// <summary>The members of <see cref="WorkOrderLogCollection"/> that its callers use.</summary>
+	public interface IWorkOrderLogCollection : IWorkOrderLogCollectionBase
+	{
+	}
+
 	/// <summary>
 	/// A class that represents a collection of WorkOrderLog.
 	/// </summary>

@@ -8,6 +8,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 
+	/// <summary>The members of <see cref="WorkOrderLogCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderLogCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
 	/// <summary>
 	/// A class that represents a collection of WorkOrderLog.
 	/// </summary>

@@ -3,15 +3,17 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Persistence;
 using System.ComponentModel;
-using Welririx.Core.Data.Formatting;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderStatus"/> that its callers use.</summary>
+	public interface IWorkOrderStatus : IWorkOrderStatusBase
+	{
+	}
+
     /// <summary>
     /// The WorkOrderStatus is the <see cref="IComponent" /> and <see cref="ITransactable" /> representation
     /// of a WORKORDERSTATUS table record

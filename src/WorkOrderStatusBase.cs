@@ -6,16 +6,18 @@ using System.Xml.Schema;
 using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Condition;
 using Welririx.CommonObjects;
 using Welririx.WorkManagement;
-using Welririx.WorkManagement.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderStatusBase"/> that its callers use.</summary>
+	public interface IWorkOrderStatusBase : Welririx.Core.Business.IComponent
+	{
+	}
+
 #pragma warning disable 1591
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class WorkOrderStatusBase : Welririx.Core.Business.Component, IWorkOrderStatusBase, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, System.IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager

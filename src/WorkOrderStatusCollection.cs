@@ -1,19 +1,25 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Core.Persistence;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Formatting;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderStatusCollection"/> that its callers use.</summary>
+	public interface IWorkOrderStatusCollection : IWorkOrderStatusCollectionBase
+	{
+	}
+
+	/// <summary>The members of <see cref="WorkOrderStatusCollectionBase"/> that its callers use.</summary>
+	public interface IWorkOrderStatusCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+	}
+
     /// <summary>
     /// <para>
     /// The WorkOrderStatusCollectionBase holds a collection of <see cref="WorkOrderStatus" /> 

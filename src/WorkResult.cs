@@ -4,15 +4,15 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.ComponentCode;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
-using Welririx.Core.Events;
-using Welririx.Core.Caching;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkResult"/> that its callers use.</summary>
+	public interface IWorkResult : IWorkResultBase
+	{
+	}
+
 	/// <summary>
 	/// <para>WorkResult (WORKRESULT)
 	/// </para>

@@ -2,23 +2,20 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Framework;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Events;
-using Welririx.Core.Security;
-using Welririx.Core.Caching;
-using Welririx.Core.Logging;
 using Welririx.Core.ComponentCode;
 using Welririx.Core.Attachments;
-using Welririx.Attachments;
 
 
 namespace Welririx.WorkManagement
 {
 	#region WorkResultBase
+	/// <summary>The members of <see cref="WorkResultBase"/> that its callers use.</summary>
+	public interface IWorkResultBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
 	/// <summary>
 	/// <para>WorkResult (WORKRESULT)
 	/// </para>

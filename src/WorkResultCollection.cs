@@ -5,6 +5,11 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Business;
 	using System.Xml.Serialization;
 
+	/// <summary>The members of <see cref="WorkResultCollection"/> that its callers use.</summary>
+	public interface IWorkResultCollection : IWorkResultCollectionBase
+	{
+	}
+
 	/// <summary>Component WorkResultCollection for WorkResultCollection.</summary>
 	[Serializable]
 	public class WorkResultCollection : WorkResultCollectionBase, IWorkResultCollection

@@ -13,6 +13,11 @@ namespace Welririx.WorkManagement
 	using System.Xml.Serialization;
 	
 
+	/// <summary>The members of <see cref="WorkResultCollectionBase"/> that its callers use.</summary>
+	public interface IWorkResultCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+	{
+	}
+
 	/// <summary>Class WorkResultCollectionBase. This class is a collection of WorkResult components/// </summary>
 	[GeneratedCodeAttribute("Example Corp - Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class WorkResultCollectionBase : Welririx.Core.ComponentCodeCollection, IWorkResultCollectionBase

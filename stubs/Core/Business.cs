@@ -1,0 +1,246 @@
+// Stand-in for the maker's component framework (Welririx.Core.Business): a single component (one
+// row) with its insert, update and delete, and the framework's named result codes.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.Serialization;
+using Microsoft.Data.Sqlite;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	[Flags]
+	public enum ComponentBatchFlags
+	{
+		None = 0,
+		BatchIsComplete = 1,
+		SkipGetAssignedValueForPrimaryKeyIfNotNone = 2
+	}
+
+	/// <summary>One component: a row of its table.</summary>
+	[Serializable]
+	public abstract class Component : ComponentBase
+	{
+		/// <summary>What GetChild returns when it made a new child.</summary>
+		public static readonly ManagedResult AllDefaultedResult = (ManagedResult)new ManagedResult().Add(new Result(NewChildCreated, ResultSeverity.Information));
+
+		protected Component()
+		{
+		}
+
+		protected Component(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		public ComponentBatchFlags BatchFlags { get; set; }
+
+		/// <summary>The data source a component's own searches run through.</summary>
+		protected DataSource DataSrc { get; } = new DataSource();
+
+		protected virtual Result CheckAllRequired()
+		{
+			return Result.Success;
+		}
+
+		protected virtual Result CheckChildrenInDatabase()
+		{
+			return Result.Success;
+		}
+
+		public virtual Result SetDataValueToServer(string name, object value)
+		{
+			return SetDataValue(name, value);
+		}
+
+		/// <summary>The component itself; a component that is missing stays missing.</summary>
+		protected IComponent AppendNullObjectToIComponent(IComponent component)
+		{
+			return component;
+		}
+
+		private void Stamp(SchemaTable table, string byColumn, string timeColumn)
+		{
+			if (table.Columns.GetByName(byColumn) != null && UserInfo != null) SetDataValue(byColumn, UserInfo.UserName);
+			if (table.Columns.GetByName(timeColumn) != null) SetDataValue(timeColumn, ServerApplication.GetDateNow());
+		}
+
+		/// <summary>The value of a column default: GETDATE() is now, a literal is converted to the column's type.</summary>
+		private object DefaultOf(SchemaColumn column)
+		{
+			string text = column.DefaultValue.Trim().Trim('(', ')').Trim('\'');
+			if (column.DefaultValue.Trim().StartsWith("GETDATE", StringComparison.OrdinalIgnoreCase)) return ServerApplication.GetDateNow();
+			object current = GetDataValue(column.Name);
+			try
+			{
+				return ConvertTo(text, current != null ? current.GetType() : TypeOf(column));
+			}
+			catch (FormatException)
+			{
+				return null;
+			}
+		}
+
+		/// <summary>Inserts this component's row: column defaults for the columns not set, a new key from
+		/// the key column's sequence when the key is unset, then the required checks.</summary>
+		protected virtual Result AddInternal()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (table == null || Provider == null) return new Result(2031, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			ComponentStatus = ComponentProcessStatus.Adding;
+			try
+			{
+				IList<string> keys = KeyNames;
+				foreach (SchemaColumn column in table.Columns)
+				{
+					bool isKey = keys.Contains(column.Name, StringComparer.OrdinalIgnoreCase);
+					if (isKey && IsNull(column.Name) && TypeOf(column) == typeof(int) && keys.Count == 1)
+					{
+						SetDataValue(column.Name, Provider.NextKey(table, column));
+					}
+					else if (!isKey && IsNull(column.Name) && !string.IsNullOrEmpty(column.DefaultValue))
+					{
+						object value = DefaultOf(column);
+						if (value != null) SetDataValue(column.Name, value);
+					}
+				}
+				if (IsNull("ADDBY")) Stamp(table, "ADDBY", "ADDDTTM");
+				Result result = CheckAllRequired();
+				if (result.IsSuccess) result += CheckChildrenInDatabase();
+				if (!result.IsSuccess) return result;
+				List<SchemaColumn> columns = table.Columns.ToList();
+				string sql = "INSERT INTO " + DatabaseProvider.QualifiedName(table) + " (" + string.Join(", ", columns.Select(c => c.Name))
+					+ ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
+				Provider.Execute(sql, columns.Select(c => IsNull(c.Name) ? null : Peek(c.Name)).ToArray());
+				UnderlyingDataStore.ClearDirty();
+				IsLoaded = true;
+				IsValid = true;
+				return result;
+			}
+			catch (SqliteException ex)
+			{
+				return new Result(2031, ResultSeverity.Error, ex);
+			}
+			finally
+			{
+				ComponentStatus = ComponentProcessStatus.None;
+			}
+		}
+
+		/// <summary>Updates the columns that changed since the row was loaded.</summary>
+		protected virtual Result UpdateInternal()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (table == null || Provider == null) return new Result(2032, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			try
+			{
+				Result result = CheckAllRequired();
+				if (result.IsSuccess) result += CheckChildrenInDatabase();
+				if (!result.IsSuccess) return result;
+				IList<string> keys = KeyNames;
+				List<SchemaColumn> dirty = table.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
+				if (dirty.Count == 0) return result;
+				Stamp(table, "MODBY", "MODDTTM");
+				dirty = table.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
+				object[] keyValues;
+				string where = WhereKey(out keyValues);
+				string sql = "UPDATE " + DatabaseProvider.QualifiedName(table) + " SET " + string.Join(", ", dirty.Select((c, i) => c.Name + " = @p" + (keyValues.Length + i)))
+					+ " WHERE " + where;
+				int rows = Provider.Execute(sql, keyValues.Concat(dirty.Select(c => IsNull(c.Name) ? null : Peek(c.Name))).ToArray());
+				UnderlyingDataStore.ClearDirty();
+				return rows == 0 ? result + Result.NoDataFound : result;
+			}
+			catch (SqliteException ex)
+			{
+				return new Result(2032, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>Deletes this component's row by its key.</summary>
+		protected virtual Result DeleteInternal()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (table == null || Provider == null) return new Result(2033, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			try
+			{
+				object[] keyValues;
+				string where = WhereKey(out keyValues);
+				int rows = Provider.Execute("DELETE FROM " + DatabaseProvider.QualifiedName(table) + " WHERE " + where, keyValues);
+				IsLoaded = false;
+				return rows == 0 ? Result.NoDataFound : Result.Success;
+			}
+			catch (SqliteException ex)
+			{
+				return new Result(2033, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>Loads this component from the first row that meets <paramref name="where"/>;
+		/// NoDataFound when no row does.</summary>
+		public Result Load(DBOperativeCollection fields, DBOperativeCollection where, bool lockRow)
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (table == null || Provider == null) return new Result(2050, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			try
+			{
+				QueryBuilder query = new QueryBuilder(table);
+				string condition = query.Where(where, Concatinator.And);
+				DataTable rows = Provider.Query("SELECT T0.* FROM " + query.From + (condition.Length > 0 ? " WHERE " + condition : string.Empty) + " LIMIT 1", query.Parameters);
+				if (rows.Rows.Count == 0) return Result.NoDataFound;
+				LoadRow(rows.Rows[0], table);
+				return Result.Success;
+			}
+			catch (ArgumentException ex)
+			{
+				return new Result(2050, ResultSeverity.Error, ex);
+			}
+		}
+
+		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
+		/// whose link column holds this component's key.</summary>
+		public Result LoadPersonalizedComponent(string moniker, ref IComponent component)
+		{
+			component = ServerApplication.NewComponent(moniker, this, UserInfo);
+			if (component == null) return new Result(31, ResultSeverity.Error, "No component " + moniker);
+			if (moniker == MonikerName)
+			{
+				component = this;
+				return Result.Success;
+			}
+			SchemaTable child = component.GetTheSchemaTable();
+			SchemaTable own = GetTheSchemaTable();
+			SchemaColumn link = child == null || own == null ? null
+				: child.Columns.FirstOrDefault(c => c.FKey != null && c.FKey.EndsWith("." + own.Name, StringComparison.OrdinalIgnoreCase));
+			if (link == null) return new Result(2050, ResultSeverity.Error, "No link from " + moniker + " to " + MonikerName);
+			DBOperativeCollection where = new DBOperativeCollection();
+			where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
+			return ((Component)component).Load(null, where, false);
+		}
+
+		#region Named result codes
+
+		public static class StdResults
+		{
+			public const long NEW_CHILD_CREATED = NewChildCreated;
+			public const long INVALID_PROPERTY_VALUE = 28011;
+		}
+
+		public static class ResultCode
+		{
+			public const long ParentChildPairCreated = NewChildCreated;
+			public const long INVALID_DATA_TYPE = 28011;
+			public const long COMPONENT_ERRINVALIDVALUE = 28011;
+			public const long InvalidProperty = 28011;
+			public const long MSG_ERR_COMMON_INVALID_VALUE = 28011;
+			public const long DatabaseInserting = 2031;
+			public const long COMPONENT_ERROR_REQUIRED = 28012;
+			public const long MSG_ERR_INVALID_RECORD = 28013;
+			public const long MSG_ERR_INEFFECTIVE_RECORD = 28014;
+			public const long COMPONENT_ERROR_NOT_EFFECTIVE = 28014;
+			public const long ADD_FAILURE = 2031;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,684 @@
+// Stand-in for the maker's component framework (Welririx.Core.Business): the base of every generated
+// component. It keeps a component's values in its data store and moves them to and from the stand-in
+// database through GetDataValue/SetDataValue and the component's schema metadata.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	public interface IComponentData
+	{
+		int GetColumnIndex(string name);
+		void SetDirty(string name);
+		void SetNull(string name);
+		void SetNotNull(string name);
+		bool IsDirty(string name);
+		bool IsNull(string name);
+		void ClearDirty();
+		void ClearNulls();
+	}
+
+	/// <summary>A component's values: a field per column, with a dirty and a null flag per column.</summary>
+	[Serializable]
+	public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
+	{
+		private readonly bool[] _dirty;
+		private readonly bool[] _null;
+
+		protected ComponentData(int columnCount)
+		{
+			_dirty = new bool[columnCount];
+			_null = Enumerable.Repeat(true, columnCount).ToArray();
+		}
+
+		public virtual int GetColumnIndex(string name)
+		{
+			return -1;
+		}
+
+		protected virtual void Copy(T from, T to)
+		{
+		}
+
+		private bool Flag(bool[] flags, string name, bool? value)
+		{
+			int index = GetColumnIndex(name ?? string.Empty);
+			if (index < 0 || index >= flags.Length) return value == null && ReferenceEquals(flags, _null);
+			if (value != null) flags[index] = value.Value;
+			return flags[index];
+		}
+
+		public void SetDirty(string name) { Flag(_dirty, name, true); }
+		public void SetNull(string name) { Flag(_null, name, true); }
+		public void SetNotNull(string name) { Flag(_null, name, false); }
+		public bool IsDirty(string name) { return Flag(_dirty, name, null); }
+		public bool IsNull(string name) { return Flag(_null, name, null); }
+		public void ClearDirty() { Array.Clear(_dirty, 0, _dirty.Length); }
+		public void ClearNulls() { for (int i = 0; i < _null.Length; i++) _null[i] = true; }
+	}
+
+	public interface IReadOnlyComponent
+	{
+		bool IsLoaded { get; }
+	}
+
+	public interface INonValidateComponent { }
+	public interface IStateManager { }
+	public interface ITransactable { }
+	public interface IOriginator<T> { }
+
+	[Serializable]
+	public class ComponentDataMemento { }
+
+	public interface IComponent : IReadOnlyComponent
+	{
+		object PrimaryKey { get; set; }
+		string MonikerName { get; }
+		bool IsEffective { get; }
+		bool IsNullRec { get; }
+		bool IsNullRecOrEmpty { get; }
+		string AddedBy { get; }
+		DateTime AddedDateTime { get; }
+		ComponentProcessStatus ComponentStatus { get; }
+		bool ProcessCollectionsRecursively { get; set; }
+		Result CheckInDatabase();
+		Result CheckRequiredIDs();
+		Result LoadByKey();
+		Result LoadByID();
+		Result Add();
+		Result Update();
+		Result Delete();
+		Result Clear();
+		bool IsDirty();
+		Result SetProperty(string name, object value);
+		object GetProperty(string name);
+		SchemaTable GetTheSchemaTable();
+		object GetProvider();
+		Result BeginTransaction(string name);
+		Result CommitTransaction(string name);
+		Result RollBackTransaction(string name);
+	}
+
+	public interface IComponentCollection : IComponent, IEnumerable
+	{
+		int Count { get; }
+		bool IsLicensed { get; }
+		string TablesProductFamily { get; }
+		Result Load();
+	}
+
+	/// <summary>What GetChild returns besides the child.</summary>
+	public class ManagedResult : Result
+	{
+		public long Code
+		{
+			get { return this[0].Code; }
+		}
+	}
+
+	public static class NullDefault
+	{
+		public const int IntDefault = 0;
+		public const short ShortDefault = 0;
+		public const double DoubleDefault = 0;
+		public const decimal DecimalDefault = 0;
+		public static readonly string StringDefault = string.Empty;
+		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+	}
+
+	/// <summary>What components, collections and code lists share: the host's user, the table, the
+	/// key, the children and the named transactions.</summary>
+	[Serializable]
+	public abstract class ComponentBase : IComponent, IDisposable, IXmlSerializable
+	{
+		[NonSerialized] private UserInfo _userInfo;
+		protected string m_sTableName;
+		protected readonly List<DBRef> KeyColumns = new List<DBRef>();
+		protected readonly List<DBRef> IDColumns = new List<DBRef>();
+		protected readonly List<DBParentLinkage> ParentLinkages = new List<DBParentLinkage>();
+		protected bool _isLoaded;
+		private bool _loadAttempted;
+		private bool _loading;
+		private readonly Hashtable _children = new Hashtable(StringComparer.OrdinalIgnoreCase);
+
+		protected ComponentBase()
+		{
+			_userInfo = ServerApplication.CurrentUser;
+		}
+
+		protected ComponentBase(SerializationInfo info, StreamingContext context) : this()
+		{
+		}
+
+		public UserInfo UserInfo
+		{
+			get { return _userInfo; }
+			set { _userInfo = value; }
+		}
+
+		/// <summary>The component or collection this one was made for, if any.</summary>
+		public IComponent Parent { get; set; }
+
+		public virtual bool IsLoaded
+		{
+			get { return _isLoaded; }
+			set
+			{
+				_isLoaded = value;
+				if (!value) _loadAttempted = false;
+			}
+		}
+
+		public bool IsValid { get; set; }
+
+		public ComponentProcessStatus ComponentStatus { get; set; }
+
+		public bool ProcessCollectionsRecursively { get; set; }
+
+		public virtual string MonikerName
+		{
+			get { return GetType().FullName; }
+		}
+
+		public IDictionary Children
+		{
+			get { return _children; }
+		}
+
+		public abstract IComponentData UnderlyingDataStore { get; }
+
+		public abstract string SystemLicense { get; }
+
+		public virtual bool IsEffective
+		{
+			get { return true; }
+		}
+
+		public virtual object GetDataValue(string name)
+		{
+			return null;
+		}
+
+		public virtual Result SetDataValue(string name, object value)
+		{
+			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name));
+		}
+
+		public virtual void SetDefaultValues()
+		{
+		}
+
+		protected virtual Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = null;
+			return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+		}
+
+		public SchemaTable GetTheSchemaTable()
+		{
+			SchemaTable table;
+			GetTheSchemaTable(out table);
+			return table;
+		}
+
+		protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)
+		{
+			return Result.Success;
+		}
+
+		public object GetProvider()
+		{
+			return UserInfo == null ? null : UserInfo.GetProvider();
+		}
+
+		protected DatabaseProvider Provider
+		{
+			get { return (DatabaseProvider)GetProvider(); }
+		}
+
+		#region Values
+
+		public static bool IsEmptyValue(object value)
+		{
+			if (value == null || value is DBNull) return true;
+			if (value is string) return ((string)value).Length == 0;
+			if (value is int) return (int)value == NullDefault.IntDefault;
+			if (value is short) return (short)value == NullDefault.ShortDefault;
+			if (value is long) return (long)value == 0;
+			if (value is double) return (double)value == NullDefault.DoubleDefault;
+			if (value is decimal) return (decimal)value == NullDefault.DecimalDefault;
+			if (value is DateTime) return (DateTime)value == NullDefault.DateTimeDefault;
+			return false;
+		}
+
+		/// <summary>Whether a value only stands for "none": the null record's key, 1.</summary>
+		public bool IsRIPlaceHolderValue(object value)
+		{
+			return value is int && (int)value == 1;
+		}
+
+		public bool IsDirty(string name)
+		{
+			return UnderlyingDataStore != null && UnderlyingDataStore.IsDirty(name);
+		}
+
+		public bool IsDirty()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			return table != null && table.Columns.Any(c => IsDirty(c.Name));
+		}
+
+		public bool IsNull(string name)
+		{
+			return UnderlyingDataStore == null || UnderlyingDataStore.IsNull(name);
+		}
+
+		/// <summary>Whether the column behind a property (named by its common ID) has changed.</summary>
+		public bool IsDataChanged(string propertyName)
+		{
+			SchemaTable table = GetTheSchemaTable();
+			SchemaColumn column = table == null ? null : table.Columns.GetByCommonID(propertyName) ?? table.Columns.GetByName(propertyName);
+			return column != null && IsDirty(column.Name);
+		}
+
+		protected void InternalOnPropertyChanged(string name, object value)
+		{
+		}
+
+		protected void NotifyParent()
+		{
+		}
+
+		/// <summary>Sets a property by name, converting a value given as text to the property's type;
+		/// a name that is no property is taken as a column.</summary>
+		public Result SetProperty(string name, object value)
+		{
+			if (name != null && name.IndexOf('.') > 0) name = name.Substring(name.LastIndexOf('.') + 1);
+			PropertyInfo property = FindProperty(name);
+			if (property == null || !property.CanWrite) return SetDataValue(name, value);
+			try
+			{
+				property.SetValue(this, ConvertTo(value, property.PropertyType));
+				return Result.Success;
+			}
+			catch (Exception ex)
+			{
+				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, property.PropertyType.FullName, Convert.ToString(value)), ex);
+			}
+		}
+
+		/// <summary>Gets a property by name, or by "Table.Property" common ID, or a column by name.</summary>
+		public object GetProperty(string name)
+		{
+			if (name != null && name.IndexOf('.') > 0) name = name.Substring(name.LastIndexOf('.') + 1);
+			PropertyInfo property = FindProperty(name);
+			return property != null && property.CanRead ? property.GetValue(this) : GetDataValue(name);
+		}
+
+		private PropertyInfo FindProperty(string name)
+		{
+			return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+				.Where(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0)
+				.OrderBy(p => p.DeclaringType == GetType() ? 0 : 1).FirstOrDefault();
+		}
+
+		/// <summary>Converts a stored or textual value to <paramref name="type"/>; null and DBNull
+		/// become the null default of the type.</summary>
+		public static object ConvertTo(object value, Type type)
+		{
+			if (type == null || type == typeof(object)) return value is DBNull ? null : value;
+			if (value == null || value is DBNull)
+			{
+				if (type == typeof(string)) return NullDefault.StringDefault;
+				if (type == typeof(DateTime)) return NullDefault.DateTimeDefault;
+				return type.IsValueType ? Activator.CreateInstance(type) : null;
+			}
+			if (type.IsInstanceOfType(value)) return value;
+			if (type == typeof(DateTime)) return DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture);
+			if (type == typeof(bool))
+			{
+				string text = value.ToString().Trim();
+				return text == "1" || text.Equals("Y", StringComparison.OrdinalIgnoreCase) || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+			}
+			if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt64(value, CultureInfo.InvariantCulture));
+			if (typeof(IComponent).IsAssignableFrom(type)) return value;
+			if (value is string && ((string)value).Length == 0 && type != typeof(string)) return Activator.CreateInstance(type);
+			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+		}
+
+		#endregion
+
+		#region Strings
+
+		/// <summary>The framework's message table: the key followed by its arguments, as plain text.</summary>
+		public string LoadLocalString(object key, params object[] args)
+		{
+			return ServerApplication.Strings.LoadLocalString(key, args);
+		}
+
+		public Result LoadLocalString(ref string text, string key, params object[] args)
+		{
+			text = LoadLocalString(key, args);
+			return Result.Success;
+		}
+
+		#endregion
+
+		#region Keys and loading
+
+		/// <summary>The columns that identify the row: the declared key columns, else the schema's key.</summary>
+		protected IList<string> KeyNames
+		{
+			get
+			{
+				if (KeyColumns.Count > 0) return KeyColumns.Select(k => k.ColumnName).ToList();
+				SchemaTable table = GetTheSchemaTable();
+				return table != null && table.KeyColumn != null ? new List<string> { table.KeyColumn.Name } : new List<string>();
+			}
+		}
+
+		/// <summary>Reads a column without loading the component.</summary>
+		protected object Peek(string column)
+		{
+			bool loading = _loading;
+			_loading = true;
+			try
+			{
+				return GetDataValue(column);
+			}
+			finally
+			{
+				_loading = loading;
+			}
+		}
+
+		protected bool HasKey
+		{
+			get
+			{
+				IList<string> keys = KeyNames;
+				return keys.Count > 0 && keys.All(k => !IsNull(k) && !IsEmptyValue(Peek(k)));
+			}
+		}
+
+		public object PrimaryKey
+		{
+			get { return KeyNames.Count == 0 ? null : Peek(KeyNames[0]); }
+			set
+			{
+				if (KeyNames.Count == 0) return;
+				object current = Peek(KeyNames[0]);
+				SetDataValue(KeyNames[0], ConvertTo(value, current == null ? value.GetType() : current.GetType()));
+			}
+		}
+
+		public bool IsNullRec
+		{
+			get
+			{
+				object key = PrimaryKey;
+				return key is int && (int)key == 1;
+			}
+		}
+
+		public bool IsNullRecOrEmpty
+		{
+			get { return IsNullRec || !HasKey; }
+		}
+
+		/// <summary>Whether reading <paramref name="column"/> should load the row first: the key is set
+		/// and the row has not been loaded (or looked for) yet.</summary>
+		protected virtual bool CanAutoLoad(string column)
+		{
+			return !_isLoaded && !_loadAttempted && !_loading && ComponentStatus == ComponentProcessStatus.None
+				&& !KeyNames.Contains(column, StringComparer.OrdinalIgnoreCase) && HasKey && Provider != null;
+		}
+
+		protected bool CanAutoLoad(string column, bool checkKey)
+		{
+			return CanAutoLoad(column);
+		}
+
+		protected string WhereKey(out object[] values)
+		{
+			IList<string> keys = KeyNames;
+			values = keys.Select(Peek).ToArray();
+			return string.Join(" AND ", keys.Select((k, i) => k + " = @p" + i));
+		}
+
+		/// <summary>Moves a row's values into this component through SetDataValue.</summary>
+		internal void LoadRow(DataRow row, SchemaTable table)
+		{
+			bool loading = _loading;
+			_loading = true;
+			try
+			{
+				foreach (SchemaColumn column in table.Columns)
+				{
+					if (!row.Table.Columns.Contains(column.Name)) continue;
+					object current = GetDataValue(column.Name);
+					object value = row[column.Name];
+					Type type = current != null ? current.GetType() : TypeOf(column);
+					SetDataValue(column.Name, ConvertTo(value, type));
+					if (UnderlyingDataStore != null)
+					{
+						if (value is DBNull) UnderlyingDataStore.SetNull(column.Name);
+						else UnderlyingDataStore.SetNotNull(column.Name);
+					}
+				}
+				if (UnderlyingDataStore != null) UnderlyingDataStore.ClearDirty();
+				_children.Clear();
+				IsLoaded = true;
+				IsValid = true;
+			}
+			finally
+			{
+				_loading = loading;
+			}
+		}
+
+		protected static Type TypeOf(SchemaColumn column)
+		{
+			switch ((column.DataType ?? "V").ToUpperInvariant())
+			{
+				case "I": return typeof(int);
+				case "T": return typeof(DateTime);
+				case "N": case "D": case "F": return typeof(double);
+				case "M": return typeof(decimal);
+				default: return typeof(string);
+			}
+		}
+
+		public virtual Result LoadByKey()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (table == null || Provider == null || !HasKey) return Result.NoDataFound;
+			_loadAttempted = true;
+			object[] values;
+			string where = WhereKey(out values);
+			DataTable rows = Provider.Query("SELECT * FROM " + DatabaseProvider.QualifiedName(table) + " WHERE " + where, values);
+			if (rows.Rows.Count == 0) return Result.NoDataFound;
+			LoadRow(rows.Rows[0], table);
+			return Result.Success;
+		}
+
+		/// <summary>Loads by the identifying columns (IDColumns, such as a code or a name) instead of the key.</summary>
+		public virtual Result LoadByID()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			if (IDColumns.Count == 0 || table == null || Provider == null) return LoadByKey();
+			object[] values = IDColumns.Select(c => Peek(c.ColumnName)).ToArray();
+			string where = string.Join(" AND ", IDColumns.Select((c, i) => c.ColumnName + " = @p" + i));
+			DataTable rows = Provider.Query("SELECT * FROM " + DatabaseProvider.QualifiedName(table) + " WHERE " + where, values);
+			if (rows.Rows.Count == 0) return Result.NoDataFound;
+			LoadRow(rows.Rows[0], table);
+			return Result.Success;
+		}
+
+		/// <summary>Success when the row this component stands for is in the database (loading it), or
+		/// when no key is set.</summary>
+		public virtual Result CheckInDatabase()
+		{
+			if (!HasKey || _isLoaded) return Result.Success;
+			Result result = LoadByKey();
+			return result.IsNoDataFound ? new Result(2060, ResultSeverity.Error, LoadLocalString("Component_ErrorRecordNotFound", GetType().Name)) : result;
+		}
+
+		public virtual Result CheckRequiredIDs()
+		{
+			Result result = Result.Success;
+			foreach (DBRef id in IDColumns)
+			{
+				if (IsNull(id.ColumnName)) result += new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.ColumnName));
+			}
+			return result;
+		}
+
+		public string AddedBy
+		{
+			get { return Convert.ToString(GetDataValue("ADDBY")); }
+		}
+
+		public DateTime AddedDateTime
+		{
+			get
+			{
+				object value = GetDataValue("ADDDTTM");
+				return value is DateTime ? (DateTime)value : NullDefault.DateTimeDefault;
+			}
+		}
+
+		#endregion
+
+		#region Children
+
+		/// <summary>The child cached under <paramref name="name"/>, or a new one of <paramref name="moniker"/>
+		/// (result code 30: the caller keys it from this component).</summary>
+		protected ManagedResult GetChild(string moniker, string name, ref IComponent component, bool create)
+		{
+			ManagedResult result = new ManagedResult();
+			if (_children.ContainsKey(name))
+			{
+				component = (IComponent)_children[name];
+				return result;
+			}
+			component = create ? ServerApplication.NewComponent(moniker, this, UserInfo) : null;
+			if (component == null)
+			{
+				result.Add(new Result(31, ResultSeverity.Information, "No component " + moniker));
+				return result;
+			}
+			_children[name] = component;
+			result.Add(new Result(NewChildCreated, ResultSeverity.Information, "New child created"));
+			return result;
+		}
+
+		/// <summary>The code of the result of GetChild that made a new child.</summary>
+		public const long NewChildCreated = 30;
+
+		protected ManagedResult GetChild(string moniker, string name, out IComponent component)
+		{
+			component = null;
+			return GetChild(moniker, name, ref component, true);
+		}
+
+		protected void SetChild(string moniker, string name, IComponent component)
+		{
+			_children[name] = component;
+		}
+
+		protected void RemoveChild(string moniker, string name)
+		{
+			_children.Remove(name);
+		}
+
+		protected void ClearChildren()
+		{
+			_children.Clear();
+		}
+
+		#endregion
+
+		#region Transactions
+
+		public Result BeginTransaction(string name)
+		{
+			return Provider == null ? new Result(2030, ResultSeverity.Error, "No database") : Provider.BeginTransaction(name);
+		}
+
+		public Result CommitTransaction(string name)
+		{
+			return Provider == null ? new Result(2030, ResultSeverity.Error, "No database") : Provider.Commit(name);
+		}
+
+		public Result RollBackTransaction(string name)
+		{
+			return Provider == null ? new Result(2030, ResultSeverity.Error, "No database") : Provider.Rollback(name);
+		}
+
+		#endregion
+
+		public virtual Result Add()
+		{
+			return new Result(2031, ResultSeverity.Error, "Add is not supported by " + GetType().Name);
+		}
+
+		public virtual Result Update()
+		{
+			return new Result(2032, ResultSeverity.Error, "Update is not supported by " + GetType().Name);
+		}
+
+		public virtual Result Delete()
+		{
+			return new Result(2033, ResultSeverity.Error, "Delete is not supported by " + GetType().Name);
+		}
+
+		/// <summary>Resets the component to a new, unloaded one with default values.</summary>
+		public virtual Result Clear()
+		{
+			SetDefaultValues();
+			if (UnderlyingDataStore != null)
+			{
+				UnderlyingDataStore.ClearNulls();
+				UnderlyingDataStore.ClearDirty();
+			}
+			_children.Clear();
+			IsLoaded = false;
+			return Result.Success;
+		}
+
+		protected virtual Result InitComponent()
+		{
+			return Result.Success;
+		}
+
+		public virtual void Dispose()
+		{
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		void IXmlSerializable.ReadXml(XmlReader reader)
+		{
+			throw new NotSupportedException();
+		}
+
+		void IXmlSerializable.WriteXml(XmlWriter writer)
+		{
+			throw new NotSupportedException();
+		}
+	}
+}
