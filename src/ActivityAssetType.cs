@@ -62,8 +62,8 @@ namespace Welririx.WorkManagement{
 
             // The activity key comes from the Activity object, so Activity has to be set before
             // this is called.
-            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.Activity", ComparisonOperator.Equals, ((IActivityDefinitionBase)this.Activity).ActivityDefinitionKey));
-            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AssetType", ComparisonOperator.Equals, nCompType));
+            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.Activity", ComparisonOperator.Equal, ((IActivityDefinitionBase)this.Activity).ActivityDefinitionKey));
+            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AssetType", ComparisonOperator.Equal, nCompType));
 
             // An empty unit type adds no unit condition at all, so a link with any unit type, or
             // none, can match.
@@ -71,17 +71,17 @@ namespace Welririx.WorkManagement{
             {
                 DBOperativeCollection dbOpWhere3 = new DBOperativeCollection();
 
-                dbOpWhere3.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.UnitType", ComparisonOperator.Equals, UnitType));
+                dbOpWhere3.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.UnitType", ComparisonOperator.Equal, UnitType));
                 // A stored row with no unit type still counts as a match. It applies to every unit
                 // type, so a new link for a specific unit would duplicate it.
-                dbOpWhere3.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.UnitType", ComparisonOperator.IsNull, "null"));
+                dbOpWhere3.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.UnitType", ComparisonOperator.Is, "null"));
                 // The nested pair is joined to the outer conditions with And, and the pair's own
                 // two conditions are joined with Or.
                 dbOpWhere2.Add(new IDOpNestCollection(dbOpWhere3, Concatinator.And, Concatinator.Or));
             }
 
-            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AssetFeature", ComparisonOperator.Equals, AssetFeature));
-            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AttributeType", ComparisonOperator.Equals, AttributeType));
+            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AssetFeature", ComparisonOperator.Equal, AssetFeature));
+            dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AttributeType", ComparisonOperator.Equal, AttributeType));
 
             // A NoDataFound result here means there is no duplicate.
             oResult = Load(dbOpWhere, dbOpWhere2, false);

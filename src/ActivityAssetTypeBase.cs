@@ -1145,7 +1145,7 @@ namespace Welririx.WorkManagement
 			
 			#region check required properties
 
-			if (this.IsNull("ACTCOMPKEY") && ComponentStatus != ComponentProcessStatus.NewKeyGeneration)
+			if (this.IsNull("ACTCOMPKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				final = final.Add(new Result(1495004, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired" , new string[] {"ActivityAssetTypeKey", "ActivityAssetType"})));
 			}

@@ -59,7 +59,7 @@ namespace Welririx.WorkManagement {
 			get {
 				IComponent oComponent;
 				Result oResult = GetChild("Welririx.WorkManagement.ActivityCategoryCollection", "Categories", out oComponent);
-				if (oResult[0].Code == (long)StdResults.NEW_CHILD_CREATED) {
+				if (oResult[0].Code == StdResults.NEW_CHILD_CREATED) {
 					((IActivityCategoryCollectionBase)(IActivityCategoryCollection)oComponent).ParentCategory = _activityCategoryBaseData.CATKEY;
 				}
 
@@ -152,7 +152,7 @@ namespace Welririx.WorkManagement {
 
 					oResult = GetChild("Welririx.WorkManagement.ActivityCategory", "ParentCategory", ref oChild, true);
 					/* Jira FW-5500 -- Disallow infinite recursion of new blank record. */
-					if (oResult[0].Code == (long)StdResults.NEW_CHILD_CREATED) {
+					if (oResult[0].Code == StdResults.NEW_CHILD_CREATED) {
 						((IActivityCategoryBase)(IActivityCategory)oChild).CategoryKey = _activityCategoryBaseData.PARENT;
 
 					} else if (oChild != null) {
@@ -202,7 +202,7 @@ namespace Welririx.WorkManagement {
 		public override string	SystemLicense {
 			get	{return "Work Management";}
 		}
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NONE)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.None)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore {
 			get { return _activityCategoryBaseData; }
 		}
@@ -213,11 +213,11 @@ namespace Welririx.WorkManagement {
 
 			result = base.CheckAllRequired();
 
-			if (IsNull("CATKEY") && ComponentStatus != ComponentProcessStatus.SAVING) {
-				result = result.Add(new Result(3825000L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "CategoryKey", "ActivityCategory")));
+			if (IsNull("CATKEY") && ComponentStatus != ComponentProcessStatus.Adding) {
+				result = result.Add(new Result(3825000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryKey", "ActivityCategory")));
 			}
 			if (IsNull("CATNAME")) {
-				result = result.Add(new Result(3825001L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "CategoryName", "ActivityCategory")));
+				result = result.Add(new Result(3825001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryName", "ActivityCategory")));
 			}
 
 			return result;
@@ -232,10 +232,10 @@ namespace Welririx.WorkManagement {
 			if (ParentCategory != null) {
 				childResult = ParentCategory.CheckInDatabase();			
 				if (!childResult.IsSuccess) {
-					result = result.Add(new Result(3825002L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
+					result = result.Add(new Result(3825002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
 					result = result.Add(childResult);
 				} else if (IsDirty("PARENT") && !((IActivityCategory)ParentCategory).IsEffective && ((IActivityCategory)ParentCategory).IsLoaded) {
-					result = result.Add(new Result((long)CoreObjects.BusinessComponentBase.StdResults.ERROR_CHILD_NOT_EFFECTIVE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
+					result = result.Add(new Result((long)CoreObjects.BusinessComponentBase.StdResults.ERROR_CHILD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
 				} else {
 					ParentCategory = ParentCategory;				
 				}
@@ -327,7 +327,7 @@ namespace Welririx.WorkManagement {
 						oSchemaTable.ProductFamily = "WorkManagement";
 						oSchemaTable.HasNullRec = true;
 						oSchemaTable.Moniker = "Welririx.WorkManagement.ActivityCategory";
-						oSchemaTable.TableType = TableType.STANDARD;
+						oSchemaTable.TableType = TableType.Standard;
 					SchemaColumn added2 = new SchemaColumn();
 					added2.Name = "ADDBY";
 					added2.CommonID = "AddedBy";
@@ -470,7 +470,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("CATKEY");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));	
 					}
 					break;
 				case "PARENT" :
@@ -495,7 +495,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("PARENT");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));	
 					}
 					break;
 				case "CATNAME" :
@@ -520,7 +520,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("CATNAME");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
 					}
 					break;
 				case "ADDBY" :
@@ -540,7 +540,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
 					}
 					break;
 				case "ADDDTTM" :
@@ -560,7 +560,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));	
 					}
 					break;
 				case "MODBY" :
@@ -580,7 +580,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));	
 					}
 					break;
 				case "MODDTTM" :
@@ -600,7 +600,7 @@ namespace Welririx.WorkManagement {
 							_activityCategoryBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));	
+						oResult = new Result((long)StdResults.INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));	
 					}
 					break;
 

@@ -339,7 +339,7 @@ namespace Welririx.WorkManagement
             Result results = Result.Success;
             Result tempRes = Result.Success;
             results = base.CheckAllRequired();
-            if ((IsNull("ACTIVITYDETAILKEY") && this.ComponentStatus != ComponentProcessStatus.FetchStatus))
+            if ((IsNull("ACTIVITYDETAILKEY") && this.ComponentStatus != ComponentProcessStatus.Adding))
             {
                 results = results.Add(new Result(6629000, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired" , new string[]{"ActivityDetailKey" ,  "ActivityDetail" } )));
             }

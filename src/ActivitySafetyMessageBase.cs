@@ -448,10 +448,10 @@ namespace Welririx.WorkManagement
 
             oResult = base.CheckAllRequired();
 
-            if (IsNull(@"ACTIVITYSAFETYMSGKEY") && ComponentStatus != ComponentProcessStatus.New) 
+            if (IsNull(@"ACTIVITYSAFETYMSGKEY") && ComponentStatus != ComponentProcessStatus.Adding) 
             {
                 oResult = oResult.Add(new Result(7108000,
-                    ResultSeverity.ERROR,
+                    ResultSeverity.Error,
                     LoadLocalString("Component_ErrorRequired", "SafetyMessageKey", "ActivitySafetyMessage")));
             }
 
@@ -471,13 +471,13 @@ namespace Welririx.WorkManagement
                 if (!oSubResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(7108001,
-                        ResultSeverity.ERROR,
+                        ResultSeverity.Error,
                         LoadLocalString("Component_ErrorInvalidRecord", "ActivityKey")));
                     oResult = oResult.Add(oSubResult);
                 }
                 else if(IsDirty(@"ACTKEY") && !((IComponent)ActivityKey).IsEffective && ((IReadOnlyComponent)ActivityKey).IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "ActivityKey")));
+                    oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ActivityKey")));
                 }
                 else
                 {
@@ -491,13 +491,13 @@ namespace Welririx.WorkManagement
                 if (!oSubResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(7108003,
-                        ResultSeverity.ERROR,
+                        ResultSeverity.Error,
                         LoadLocalString("Component_ErrorInvalidRecord", "Code")));
                     oResult = oResult.Add(oSubResult);
                 }
                 else if(IsDirty(@"SAFECODE") && !((IComponent)Code).IsEffective && ((IReadOnlyComponent)Code).IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "Code")));
+                    oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Code")));
                 }
                 else
                 {
@@ -511,13 +511,13 @@ namespace Welririx.WorkManagement
                 if (!oSubResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(7108004,
-                        ResultSeverity.ERROR,
+                        ResultSeverity.Error,
                         LoadLocalString("Component_ErrorInvalidRecord", "Task")));
                     oResult = oResult.Add(oSubResult);
                 }
                 else if(IsDirty(@"TASKKEY") && !((IComponent)Task).IsEffective && ((IReadOnlyComponent)Task).IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "Task")));
+                    oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Task")));
                 }
                 else
                 {
@@ -901,7 +901,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.Int32", Convert.ToString(value)));
                     }
@@ -933,7 +933,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.Int32", Convert.ToString(value)));
                     }
@@ -965,7 +965,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.String", Convert.ToString(value)));
                     }
@@ -997,7 +997,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -1029,7 +1029,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.String", Convert.ToString(value)));
                     }
@@ -1059,7 +1059,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.String", Convert.ToString(value)));
                     }
@@ -1091,7 +1091,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -1123,7 +1123,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.Int32", Convert.ToString(value)));
                     }
@@ -1155,7 +1155,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.String", Convert.ToString(value)));
                     }
@@ -1187,7 +1187,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -1219,7 +1219,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.String", Convert.ToString(value)));
                     }
@@ -1251,7 +1251,7 @@ namespace Welririx.WorkManagement
                     else
                     {
                         sMethodResult = new Result(28011,
-                            ResultSeverity.WARNING,
+                            ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",
                                 name, "System.Int32", Convert.ToString(value)));
                     }

@@ -509,7 +509,7 @@ namespace Welririx.WorkManagement
 				res = res.Add(new Result(551959979297951L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"Activity","ActivitySpotInspection"})) );			
 			}
 			
-			if(this.IsNull("ACTSPOTKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if(this.IsNull("ACTSPOTKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				res = res.Add(new Result(551959979297952L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ActivitySpotInspectionKey", "ActivitySpotInspection"})) );			
 			}

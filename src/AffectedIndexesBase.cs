@@ -471,7 +471,7 @@ namespace  Welririx.WorkManagement
 
             if (IsNull("AFFECTEDINDEXESKEY")
                         &&
-                ComponentStatus != ComponentProcessStatus.Proposed)
+                ComponentStatus != ComponentProcessStatus.Adding)
             {
                 result = result.Add(new Result(8959004, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] {"AffectedIndexesKey", "AffectedIndexes"})));
             }

@@ -215,7 +215,7 @@ namespace Welririx.WorkManagement
 			result = base.CheckAllRequired();
 
 			//Check ApplicationActivity
-			if (IsNull("APHISTKEY") && ComponentStatus != ComponentProcessStatus.Staged) result = result.Add(new Result(2046000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ApplicationActivityKey", "AssociatedWorkOrder"})));
+			if (IsNull("APHISTKEY") && ComponentStatus != ComponentProcessStatus.Adding) result = result.Add(new Result(2046000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ApplicationActivityKey", "AssociatedWorkOrder"})));
 
 			return result;
 		}

@@ -97,7 +97,7 @@ namespace Welririx.WorkManagement
             result += RollBackTransaction("A_1064_3548");
             // The rollback outcome is appended first and the ADD_FAILURE carrying the exception
             // after it, so the caller sees both whether the rollback worked and what was thrown.
-            result += new Result((Int64)ResultCode.ADD_FAILURE, ResultSeverity.ERROR, ex);
+            result += new Result((Int64)ResultCode.ADD_FAILURE, ResultSeverity.Error, ex);
           }
         }
         // The result is the begin failure, the commit result, or the insert or exception failure
@@ -151,7 +151,7 @@ namespace Welririx.WorkManagement
 					result += RollBackTransaction("U_1064_3548");
 					// As in Add, the rollback result comes before the UPDATE_FAILURE that wraps
 					// the exception.
-					result += new Result( (Int64)ResultCode.UPDATE_FAILURE , ResultSeverity.ERROR, ex);
+					result += new Result( (Int64)ResultCode.UPDATE_FAILURE , ResultSeverity.Error, ex);
 				}
             }
 			// The result is the begin failure, the commit result, or the update or exception
@@ -208,7 +208,7 @@ namespace Welririx.WorkManagement
 					result += RollBackTransaction("D_1064_3548");
 					// The rollback outcome is appended before the DELETE_FAILURE that holds the
 					// exception, so neither is lost.
-					result += new Result( (Int64)ResultCode.DELETE_FAILURE , ResultSeverity.ERROR, ex);
+					result += new Result( (Int64)ResultCode.DELETE_FAILURE , ResultSeverity.Error, ex);
 				}
             }
 			// The result is the begin failure, the commit result, or the delete or exception

@@ -730,7 +730,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.String", Convert.ToString(value) } )
 						);
@@ -768,7 +768,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.DateTime", Convert.ToString(value) } )
 						);
@@ -807,7 +807,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.String", Convert.ToString(value) } )
 						);
@@ -845,7 +845,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.String", Convert.ToString(value) } )
 						);
@@ -883,7 +883,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.DateTime", Convert.ToString(value) } )
 						);
@@ -921,7 +921,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.DateTime", Convert.ToString(value) } )
 						);
@@ -959,7 +959,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.String", Convert.ToString(value) } )
 						);
@@ -997,7 +997,7 @@ namespace Welririx.WorkManagement
 					else 
 					{
 						result = new Result( (Int64)ResultCode.COMPONENT_ERROR_INVALID_VALUE , 
-							ResultSeverity.ERROR , //Severity of the error
+							ResultSeverity.Error , //Severity of the error
 							LoadLocalString( "Component_ErrorInvalidValue",
 										new string[] { name, "System.DateTime", Convert.ToString(value) } )
 						);

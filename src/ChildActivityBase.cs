@@ -551,7 +551,7 @@ namespace Welririx.WorkManagement
             Result lastresult = Result.Success;
 
             results = base.CheckAllRequired();
-            if (IsNull("ACTCHILDKEY") && ComponentStatus != ComponentProcessStatus.New)
+            if (IsNull("ACTCHILDKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 results = results.Add(new Result(1001000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ActChildKey", "ChildActivity")));
             }

@@ -86,7 +86,7 @@ using Welririx.Core.ComponentCode;
         }
     }
 
-    [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.INTERNAL)]
+    [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
     public override IComponentData UnderlyingDataStore
     {
       get

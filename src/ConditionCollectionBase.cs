@@ -220,7 +220,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						ret = new Result((long)(28011), ResultSeverity.Info, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						ret = new Result((long)(28011), ResultSeverity.Information, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -1434,7 +1434,7 @@ namespace Welririx.WorkManagement
 			
 			oResult = base.CheckAllRequired();
 			// Check CostKey
-			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Create)
+			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(2915001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "CostKey", "ContractorCost" })));
 			}

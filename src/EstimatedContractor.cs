@@ -98,7 +98,7 @@ namespace Welririx.WorkManagement {
             // A completed work order keeps its estimated cost, so the flag is forced off here
             // whatever the caller passed; Update and Delete have no such check and recalculate
             // even for a complete order.
-            if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Complete)
+            if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
             {
                 bUpdateEstCosts = false;
             }

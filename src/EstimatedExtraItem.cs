@@ -68,7 +68,7 @@ namespace Welririx.WorkManagement
       #region Error checks
 
       //Dont call update if the status of the WO is Completed. Update is called later.
-      if (EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Completed)
+      if (EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
       {
           // For a completed work order the estimated cost is not refreshed here, even when the
           // caller asked for it.

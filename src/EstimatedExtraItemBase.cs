@@ -312,7 +312,7 @@ namespace Welririx.WorkManagement
 		#endregion
 
 		#region UnderlyingDataStore
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VISIBLE)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -336,7 +336,7 @@ namespace Welririx.WorkManagement
 			{
 				if (!baseResult.IsSuccess) result = result.Add(baseResult);
 			}
-			if (IsNull("ESTXTRAKEY") && ComponentStatus != ComponentProcessStatus.DELETE)
+			if (IsNull("ESTXTRAKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result(1227002, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired",new string[] {"EstimatedExtraItemKey", "EstimatedExtraItem"})));
 			}

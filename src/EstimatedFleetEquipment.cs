@@ -37,7 +37,7 @@ namespace Welririx.WorkManagement
 			Result myResult = Result.Success;
 
 			// If the parent WO component is deleted, we shouldn't update the costs.
-			if ( this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.DELETED)
+			if ( this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
 			{
 				// A deleted parent work order keeps its costs as they are, whatever the caller
 				// asked for.

@@ -388,7 +388,7 @@ namespace Welririx.WorkManagement
 			// ESTFEQKEY is actually required but it's PK and this class might be a embeded child under another entity
 			// with the column having no data and haven't been saved yet
 			// Dev check if this is true mean this class could be used as a root entity
-			if (IsNull("ESTFEQKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+			if (IsNull("ESTFEQKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				extMessage = extMessage.Add(new Result(7016001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{ "EstimatedFleetEquipmentKey", "EstimatedFleetEquipment" } )));
 			}

@@ -52,7 +52,7 @@ namespace Welririx.WorkManagement
 
 			//If the WO record is new we don't need to worry about doing any updates
 			//to estimated costs since it will get evaluated when the WO is saved.
-			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.New)
+			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
 			{
 				bUpdateEstCosts = false;
 			}

@@ -631,7 +631,7 @@ namespace Welririx.WorkManagement
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			oResult = base.CheckAllRequired();
-			if (IsNull("ESTLABRKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Delete)
+			if (IsNull("ESTLABRKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(1058003, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired",new string[] { "EstimatedLaborKey", "EstimatedLabor" })));
 			}

@@ -50,7 +50,7 @@ namespace Welririx.WorkManagement
 		public Result Add(bool bUpdateEstCosts)
 		{
 			Result r = Result.Success;
-			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.ADDING)
+			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
 			{
 				// While the work order itself is still being added, its estimated cost is not
 				// recalculated here, whatever the caller asked.
@@ -82,7 +82,7 @@ namespace Welririx.WorkManagement
 					// An exception rolls back and adds error 2031 to the result instead of
 					// propagating to the caller.
 					r += RollBackTransaction("Add_EstUsage");
-					r += new Result(2031L, ResultSeverity.ERROR, e);
+					r += new Result(2031L, ResultSeverity.Error, e);
 				} // catch
 			}
 			return (r);
@@ -120,7 +120,7 @@ namespace Welririx.WorkManagement
 				catch(Exception e)
 				{
 					r += RollBackTransaction("Update_EstUsage");
-					r += new Result(2031L, ResultSeverity.ERROR, e);
+					r += new Result(2031L, ResultSeverity.Error, e);
 				} // catch
 			}
 			return (r);
@@ -160,7 +160,7 @@ namespace Welririx.WorkManagement
 				catch(Exception e)
 				{
 					r += RollBackTransaction("Delete_EstUsage");
-					r += new Result(2031L, ResultSeverity.ERROR, e);
+					r += new Result(2031L, ResultSeverity.Error, e);
 				} // catch
 			}
 			return (r);

@@ -281,7 +281,7 @@ namespace Welririx.WorkManagement
 
             result = base.CheckAllRequired();
 
-			if(IsNull("ESTPARTKEY") && ComponentStatus != ComponentProcessStatus.Resurrected)
+			if(IsNull("ESTPARTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
                 result = result.Add(new Result(1059002, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorRequired", new string[] {"EstimatedMaterialKey","EstimatedMaterial"})));
 			}

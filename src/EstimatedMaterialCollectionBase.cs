@@ -356,7 +356,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
 					}
 				break;
 
@@ -387,7 +387,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
 					}
 				break;
 
@@ -420,7 +420,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
+						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) } ));
 					}
 				break;
 

@@ -43,7 +43,7 @@ namespace Welririx.WorkManagement
 		{
 			Result result = Result.Success;
 			//no need to update cost in commited task
-			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.ComponentCommittedStatus)
+			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
 			{
 				// A committed work order keeps its estimated cost, so the flag passed in is
 				// overridden here.

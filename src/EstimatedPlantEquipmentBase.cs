@@ -489,7 +489,7 @@ namespace Welririx.WorkManagement
 			
 			// The primary key is required on every save except a delete, where a missing key is
 			// not reported.
-			if ( IsNull( @"ESTPEQKEY" ) && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Delete )
+			if ( IsNull( @"ESTPEQKEY" ) && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding )
             	retValue = retValue.Add(new Result(7014003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{@"EstimatedPlantEquipmentKey",@"EstimatedPlantEquipment"})));
 
            return retValue;

@@ -1063,7 +1063,7 @@ namespace Welririx.WorkManagement {
             result = base.CheckAllRequired();
 
 
-            if (IsNull("ESTKEY") && ComponentStatus != ComponentProcessStatus.Deleted)
+            if (IsNull("ESTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 result = result.Add(new Result(1060001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "EstimatedTaskKey", "EstimatedTask")));
             }           

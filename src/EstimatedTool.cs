@@ -76,7 +76,7 @@ namespace Welririx.WorkManagement
 			// While the work order is itself mid-process, the estimated-cost recalculation is
 			// skipped even when the caller asked for it; only Add has this guard, so Update and
 			// Delete still recalculate.
-			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Processing)
+			if (this.EstimatedTask.WorkOrder.ComponentStatus == ComponentProcessStatus.Adding)
 			{
 				bUpdateEstCosts = false;
 			}

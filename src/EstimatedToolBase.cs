@@ -323,7 +323,7 @@ namespace Welririx.WorkManagement
             Welririx.Core.Result localResult = Result.Success;
 
 			result = base.CheckAllRequired();
-            if (IsNull("ESTTOOLKEY") && ComponentStatus != ComponentProcessStatus.BypassRelationshipInspection)
+            if (IsNull("ESTTOOLKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 result = result.Add(new Welririx.Core.Result(1061002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "EstimatedToolKey", "EstimatedTool" })));
             }

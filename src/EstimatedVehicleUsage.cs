@@ -67,7 +67,7 @@ namespace Welririx.WorkManagement
 			// When the parent work order is itself pending commit, the cost recalculation is
 			// skipped even if the caller asked for it, leaving the work order's costs untouched
 			// here.
-			if( ( (IEstimatedTaskBase)EstimatedTask ).WorkOrder.ComponentStatus == Welririx.Core.Data.ComponentProcessStatus.PendingCommit )
+			if( ( (IEstimatedTaskBase)EstimatedTask ).WorkOrder.ComponentStatus == Welririx.Core.Data.ComponentProcessStatus.Adding )
 			{
 				bUpdateEstCosts = false;
 			}

@@ -411,7 +411,7 @@ namespace Welririx.WorkManagement
 			Result returnResult = Result.Success;	
 			Result loadByKeyResult = Result.Success;	
 			returnResult = base.CheckAllRequired();
-			if (IsNull("ESTVEHKEY") && ComponentStatus != ComponentProcessStatus.New)
+			if (IsNull("ESTVEHKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				returnResult = returnResult.Add(new Result(1261002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "EstimatedVehicleKey", "EstimatedVehicleUsage")));	//CONVERSION WARNING: This code has been altered because the containing property name 'ESTVEHKEY' differs from the property name.
 			}

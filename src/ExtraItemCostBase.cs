@@ -957,7 +957,7 @@ namespace Welririx.WorkManagement
 
 			result = base.CheckAllRequired();
 
-			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
+			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding)
 				result = result.Add(new Welririx.Core.Result(1048000L, Welririx.Core.ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "CostKey", "ExtraItemCost")));
 
 			if(WorkOrder!= null) result2= WorkOrder.CheckRequiredIDs();

@@ -954,7 +954,7 @@ namespace Welririx.WorkManagement {
             Result subResult = Result.Success;
             result = base.CheckAllRequired();
             // Check for required properties which are not decorated with the 
-            if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.NewNonPersistent)) {
+            if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.Adding)) {
                 result = result.Add(new Result(((long)(4035000)), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
                                 "CostKey", 
                                 "FleetEquipmentCost"})));

@@ -69,7 +69,7 @@ namespace Welririx.WorkManagement
                 }
 
                 result = GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref oIComponent);
-                if (result[0].Code == (int)Welririx.Core.MessageCode.ErrorComponentNotFound)
+                if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IActivityDefinitionBase)oIComponent).ActivityDefinitionKey = _globalWODetailPageBaseData.ACTIVITY;
                 }
@@ -135,7 +135,7 @@ namespace Welririx.WorkManagement
                 }
 
                 result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oIComponent);
-                if (result[0].Code == (int)Welririx.Core.MessageCode.ErrorComponentNotFound)
+                if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAssetTypeBase)oIComponent).AssetType = _globalWODetailPageBaseData.COMPTYPE;
                 }
@@ -283,7 +283,7 @@ namespace Welririx.WorkManagement
                 }
 
                 result = GetChild("Welririx.Core.EventHandler", "DisplayFormula", ref oIComponent);
-                if (result[0].Code == (int)Welririx.Core.MessageCode.ErrorComponentNotFound)
+                if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IEventHandlerBase)oIComponent).HandlerKey = _globalWODetailPageBaseData.DISPLAYFORMULA;
                 }

@@ -423,7 +423,7 @@ namespace Welririx.WorkManagement
 			Result s = Result.Success;
 			//
 			r = base.CheckAllRequired();
-			if( this.IsNull("GRPPROJKEY") ) if( !(ComponentStatus == ComponentProcessStatus.Insert) ) r = r.Add( new Result(2643000L , ResultSeverity.Information, LoadLocalString( "Component_ErrorRequired" , new string[]{"GroupProjectKey" ,"GroupProject" } )));
+			if( this.IsNull("GRPPROJKEY") ) if( !(ComponentStatus == ComponentProcessStatus.Adding) ) r = r.Add( new Result(2643000L , ResultSeverity.Information, LoadLocalString( "Component_ErrorRequired" , new string[]{"GroupProjectKey" ,"GroupProject" } )));
 			//
 			return r;
 		}

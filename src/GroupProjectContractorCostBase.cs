@@ -110,7 +110,7 @@ namespace Welririx.WorkManagement
       oReturnValue = base.CheckAllRequired();
 
       //check named accesses
-      if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.NEW)
+      if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
       {
        oReturnValue = oReturnValue.Add(new Result((long)1360001L, (ResultSeverity)64, base.LoadLocalString("Component_ErrorRequired", new string[2] { "CostKey",  "GroupProjectContractorCost"})));
       }
@@ -729,7 +729,7 @@ namespace Welririx.WorkManagement
     /// source component directly through whatever operations are exposed.  By preventing
     /// access to the raw data store, this helps support encapsulation and reduce coupling.
     /// </remarks>
-    [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NONE)]
+    [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.None)]
     public override IComponentData UnderlyingDataStore
     {
       get { return _groupProjectContractorCostBaseData; }
@@ -882,7 +882,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "ADDDTTM":  
@@ -907,7 +907,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
           }
           break;
         case "CHRGDTTM":  
@@ -932,7 +932,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
           }
           break;
         case "CHRGDTTMTO":  
@@ -957,7 +957,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
           }
           break;
         case "COMMENTS":  
@@ -982,7 +982,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "CONTACT":  
@@ -1007,7 +1007,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "COSTKEY":
@@ -1034,7 +1034,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "CTRACLIKEY":  
@@ -1059,7 +1059,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "CTRACTKEY":  
@@ -1084,7 +1084,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "DSTBGTKEY":  
@@ -1109,7 +1109,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "DSTBGTNO":  
@@ -1134,7 +1134,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "GRPPROJKEY":  
@@ -1159,7 +1159,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "MODBY":  
@@ -1184,7 +1184,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "MODDTTM":  
@@ -1209,7 +1209,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.DateTime", Convert.ToString(value) }));
           }
           break;
         case "RATE":  
@@ -1234,7 +1234,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Decimal", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Decimal", Convert.ToString(value) }));
           }
           break;
         case "RATEKEY":  
@@ -1259,7 +1259,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "SRCBGTKEY":  
@@ -1284,7 +1284,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Int32", Convert.ToString(value) }));
           }
           break;
         case "SRCBGTNO":  
@@ -1309,7 +1309,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "TOTCOST":  
@@ -1334,7 +1334,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Decimal", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Decimal", Convert.ToString(value) }));
           }
           break;
         case "UOM":  
@@ -1359,7 +1359,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.String", Convert.ToString(value) }));
           }
           break;
         case "USAGE":  
@@ -1384,7 +1384,7 @@ namespace Welririx.WorkManagement
           }
           else
           {
-            result = new Result((long)28011, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Double", Convert.ToString(value) }));
+            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[3] { name, "System.Double", Convert.ToString(value) }));
           }
           break;
         default:

@@ -663,7 +663,7 @@ namespace Welririx.WorkManagement
 
             oRes = base.CheckAllRequired();
 
-            if (IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.IndividualCreate)
+            if (IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.Adding)
             {
                 oRes = oRes.Add( 
                     new Result(2534000L, ResultSeverity.Error,

@@ -1111,7 +1111,7 @@ namespace Welririx.WorkManagement
 			Result rTempRes = Result.Success;
 			rReturn = base.CheckAllRequired();
 			if(IsNull("COSTKEY") &&
-				ComponentStatus != ComponentProcessStatus.IsInDatabase)
+				ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				rReturn = rReturn.Add(new Result(1361000, ResultSeverity.Severe,
 					LoadLocalString("Component_ErrorRequired", "CostKey", "GroupProjectFleetEquipmentCost")));
@@ -1529,7 +1529,7 @@ namespace Welririx.WorkManagement
                         oTable.ProductFamily = "WorkManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.WorkManagement.GroupProjectFleetEquipmentCost";
-                        oTable.TableType = TableType.TABLE;
+                        oTable.TableType = TableType.Table;
                         SchemaColumn col;
                         
                         // create column object and populate its properties...for each column

@@ -986,7 +986,7 @@ namespace Welririx.WorkManagement
 
 			oResult = base.CheckAllRequired();
 
-			if(IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.FillPending)
+			if(IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(2530000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "GroupProjectLaborCost" )));
 			}

@@ -1307,7 +1307,7 @@ try
                     oTable.ProductFamily = "WorkManagement";
                     oTable.HasNullRec = true;
                     oTable.Moniker = "Welririx.WorkManagement.GroupProjectPartCost";
-                    oTable.TableType = Welririx.Core.Data.TableType.TABLE;
+                    oTable.TableType = Welririx.Core.Data.TableType.Table;
 
                     mRef0 = new SchemaColumn();
                     mRef0.Name = "ADDBY";

@@ -1026,7 +1026,7 @@ namespace Welririx.WorkManagement
             oResult = base.CheckAllRequired();
             // The key may be empty only while the record is being added. In every other status an
             // empty COSTKEY is an error.
-            if (this.IsNull("COSTKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.ADD)
+            if (this.IsNull("COSTKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding)
             {
                 oResult = oResult.Add(new Welririx.Core.Result(6753000L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] { "CostKey", "GroupProjectPlantEquipmentCost"  }))); 
             }

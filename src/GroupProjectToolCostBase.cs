@@ -631,7 +631,7 @@ namespace Welririx.WorkManagement {
             Welririx.Core.Result res = Welririx.Core.Result.Success;
             res = base.CheckAllRequired();
             if ((this.IsNull("COSTKEY") 
-                        && (this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.ImportingDataFromTheDatabase))) {
+                        && (this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding))) {
                 res = res.Add(new Welririx.Core.Result(2532000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {"CostKey", "GroupProjectToolCost"})));
             }
             return res;

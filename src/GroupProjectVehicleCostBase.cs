@@ -900,7 +900,7 @@ namespace Welririx.WorkManagement
 
 			result = base.CheckAllRequired();
 
-			if (this.IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.Pending)
+			if (this.IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result(2533000, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "CostKey", "GroupProjectVehicleCost")));
 			}

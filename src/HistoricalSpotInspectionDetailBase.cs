@@ -460,7 +460,7 @@ namespace Welririx.WorkManagement
 				checkResult = checkResult.Add(thisResult);
 				checkResult = checkResult.Add(new Core.Result(551954222961112L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "Code", "HistoricalSpotInspectionDetail" })));
 			}
-			if (IsNull("SPOTKEY") && ComponentStatus != ComponentProcessStatus.Insert)
+			if (IsNull("SPOTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				checkResult = checkResult.Add(new Core.Result(551954222961113L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "SpotInspectionKey", "HistoricalSpotInspectionDetail" })));
 			}

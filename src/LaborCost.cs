@@ -452,7 +452,7 @@ namespace Welririx.WorkManagement
         {
             Result r = Result.Success;
             ds = null;
-			ComparisonOperator comparisonOperator = ComparisonOperator.EqualsTo;
+			ComparisonOperator comparisonOperator = ComparisonOperator.Equal;
 			System.DateTime momentTime = new System.DateTime(1, 1, 1);
 
             DBOperativeCollection op = new DBOperativeCollection();
@@ -486,7 +486,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					comparisonOperator = ComparisonOperator.EqualsTo;
+					comparisonOperator = ComparisonOperator.Equal;
 				}
 
 				opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".Employee.EmployeeID", 
@@ -502,7 +502,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					comparisonOperator = ComparisonOperator.EqualsTo;
+					comparisonOperator = ComparisonOperator.Equal;
 				}
 
 				opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".Employee.Department.Code",
@@ -518,7 +518,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					comparisonOperator = ComparisonOperator.EqualsTo;
+					comparisonOperator = ComparisonOperator.Equal;
 				}
 
 				opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".Employee.Section.Code",
@@ -529,7 +529,7 @@ namespace Welririx.WorkManagement
 			// applied.
 			if (dtChargeDateFrom != momentTime)
 				opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTime",
-							ComparisonOperator.GreaterThanOrEqualTo, dtChargeDateFrom));
+							ComparisonOperator.GreaterThanOrEqual, dtChargeDateFrom));
 
 
 			if (dtChargeDateTo != momentTime)
@@ -538,14 +538,14 @@ namespace Welririx.WorkManagement
                 // where the ChargeDateTime is outside the query range
                 DBOperativeCollection opChargeToDate = new DBOperativeCollection();
                 opChargeToDate.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTimeEnd",
-					ComparisonOperator.LessThanOrEqualTo, dtChargeDateTo));
+					ComparisonOperator.LessThanOrEqual, dtChargeDateTo));
                 opChargeToDate.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTimeEnd",
-                    ComparisonOperator.IsNull, "null"));
-                opc.Add(new IDOpNestCollection(opChargeToDate, Concatinator.And, Concatinator.Unspecified));
+                    ComparisonOperator.Is, "null"));
+                opc.Add(new IDOpNestCollection(opChargeToDate, Concatinator.And, Concatinator.None));
                 // The start date must also fall on or before the upper bound, so records that
                 // begin after the range are left out.
                 opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTime",
-                    ComparisonOperator.LessThanOrEqualTo, dtChargeDateTo));
+                    ComparisonOperator.LessThanOrEqual, dtChargeDateTo));
 			}
 
 			DataSource dsc = new DataSource();

@@ -992,7 +992,7 @@ namespace Welririx.WorkManagement {
             Welririx.Core.Result checkResult = Welririx.Core.Result.Success;
             Welririx.Core.Result checkResult2 = Welririx.Core.Result.Success;
             checkResult = base.CheckAllRequired();
-            if ((IsNull("COSTKEY") && (base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Created))) {
+            if ((IsNull("COSTKEY") && (base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding))) {
                 checkResult = checkResult.Add(new Welririx.Core.Result(1045000, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new object[] {
                                 "CostKey", 
                                 "LaborCost"})));

@@ -137,7 +137,7 @@ namespace Welririx.WorkManagement
 
 				r = GetChild("Welririx.WorkManagement.ActivityDetailType", "DetailKey", ref oChild, true);
 
-				if (r[0].Code == ResultCode.MSG_INITIALIZE_PARENT)
+				if (r[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IActivityDetailTypeBase)oChild).ActivityDetailTypeKey = _mStoneDetailLinkBaseData.DETAILKEY;
 				}
@@ -240,7 +240,7 @@ namespace Welririx.WorkManagement
 
 				r = GetChild("Welririx.WorkManagement.Milestone", "MilestoneKey", ref oChild, true);
 
-				if (r[0].Code == ResultCode.MSG_INITIALIZE_PARENT)
+				if (r[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IMilestoneBase)oChild).MilestoneKey = _mStoneDetailLinkBaseData.MILESTONEKEY;
 				}
@@ -482,7 +482,7 @@ namespace Welririx.WorkManagement
 						oTable.ProductFamily = "WorkManagement";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.WorkManagement.MStoneDetailLink";
-						oTable.TableType = TableType.TABLE;
+						oTable.TableType = TableType.Table;
 
 						var oTmp = new SchemaColumn();
 						oTmp.Name = "ADDBY";

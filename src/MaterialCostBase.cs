@@ -1098,7 +1098,7 @@ namespace Welririx.WorkManagement
 
 			oResult = base.CheckAllRequired();
 
-			if (this.IsNull("COSTKEY") && this.ComponentStatus != ComponentProcessStatus.LoadAndLearn)
+			if (this.IsNull("COSTKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result((int)BaseErrors.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "MaterialCost"), "Work Management-MaterialCost:CheckAllRequired"));
 				
@@ -1698,7 +1698,7 @@ namespace Welririx.WorkManagement
 						oTable.ProductFamily = "WorkManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.WorkManagement.MaterialCost";
-						oTable.TableType = (Welririx.Core.Data.TableType)(TableType.NORMAL | TableType.WELRIRIX);
+						oTable.TableType = (Welririx.Core.Data.TableType)(TableType.Normal | TableType.WELRIRIX);
 						// declare the SchemaColumn object
 						Welririx.Core.Data.SchemaColumn oColumn;
 

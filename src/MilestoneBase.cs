@@ -873,7 +873,7 @@ namespace Welririx.WorkManagement
 			}
 			// A missing key is allowed while the component is being added. In every other status
 			// it is an error.
-			if (IsNull("MILESTONEKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Add)
+			if (IsNull("MILESTONEKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Adding)
 			{
 				myResult = myResult.Add(new Welririx.Core.Result(3966001, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "MilestoneKey", "Milestone")));
 			}
@@ -1210,7 +1210,7 @@ namespace Welririx.WorkManagement
 						// The table declares a null record. The link columns below default to "1".
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.WorkManagement.Milestone";
-						oTable.TableType = Welririx.Core.Data.TableType.CONFIGURATION;
+						oTable.TableType = Welririx.Core.Data.TableType.Configuration;
 					
 						Welririx.Core.Data.SchemaColumn c159330 = new Welririx.Core.Data.SchemaColumn();
 						c159330.Name = "ADDBY";

@@ -907,7 +907,7 @@ namespace Welririx.WorkManagement
 			Result recordCheckResult = Result.Success;
 
 			myResult = base.CheckAllRequired();
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.LoadInternalPhase)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				myResult = myResult.Add(new Result(1222000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "CostKey", "PlantEquipmentCost" })));
 			}

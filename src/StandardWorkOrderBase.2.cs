@@ -40,7 +40,7 @@ namespace Welririx.WorkManagement
 				// The final true is passed on every read. When the lookup finds no row, the
 				// child's Code is filled from PRI so it still carries the stored value.
 				result = GetChild("Welririx.WorkManagement.Priority", "Priority", ref priority, true);
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.IPriority)priority).Code = _standardWorkOrderBaseData.PRI;
 				}
@@ -114,7 +114,7 @@ namespace Welririx.WorkManagement
 				}
 
 				result = GetChild("Welririx.WorkManagement.Problem", "Problem", ref problem, true);
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.IProblem)problem).Code = _standardWorkOrderBaseData.PROB;
 				}
@@ -180,7 +180,7 @@ namespace Welririx.WorkManagement
 				}
 
 				result = GetChild("Welririx.WorkManagement.Project", "Project", ref project, true);
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.IProject)project).Code = _standardWorkOrderBaseData.PROJ;
 				}
@@ -379,7 +379,7 @@ namespace Welririx.WorkManagement
 				}
 
 				result = GetChild("Welririx.WorkManagement.Responsibility", "Responsibility", ref responsibility, true);
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.IResponsibility)responsibility).Code = _standardWorkOrderBaseData.RESPONSIBILITY;
 				}
@@ -709,7 +709,7 @@ namespace Welririx.WorkManagement
 				}
 
 				result = GetChild("Welririx.WorkManagement.Source", "Source", ref source, true);
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.ISource)source).Code = _standardWorkOrderBaseData.SRC;
 				}
@@ -771,7 +771,7 @@ namespace Welririx.WorkManagement
 				// key so that detail lines added later belong to it.
 				result = GetChild("Welririx.WorkManagement.StandardWorkOrderDetailCollection", "StandardWorkOrderDetails", out myComponent);
 
-				if (result[0].Code == (long)CoreResultCode.NoRecordsFound)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((global::Welririx.WorkManagement.IStandardWorkOrderDetailCollectionBase)myComponent).StandardWorkOrder = _standardWorkOrderBaseData.STANDARDWORKORDERKEY;
 				}
@@ -972,7 +972,7 @@ namespace Welririx.WorkManagement
 			}
 
 			// STANDARDWORKORDERKEY
-			if ((this.IsNull("STANDARDWORKORDERKEY")) && (this.ComponentStatus != ComponentProcessStatus.New) )
+			if ((this.IsNull("STANDARDWORKORDERKEY")) && (this.ComponentStatus != ComponentProcessStatus.Adding) )
 			{
 				// The key is only required once the component is no longer New, since a new record
 				// may not have its key yet.

@@ -99,7 +99,7 @@ namespace Welririx.WorkManagement
 
 				Welririx.Core.Result res = GetChild("Welririx.WorkManagement.StandardWorkOrderActivityCollection", "Activities", out component);
 
-                if (res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound)
+                if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.WorkManagement.IStandardWorkOrderActivityCollectionBase)component).StandardWorkOrder = _standardWorkOrderBaseData.STANDARDWORKORDERKEY;
 				}
@@ -130,7 +130,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.AssetManagement.IAssetBase) component).AssetKey = _standardWorkOrderBaseData.COMPKEY;
 				}
@@ -240,7 +240,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.AssetManagement.IAssetTypeBase) component).AssetType = _standardWorkOrderBaseData.COMPTYPE;
 				}
@@ -307,7 +307,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.Resources.IEmployeeBase) component).EmployeeID = _standardWorkOrderBaseData.ASSIGNED;
 				}
@@ -374,7 +374,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.WorkManagement.Authorization", "AuthorizationSource", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.Core.Business.IComponentCode) component).Code = _standardWorkOrderBaseData.AUTH;
 				}
@@ -441,7 +441,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.Resources.IBudgetNumberBase) component).BudgetNumberKey = _standardWorkOrderBaseData.BUDGETKEY;
 				}
@@ -508,7 +508,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.AssetManagement.Building.IBuildingFloorBase) component).FloorDetailKey = _standardWorkOrderBaseData.BLDGFLOOR;
 				}
@@ -575,7 +575,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.AssetManagement.Building.IBuildingRoomBase) component).RoomDetailKey = _standardWorkOrderBaseData.BLDGROOM;
 				}
@@ -728,7 +728,7 @@ namespace Welririx.WorkManagement
 				}
 				res = GetChild("Welririx.Resources.Employee", "CompletedBy", ref component, true);
 
-				if( res[0].Code == (long)Welririx.Core.ResultValue.NoRecordsFound )
+				if( res[0].Code == StdResults.NEW_CHILD_CREATED )
 				{
 					((Welririx.Resources.IEmployeeBase) component).EmployeeID = _standardWorkOrderBaseData.COMPBY;
 				}

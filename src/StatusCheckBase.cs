@@ -351,7 +351,7 @@ namespace Welririx.WorkManagement
             Welririx.Core.Result errors = base.CheckAllRequired();
             if (this.IsNull("CHECKTITLE"))
                 errors = errors.Add(new Welririx.Core.Result(4288001L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired", new string[] { "CheckTitle", "StatusCheck" })));
-            if (this.IsNull("STATUSCHECKKEY") && this.ComponentStatus != ComponentProcessStatus.Create)
+            if (this.IsNull("STATUSCHECKKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
                 errors = errors.Add(new Welririx.Core.Result(4288004L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired", new string[] { "StatusCheckKey", "StatusCheck" })));
             return errors;
         }

@@ -394,7 +394,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskLaborCollection", "LaborTasks", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskLaborCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -426,7 +426,7 @@ namespace Welririx.WorkManagement
 				}
 
 				result = GetChild(@"Welririx.WorkManagement.ActivityDefinition", "ParentActivity", ref oComponent, true);
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IActivityDefinitionBase)oComponent).ActivityDefinitionKey = _taskDefinitionBaseData.PARENTACTIVITY;
 				}
@@ -535,7 +535,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.ActivitySafetyMessageCollection", "SafetyMessagesTaskDef", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IActivitySafetyMessageCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -746,7 +746,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskContractorCollection", "TaskContractors", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskContractorCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -809,7 +809,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskExtraItemCollection", "TaskExtraItems", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskExtraItemCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -831,7 +831,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskFleetEquipmentCollection", "TaskFleetEquUnits", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskFleetEquipmentCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -853,7 +853,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskMaterialCollection", "TaskMaterials", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskMaterialCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -921,7 +921,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskPlantEquipmentCollection", "TaskPlantEquUnits", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskPlantEquipmentCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -943,7 +943,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskToolCollection", "TaskTools", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskToolCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -965,7 +965,7 @@ namespace Welririx.WorkManagement
 				Result result = GetChild(@"Welririx.WorkManagement.TaskVehicleCollection", "TaskVehicles", out oComponent);
 
 				// when it is first time newly created child object, we will setup related keys
-				if (result[0].Code == ResultCode.ParentChildPairCreated)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskVehicleCollectionBase)oComponent).Task = _taskDefinitionBaseData.TASKKEY;
 				}
@@ -1011,7 +1011,7 @@ namespace Welririx.WorkManagement
 				result = result.Add(new Result((long)WorkManagementResult.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString(@"Component_ErrorRequired", @"TaskCode",@"TaskDefinition")));
 			}	
 			
-			if (IsNull(@"TASKKEY")  && (base.ComponentStatus != ComponentProcessStatus.Added))
+			if (IsNull(@"TASKKEY")  && (base.ComponentStatus != ComponentProcessStatus.Adding))
 			{
 				result = result.Add(new Result((long)WorkManagementResult.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString(@"Component_ErrorRequired",@"TASKKEY",@"TaskDefinition")));
 			}

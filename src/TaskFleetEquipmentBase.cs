@@ -83,7 +83,7 @@ public abstract class TaskFleetEquipmentBase
 				_taskFleetEquipmentBaseData.SetNotNull( "EQCODE");
 			}
 			tempRetVal = GetChild( "Welririx.AssetManagement.Fleet.FleetEquipmentType", "EquipmentType", ref value, true);
-			if( tempRetVal[0].Code == (long)ResultCode.SUCCESS_NO_DATA_FOUND )
+			if( tempRetVal[0].Code == StdResults.NEW_CHILD_CREATED )
 			{
 				((Welririx.AssetManagement.Fleet.IFleetEquipmentType)value).Code = _taskFleetEquipmentBaseData.EQCODE;
 			}
@@ -273,7 +273,7 @@ public abstract class TaskFleetEquipmentBase
 				_taskFleetEquipmentBaseData.SetNotNull( "TASKKEY");
 			}
 			tempRetVal = GetChild( "Welririx.WorkManagement.TaskDefinition", "Task", ref value, true);
-			if( tempRetVal[0].Code == (long)ResultCode.SUCCESS_NO_DATA_FOUND )
+			if( tempRetVal[0].Code == StdResults.NEW_CHILD_CREATED )
 			{
 				((ITaskDefinition)value).TaskDefinitionKey = _taskFleetEquipmentBaseData.TASKKEY;
 			}

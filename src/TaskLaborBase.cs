@@ -215,7 +215,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.SetNotNull( "CREWTYPE" );
                 }
                 oResult = GetChild("Welririx.WorkManagement.CrewType", "CrewType", out oData, true);
-                if (oResult[ 0 ].Code == (long) WelririxResult.VALUE_NOT_FOUND)
+                if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((IComponentCode)((ICrewType)oData)).Code = _taskLaborBaseData.CREWTYPE;
                 else if (oData != null)
                 {
@@ -278,7 +278,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.SetNotNull( "JOBCLASS" );
                 }
                 oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", out oData, true);
-                if (oResult[ 0 ].Code == (long) WelririxResult.VALUE_NOT_FOUND)
+                if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((IComponentCode)((IJobClass)oData)).Code = _taskLaborBaseData.JOBCLASS;
                 else if (oData != null)
                 {
@@ -438,7 +438,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.SetNotNull( "TASKKEY" );
                 }
                 oResult = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", out oData, true);
-                if (oResult[ 0 ].Code == (long) WelririxResult.VALUE_NOT_FOUND)
+                if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((ITaskDefinitionBase)((ITaskDefinition)oData)).TaskDefinitionKey = _taskLaborBaseData.TASKKEY;
                 else if (oData != null)
                 {

@@ -86,7 +86,7 @@ namespace Welririx.WorkManagement
 					this._taskPlantEquipmentBaseData.SetNotNull("EQCODE");
 				}
 				oError = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref oValue, true);
-				if(oError[0].Code == ValidationComponent.ERROR_CODE_CHILD_NOT_FOUND)
+				if(oError[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IComponentCode) oValue).Code = this._taskPlantEquipmentBaseData.EQCODE;
 				}
@@ -234,7 +234,7 @@ namespace Welririx.WorkManagement
 					this._taskPlantEquipmentBaseData.SetNotNull("TASKKEY");
 				}
 				oError = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref oValue, true);
-				if(oError[0].Code == ValidationComponent.ERROR_CODE_CHILD_NOT_FOUND)
+				if(oError[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ITaskDefinitionBase) oValue).TaskDefinitionKey = this._taskPlantEquipmentBaseData.TASKKEY;
 				}
@@ -376,14 +376,14 @@ namespace Welririx.WorkManagement
 				oCheckResult = this.EquipmentType.CheckInDatabase();
 				if (!oCheckResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1234001, ResultSeverity.FATAL, LoadLocalString("Component_ErrorInvalidRecord", "EquipmentType")));
+					oResult = oResult.Add(new Result(1234001, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "EquipmentType")));
 					oResult = oResult.Add(oCheckResult);
 				}
 				else
 				{
 					if (this.IsDirty("EQCODE") && !this.EquipmentType.IsEffective && this.EquipmentType.IsLoaded)
 					{
-						oResult = oResult.Add(new Result(2029, ResultSeverity.FATAL, LoadLocalString("Component_ErrorNotEffective", "EquipmentType")));
+						oResult = oResult.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "EquipmentType")));
 					}
 					else
 					{
@@ -396,14 +396,14 @@ namespace Welririx.WorkManagement
 				oCheckResult = this.Task.CheckInDatabase();
 				if (!oCheckResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1234003, ResultSeverity.FATAL, LoadLocalString("Component_ErrorInvalidRecord", "Task")));
+					oResult = oResult.Add(new Result(1234003, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "Task")));
 					oResult = oResult.Add(oCheckResult);
 				}
 				else
 				{
 					if (this.IsDirty("TASKKEY") && !this.Task.IsEffective && this.Task.IsLoaded)
 					{
-						oResult = oResult.Add(new Result(2029, ResultSeverity.FATAL, LoadLocalString("Component_ErrorNotEffective", "Task")));
+						oResult = oResult.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Task")));
 					}
 					else
 					{
@@ -734,7 +734,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -761,7 +761,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -793,7 +793,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -820,7 +820,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -847,7 +847,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -874,7 +874,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -901,7 +901,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -933,7 +933,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -961,7 +961,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -825,7 +825,7 @@ namespace Welririx.WorkManagement
 			Result requiredResult = Result.Success;
 			result = base.CheckAllRequired();
 			//Check base columns.
-			if ((IsNull("COSTKEY")) && (ComponentStatus != ComponentProcessStatus.Delete))
+			if ((IsNull("COSTKEY")) && (ComponentStatus != ComponentProcessStatus.Adding))
 			result = result.Add(new Result(1047000, ResultSeverity.Error, 
 			LoadLocalString("Component_ErrorRequired", new string[] {"CostKey", "ToolCost"})));
 			// Check IDs

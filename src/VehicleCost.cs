@@ -38,7 +38,7 @@ namespace Welririx.WorkManagement
 			{
 				string strLocalString = "";
 				result = base.LoadLocalString(ref strLocalString, "ChargeToGTChargeFrom");
-				result = result.Add(new Result(-1002145993, ResultSeverity.ERROR, (string) strLocalString));
+				result = result.Add(new Result(-1002145993, ResultSeverity.Error, (string) strLocalString));
 			}
 			else
 			{
@@ -97,7 +97,7 @@ namespace Welririx.WorkManagement
 			{
 				string strLocalString = "";
 				result = base.LoadLocalString(ref strLocalString, "ChargeToGTChargeFrom");
-				result = result.Add(new Result(-1002145993, ResultSeverity.ERROR, strLocalString));
+				result = result.Add(new Result(-1002145993, ResultSeverity.Error, strLocalString));
 			}
 			else
 			{
@@ -222,7 +222,7 @@ namespace Welririx.WorkManagement
 				{
 					result = result + this.RollBackTransaction("Delete_Costs");
 					// Delete reports exceptions as fatal with its own code, unlike Add and Update.
-					result = result + new Result(2031, ResultSeverity.FATAL, ex);
+					result = result + new Result(2031, ResultSeverity.Fatal, ex);
 				}
 			}
 			

@@ -1140,7 +1140,7 @@ namespace Welririx.WorkManagement
 
 			oResult = base.CheckAllRequired();
             if (IsNull(@"COSTKEY")&&
-                    ComponentStatus != ComponentProcessStatus.ShallowCopy)
+                    ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(1223000, ResultSeverity.Error, LoadLocalString(@"Component_ErrorRequired", @"CostKey", @"VehicleCost")));
 			}

@@ -234,9 +234,9 @@ namespace Welririx.WorkManagement
 				String dataFieldKey = "AccessGroup.AccessGroupName";
 				// Both filters refer to access-group fields by their common ID under
 				// "Core.AccessControl".
-				opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equals, ApprovalType.Name));
+				opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equal, ApprovalType.Name));
 				dataFieldKey = "AccessGroup.AccessGroupParent.AccessGroupKey";
-				opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equals, m_WorkOrderAccessGroup));
+				opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equal, m_WorkOrderAccessGroup));
 				result = accessGroupCol.Load(opers);
 				// Success with no rows means no group matched this approval type's name under the
 				// parent, and a delete of that group is then requested.
@@ -260,11 +260,11 @@ namespace Welririx.WorkManagement
 						// is built.
 						opers.Clear();
 						dataFieldKey = "AccessGroup.AccessGroupName";
-						opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equals, "Approval Levels"));
+						opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equal, "Approval Levels"));
 						dataFieldKey = "AccessGroup.AccessGroupParent.AccessGroupKey";
 						// The single group found is used as the parent when looking for its
 						// "Approval Levels" child group.
-						opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equals, ((IAccessGroup)accessGroupCol[0]).AccessGroupKey));
+						opers.Add(new IDOperativeByCommonID(componentID, dataFieldKey, ComparisonOperator.Equal, ((IAccessGroup)accessGroupCol[0]).AccessGroupKey));
 						result += approvalLevelAccessGroups.Load(opers);
 						if (result.IsSuccess && !result.IsNoDataFound && approvalLevelAccessGroups.Count == 1)
 						{
@@ -478,13 +478,13 @@ namespace Welririx.WorkManagement
 				if (wfComps != null)
 				{
 					DBOperativeCollection dbops = new DBOperativeCollection();
-					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.ApprovalType", ComparisonOperator.Equals, ApprovalType.WOApprovalTypeKey));
+					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.ApprovalType", ComparisonOperator.Equal, ApprovalType.WOApprovalTypeKey));
 					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.WOApprovalLevelKey", ComparisonOperator.NotEquals, WOApprovalLevelKey));
 					// Only levels of the same approval type, other than this one, whose Amount is
 					// at or below this level's Amount are loaded. For example, when checking a
 					// 5000 level in a type with levels of 1000, 5000 and 9000, a right on the 1000
 					// level is enough, but a right on the 9000 level is not.
-					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.Amount", ComparisonOperator.LessThanEqual, Amount));				
+					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.Amount", ComparisonOperator.LessThanOrEqual, Amount));				
 					result = wfComps.Load(dbops);
 					if (result.IsSuccess && !result.IsNoDataFound)
 					{

@@ -73,19 +73,19 @@ namespace Welririx.WorkManagement {
                 fields.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.SubmittedDateTime"));
 
                 DBOperativeCollection ops = new DBOperativeCollection();
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.Ne, "Y"));
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Eq, "P"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.NotEquals, "Y"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Equal, "P"));
                 DBOperativeCollection nestedOps;
 
                 // Without bShowUnassigned only work orders assigned to sEmployeeID are listed.
                 // With it, unassigned work orders (AssignedTo null) are added through a nested OR
                 // group that is AND'ed with the other filters.
                 if (!bShowUnassigned) {
-                    ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Eq, sEmployeeID));
+                    ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Equal, sEmployeeID));
                 }
                 else {
                     nestedOps = new DBOperativeCollection();
-                    nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Eq, sEmployeeID));
+                    nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Equal, sEmployeeID));
                     nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Is, "null"));
                     ops.Add(new IDOpNestCollection(nestedOps, Concatinator.Or, Concatinator.And));
                 }
@@ -158,13 +158,13 @@ namespace Welririx.WorkManagement {
                 fields.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status"));
 
                 DBOperativeCollection ops = new DBOperativeCollection();
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.Ne, "Y"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.NotEquals, "Y"));
                 // Only reviews not yet acknowledged are listed, so an acknowledged review drops
                 // out of this panel.
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Acknowledged", ComparisonOperator.Ne, "Y"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Acknowledged", ComparisonOperator.NotEquals, "Y"));
                 DBOperativeCollection ops2 = new DBOperativeCollection();
-                ops2.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Eq, "A"));
-                ops2.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Eq, "R"));
+                ops2.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Equal, "A"));
+                ops2.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Equal, "R"));
                 // The status alternatives are nested so they are OR'ed with each other and the
                 // group is AND'ed with the other filters, giving "(Status = A or Status = R)"
                 // rather than a flat OR across the whole filter.
@@ -173,18 +173,18 @@ namespace Welririx.WorkManagement {
                 // A row counts as reviewed when it has a reviewer or a review date. The reviewer
                 // test compares against a single space, so a reviewer value of exactly " " does
                 // not satisfy this half of the condition.
-                ops3.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.ReviewedBy", ComparisonOperator.Ne, " "));
+                ops3.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.ReviewedBy", ComparisonOperator.NotEquals, " "));
                 ops3.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.ReviewDate", ComparisonOperator.IsNot, "null"));
                 ops.Add(new IDOpNestCollection(ops3, Concatinator.Or, Concatinator.And));
                 DBOperativeCollection nestedOps;
                 // Same assignment rule as the pending list: only the employee's own work orders,
                 // or those plus unassigned ones when bShowUnassigned is set.
                 if (!bShowUnassigned) {
-                    ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Eq, sEmployeeID));
+                    ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Equal, sEmployeeID));
                 }
                 else {
                     nestedOps = new DBOperativeCollection();
-                    nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Eq, sEmployeeID));
+                    nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Equal, sEmployeeID));
                     nestedOps.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.AssignedTo", ComparisonOperator.Is, "null"));
                     ops.Add(new IDOpNestCollection(nestedOps, Concatinator.Or, Concatinator.And));
                 }
@@ -270,9 +270,9 @@ namespace Welririx.WorkManagement {
 
                 DBOperativeCollection ops = new DBOperativeCollection();
                 // Do not show completed work orders
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.Ne, "Y"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.WorkOrder.IsCompleted", ComparisonOperator.NotEquals, "Y"));
                 // Show approvals that are pending ... status equals P
-                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Eq, "P"));
+                ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.Status", ComparisonOperator.Equal, "P"));
                 // Filter by the selected levels.
                 ops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLog.ApprovalLevel", ComparisonOperator.In, levels));
 

@@ -46,7 +46,7 @@ namespace Welririx.WorkManagement
                 coreResult = GetChild("Welririx.WorkManagement.Condition", "Condition", ref child, true);
                 
                 // If no child object exists yet ...
-                if (coreResult[0].Code == (int)WelririxExceptions.Exceptions.UnableToGetObject)
+                if (coreResult[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     // ... pass the key of this component to the child component,
                     // and because the property is dirty, it will re-query the child component
@@ -409,7 +409,7 @@ namespace Welririx.WorkManagement
 				coreResult = GetChild("Welririx.WorkManagement.WorkResult", "HistResult", ref child, true);
 				
 				// If no child object exists yet ...
-				if (coreResult[0].Code == (int)WelririxExceptions.Exceptions.UnableToGetObject)
+				if (coreResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// ... pass the key of this component to the child component,
 					// and because the property is dirty, it will re-query the child component
@@ -492,7 +492,7 @@ namespace Welririx.WorkManagement
 				coreResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref child, true);
 				
 				// If no child object exists yet ...
-				if (coreResult[0].Code == (int)WelririxExceptions.Exceptions.UnableToGetObject)
+				if (coreResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// ... pass the key of this component to the child component,
 					// and because the property is dirty, it will re-query the child component
@@ -838,7 +838,7 @@ namespace Welririx.WorkManagement
 				coreResult = GetChild("Welririx.WorkManagement.MaintenanceType", "MaintenanceType", ref child, true);
 				
 				// If no child object exists yet ...
-				if (coreResult[0].Code == (int)WelririxExceptions.Exceptions.UnableToGetObject)
+				if (coreResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// ... pass the key of this component to the child component,
 					// and because the property is dirty, it will re-query the child component
@@ -1025,7 +1025,7 @@ namespace Welririx.WorkManagement
 				coreResult = GetChild("Welririx.Planning.Plan", "Plan", ref child, true);
 				
 				// If no child object exists yet ...
-				if (coreResult[0].Code == (int)WelririxExceptions.Exceptions.UnableToGetObject)
+				if (coreResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// ... pass the key of this component to the child component,
 					// and because the property is dirty, it will re-query the child component

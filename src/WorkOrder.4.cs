@@ -38,8 +38,8 @@ namespace Welririx.WorkManagement
             // The completion-time condition is nested inside the start-time group, and that group
             // is then nested into the main filter, with OR as the connector in both places. Keep
             // this nesting if either date condition is changed.
-            and3.Add(new IDOpNestCollection(and4, Concatinator.OR, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.OR, Concatinator.OR));
+            and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
 
             res = eColl.Load(and2);
             if (res.IsSuccess)
@@ -67,8 +67,8 @@ namespace Welririx.WorkManagement
             and3.Clear();
             and3.Add(new IDOperativeByCommonID(interf, "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
-            and3.Add(new IDOpNestCollection(and4, Concatinator.OR, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.OR, Concatinator.OR));
+            and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
 
             res = fColl.Load(and2);
             if (res.IsSuccess)
@@ -96,8 +96,8 @@ namespace Welririx.WorkManagement
             and3.Clear();
             and3.Add(new IDOperativeByCommonID(interf, "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
-            and3.Add(new IDOpNestCollection(and4, Concatinator.OR, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.OR, Concatinator.OR));
+            and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
 
             res = pColl.Load(and2);
             if (res.IsSuccess)
@@ -124,8 +124,8 @@ namespace Welririx.WorkManagement
             and3.Clear();
             and3.Add(new IDOperativeByCommonID(interf, "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "VehicleSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
-            and3.Add(new IDOpNestCollection(and4, Concatinator.OR, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.OR, Concatinator.OR));
+            and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
 
             res = vColl.Load(and2);
             if (res.IsSuccess)

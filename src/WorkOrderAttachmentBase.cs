@@ -334,7 +334,7 @@ private static object m_SchemaTableSync = new object();
 				oResult = oResult.Add(oIDResult);
 				oResult = oResult.Add(new Result(
 					2880000,
-					ResultSeverity.SeverityError, LoadLocalString("Component_ErrorRequired", 
+					ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", 
 					new string[] {"Attachment", 
 					"WorkOrderAttachment"}) ));
 			}
@@ -350,7 +350,7 @@ private static object m_SchemaTableSync = new object();
 				oResult = oResult.Add(oIDResult);
 				oResult = oResult.Add(new Result(
 					2880002,
-					ResultSeverity.SeverityError, LoadLocalString("Component_ErrorRequired", 
+					ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", 
 					new string[] {"WorkOrder", 
 					"WorkOrderAttachment"}) ));
 			}
@@ -381,7 +381,7 @@ private static object m_SchemaTableSync = new object();
 				{
 					oResult = oResult.Add( new Result(
 						2880001,
-						ResultSeverity.SeverityError, 
+						ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 						{"Attachment"}) ));
 					oResult = oResult.Add(oIDResult);
@@ -391,7 +391,7 @@ private static object m_SchemaTableSync = new object();
 				{
 					oResult = oResult.Add( new Result(
 						(int)DataErrors.DataInvalidNonEffective,
-						ResultSeverity.SeverityError, 
+						ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] 
 						{"Attachment"}) ));
 				}
@@ -408,7 +408,7 @@ private static object m_SchemaTableSync = new object();
 				{
 					oResult = oResult.Add( new Result(
 						2880003,
-						ResultSeverity.SeverityError, 
+						ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 						{"WorkOrder"}) ));
 					oResult = oResult.Add(oIDResult);
@@ -418,7 +418,7 @@ private static object m_SchemaTableSync = new object();
 				{
 					oResult = oResult.Add( new Result(
 						(int)DataErrors.DataInvalidNonEffective,
-						ResultSeverity.SeverityError, 
+						ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] 
 						{"WorkOrder"}) ));
 				}
@@ -721,7 +721,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.String", Convert.ToString(value)}));
 					} //if
@@ -753,7 +753,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					} //if
@@ -785,7 +785,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					} //if
@@ -817,7 +817,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.String", Convert.ToString(value)}));
 					} //if
@@ -849,7 +849,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					} //if
@@ -881,7 +881,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.String", Convert.ToString(value)}));
 					} //if
@@ -913,7 +913,7 @@ private static object m_SchemaTableSync = new object();
 					{
 						returnResult = new Result(
 							(int)Welririx.Core.ComponentErrors.ComponentStringRequired,
-							Welririx.Core.ResultSeverity.SeverityWarning,
+							Welririx.Core.ResultSeverity.Warning,
 							LoadLocalString("Component_ErrorInvalidValue", 
 							new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					} //if

@@ -110,7 +110,7 @@ namespace Welririx.WorkManagement
 				// When no qualifying employee exists, the new child component takes its EmployeeID
 				// from the stored key. Otherwise the stored key is overwritten from the component
 				// found and a change event is raised, even when the key has not actually changed.
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IEmployee)component).EmployeeID = _workOrderBaseData.COMPBY;
 				}
@@ -285,7 +285,7 @@ namespace Welririx.WorkManagement
 				// With no qualifying condition, the new child takes its Code from the stored
 				// value. Otherwise the stored code is refreshed from the child and a change event
 				// is raised.
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ICondition)component).Code = _workOrderBaseData.COND;
 				}
@@ -345,7 +345,7 @@ namespace Welririx.WorkManagement
 				// collection is newly created. A collection found by GetChild keeps whatever work
 				// order it already had.
 				var result = GetChild("Welririx.WorkManagement.ContractorCostCollection", "ContractorCosts", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IContractorCostCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -556,7 +556,7 @@ namespace Welririx.WorkManagement
 				IComponent component;
 				// Same creation-only binding of HISTKEY as the other associative collections.
 				var result = GetChild("Welririx.WorkManagement.EstimatedTaskCollection", "EstimatedTasks", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IEstimatedTaskCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -576,7 +576,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent component;
 				var result = GetChild("Welririx.WorkManagement.ExtraItemCostCollection", "ExtraItemCosts", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IExtraItemCostCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -596,7 +596,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent component;
 				var result = GetChild("Welririx.WorkManagement.WorkOrderFailureCollection", "Failures", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IWorkOrderFailureCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -616,7 +616,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent component;
 				var result = GetChild("Welririx.WorkManagement.FleetEquipmentCostCollection", "FleetEquipmentCosts", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IFleetEquipmentCostCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -698,7 +698,7 @@ namespace Welririx.WorkManagement
 				// With no qualifying schedule, the new child takes its GroupScheduleKey from the
 				// stored value, which may be 1. Otherwise the stored key is refreshed from the
 				// child and a change event is raised.
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IGroupScheduledMaintenance)component).GroupScheduleKey = _workOrderBaseData.GRPMAINTSCHD;
 				}
@@ -770,7 +770,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("MAINTSCHED");
 				}
 				result = GetChild("Welririx.AssetManagement.UnitMaintenanceSchedule", "GeneratingMaintenanceSchedule", out component);
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IUnitMaintenanceSchedule)component).UnitScheduleKey = _workOrderBaseData.MAINTSCHED;
 				}
@@ -840,7 +840,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("GRPPROJKEY");
 				}
 				result = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out component);
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IGroupProject)component).GroupProjectKey = _workOrderBaseData.GRPPROJKEY;
 				}
@@ -943,7 +943,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent component;
 				var result = GetChild("Welririx.AssetManagement.HistoricalPerformanceIndicatorCollection", "HistoricalPerformanceIndicators", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IHistoricalPerformanceIndicatorCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -963,7 +963,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent component;
 				var result = GetChild("Welririx.WorkManagement.HistoricalSpotInspectionDetailCollection", "HistoricalSpotInspectionDetails", out component);
-				if (result[0].Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if (result[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IHistoricalSpotInspectionDetailCollectionBase)component).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -996,7 +996,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("RES");
 				}
 				result = GetChild("Welririx.WorkManagement.WorkResult", "HistResult", out component);
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IWorkResult)component).Code = _workOrderBaseData.RES;
 				}
@@ -1068,7 +1068,7 @@ namespace Welririx.WorkManagement
 				// With no qualifying incident, the new child takes its IncidentKey from the stored
 				// value. Otherwise the stored key is refreshed from the child and a change event
 				// is raised.
-				if ((result[0]).Code == (long)ResultCode.NO_QUALIFIED_COMPONENT)
+				if ((result[0]).Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IIncident)component).IncidentKey = _workOrderBaseData.INCIDENT;
 				}

@@ -605,7 +605,7 @@ namespace Welririx.WorkManagement {
 			#region WorkOrderNumber
             // A missing work order number is allowed while the component is still being created;
             // at any other status a null key is an error.
-            if (IsNull("HISTKEY") && ComponentStatus != ComponentProcessStatus.IsBeingCreated) {
+            if (IsNull("HISTKEY") && ComponentStatus != ComponentProcessStatus.Adding) {
                 result = result.Add(new Result(1593015L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "WorkOrderNumber", "WorkOrder")));
             }
 			#endregion

@@ -313,7 +313,7 @@ namespace Welririx.WorkManagement
 			}
 			DBOperativeCollection orderWO=new DBOperativeCollection();
 			// Newest added first, so the iMax page limit keeps the most recently created orders.
-			orderWO.Add(new IDOperativeByCommonID("WorkManagement", "WorkOrder.AddedDateTime", OrderByDirection.DESC));
+			orderWO.Add(new IDOperativeByCommonID("WorkManagement", "WorkOrder.AddedDateTime", OrderByDirection.Descending));
 
 			// Unlike the uncompleted search, nothing is loaded when any lookup failed.
 			if (cmdResult.IsSuccess)
@@ -432,11 +432,11 @@ namespace Welririx.WorkManagement
 			whereList.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.InitiatedDateTime" ));
 			whereList.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.Activity" ));
 
-			whereList2.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.Asset" , Welririx.Core.Data.ComparisonOperator.EqualsTo, assetKey));
+			whereList2.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.Asset" , Welririx.Core.Data.ComparisonOperator.Equal, assetKey));
 			// Orders scheduled to start in the future are left out, so the row returned is the
 			// latest one already started, not the latest one planned.
-			whereList2.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.InitiatedDateTime" , Welririx.Core.Data.ComparisonOperator.LessThanOrEqualsTo,System.DateTime.Now));
-			order.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.InitiatedDateTime" , Welririx.Core.Data.OrderByDirection.DESC));
+			whereList2.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.InitiatedDateTime" , Welririx.Core.Data.ComparisonOperator.LessThanOrEqual,System.DateTime.Now));
+			order.Add(new Welririx.Core.Data.IDOperativeByCommonID("WorkManagement", "WorkOrder.InitiatedDateTime" , Welririx.Core.Data.OrderByDirection.Descending));
 			
 			CDBSchema schema = null; 
 			Welririx.Core.Data.DataSource objDataSource = new Welririx.Core.Data.DataSource();
@@ -618,10 +618,10 @@ namespace Welririx.WorkManagement
 
 			// All three keys must match together, and zero or placeholder keys are compared as
 			// values, not skipped, so each filter is always applied.
-			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Address", ComparisonOperator.EqualsTo, addressKey));
-			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Asset", ComparisonOperator.EqualsTo, assetKey));
-			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Activity", ComparisonOperator.EqualsTo, activityDefinitionKey));
-			orderList.Add(new IDOperativeByCommonID(domain, "WorkOrder.ScheduledDateTime", OrderByDirection.DESC));
+			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Address", ComparisonOperator.Equal, addressKey));
+			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Asset", ComparisonOperator.Equal, assetKey));
+			whereList.Add(new IDOperativeByCommonID(domain, "WorkOrder.Activity", ComparisonOperator.Equal, activityDefinitionKey));
+			orderList.Add(new IDOperativeByCommonID(domain, "WorkOrder.ScheduledDateTime", OrderByDirection.Descending));
 
 			result += this.Load(null, whereList, orderList, true, true);
 			return result;

@@ -188,7 +188,7 @@ namespace Welririx.WorkManagement
 			
 				gcResult = GetChild("Welririx.AssetManagement.Failure", "FailureDefinition", ref child, true);
 				
-				if(gcResult[0].Code == ResultCode.COMPONENT_OBJECT_NOT_FOUND)
+				if(gcResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// it's not a child
 					((Welririx.AssetManagement.IFailureBase)( Welririx.AssetManagement.IFailure)child ).FailureDefinitionKey = 
@@ -313,7 +313,7 @@ namespace Welririx.WorkManagement
 			
 				gcResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref child, true);
 				
-				if(gcResult[0].Code == ResultCode.COMPONENT_OBJECT_NOT_FOUND)
+				if(gcResult[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					// it's not a child
 					((Welririx.WorkManagement.IWorkOrderBase)( Welririx.WorkManagement.IWorkOrder)child ).WorkOrderNumber = 
@@ -422,7 +422,7 @@ namespace Welririx.WorkManagement
 					}
 					#endregion
 					#region HistoryFailureKey
-					if (IsNull("HSTFAILKEY") && ComponentStatus != ComponentProcessStatus.New) 
+					if (IsNull("HSTFAILKEY") && ComponentStatus != ComponentProcessStatus.Adding) 
 					{ 
 						gcCheckRes = gcCheckRes.Add(new Result((int)ResultCode.COMPONENT_ERROR_REQUIRED, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorRequired", "HistoryFailureKey", "WorkOrderFailure")));

@@ -144,7 +144,7 @@ namespace Welririx.WorkManagement
         }
        
         oManagedResult = GetChild( "Welririx.Resources.Employee", "LogBy", out oLogBy ) ;
-        if (oManagedResult.Code == Component.AllDefaultedResult.Code)    
+        if (oManagedResult.Code == StdResults.NEW_CHILD_CREATED)    
         {
         	((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oLogBy)).EmployeeID = _workOrderLogBaseData.LOGBY ;
         }
@@ -289,7 +289,7 @@ namespace Welririx.WorkManagement
         }
        
         oManagedResult = GetChild( "Welririx.WorkManagement.LogType", "LogType", out oLogType ) ;
-        if (oManagedResult.Code == Component.AllDefaultedResult.Code)    
+        if (oManagedResult.Code == StdResults.NEW_CHILD_CREATED)    
         {
         	((IComponentCode)((ILogType)oLogType)).Code = _workOrderLogBaseData.LOGTYPE ;
         }
@@ -350,7 +350,7 @@ namespace Welririx.WorkManagement
         }
        
         oManagedResult = GetChild( "Welririx.WorkManagement.WorkOrder", "WorkOrder", out oWorkOrder ) ;
-        if (oManagedResult.Code == Component.AllDefaultedResult.Code)    
+        if (oManagedResult.Code == StdResults.NEW_CHILD_CREATED)    
         {
         	((IWorkOrderBase)((IWorkOrder)oWorkOrder)).WorkOrderNumber = _workOrderLogBaseData.HISTKEY ;
         }
@@ -401,7 +401,7 @@ namespace Welririx.WorkManagement
         }
         }
             
-        [ClientVisibility(ClientVisibility.VisibilityLevel.PRIVATE)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
         public override IComponentData UnderlyingDataStore
         {
         get
@@ -421,7 +421,7 @@ namespace Welririx.WorkManagement
             Welririx.Core.Result ret = Welririx.Core.Result.Success;
             Welririx.Core.Result oManagedResult = Welririx.Core.Result.Success;
             ret = base.CheckAllRequired();
-            if (IsNull("HISTLOGKEY") && base.ComponentStatus != ComponentProcessStatus.PROCESSING)
+            if (IsNull("HISTLOGKEY") && base.ComponentStatus != ComponentProcessStatus.Adding)
             {
                 ret = ret.Add(new Welririx.Core.Result(2065002, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] {"HistoryLogKey","WorkOrderLog"})));
             }
@@ -679,7 +679,7 @@ namespace Welririx.WorkManagement
 			    oTable.ProductFamily = "WorkManagement";
 			    oTable.HasNullRec = true;
 				oTable.Moniker = "Welririx.WorkManagement.WorkOrderLog"; 
-			    oTable.TableType = Welririx.Core.Data.TableType.TABLE;
+			    oTable.TableType = Welririx.Core.Data.TableType.Table;
                   
                     Welririx.Core.Data.SchemaColumn ADDBYColumn = new Welririx.Core.Data.SchemaColumn();
                     ADDBYColumn.Name = "ADDBY";

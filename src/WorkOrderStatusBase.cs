@@ -446,7 +446,7 @@ namespace Welririx.WorkManagement
 		
 		#region Class-Specific Get/Set Data Value
 		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.INTERNAL)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get
@@ -464,7 +464,7 @@ namespace Welririx.WorkManagement
 			// Here we check the data we have.
 			if (IsNull("NAME"))
 			{
-				result = result.Add(new Welririx.Core.Result(9153000, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorRequired", new string[] { @"Name", @"WorkOrderStatus" })));
+				result = result.Add(new Welririx.Core.Result(9153000, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorRequired", new string[] { @"Name", @"WorkOrderStatus" })));
 			}
 			return result;
 		}
@@ -798,7 +798,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"ADDDTTM":
@@ -827,7 +827,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.DateTime", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.DateTime", Convert.ToString(value) }));
 				}
 				break;
 			case @"ASSIGNED":
@@ -862,7 +862,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"CLOSED":
@@ -897,7 +897,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"INITIATED":
@@ -932,7 +932,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"MODBY":
@@ -961,7 +961,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"MODDTTM":
@@ -990,7 +990,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.DateTime", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.DateTime", Convert.ToString(value) }));
 				}
 				break;
 			case @"NAME":
@@ -1026,7 +1026,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"OVERDUE":
@@ -1061,7 +1061,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"SCHEDULED":
@@ -1096,7 +1096,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"STARTED":
@@ -1131,7 +1131,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.String", Convert.ToString(value) }));
 				}
 				break;
 			case @"WORKORDERSTATUSKEY":
@@ -1159,7 +1159,7 @@ namespace Welririx.WorkManagement
 				}
 				else
 				{
-					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.ERROR, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
+					result = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 				}
 				break;
 			default:

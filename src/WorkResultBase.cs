@@ -258,7 +258,7 @@ namespace Welririx.WorkManagement
 						_oTable.ProductFamily = "WorkManagement";
 						_oTable.HasNullRec = true;
 						_oTable.Moniker = @"Welririx.WorkManagement.WorkResult"; 
-						_oTable.TableType  = TableType.Table | TableType.Look_Up;
+						_oTable.TableType  = TableType.Table | TableType.Lookup;
 						SchemaColumn _addby = new SchemaColumn();
 						_addby.Name = "ADDBY";
 						_addby.CommonID = "AddedBy";

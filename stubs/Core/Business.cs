@@ -23,9 +23,6 @@ namespace Welririx.Core.Business
 	[Serializable]
 	public abstract class Component : ComponentBase
 	{
-		/// <summary>What GetChild returns when it made a new child.</summary>
-		public static readonly ManagedResult AllDefaultedResult = (ManagedResult)new ManagedResult().Add(new Result(NewChildCreated, ResultSeverity.Information));
-
 		protected Component()
 		{
 		}
@@ -228,7 +225,6 @@ namespace Welririx.Core.Business
 
 		public static class ResultCode
 		{
-			public const long ParentChildPairCreated = NewChildCreated;
 			public const long INVALID_DATA_TYPE = 28011;
 			public const long COMPONENT_ERRINVALIDVALUE = 28011;
 			public const long InvalidProperty = 28011;

@@ -165,12 +165,6 @@ namespace Welririx.Core
 		}
 	}
 
-	/// <summary>Framework result codes compared against <c>result[0].Code</c>.</summary>
-	public enum ResultValue : long
-	{
-		NoRecordsFound = 30
-	}
-
 	public static class RdoErrors
 	{
 		public const long INVALID_DATA_TYPE = 28011;
@@ -178,8 +172,7 @@ namespace Welririx.Core
 
 	public enum MessageCode
 	{
-		ErrorInvalidValue = 28011,
-		ErrorComponentNotFound = 30
+		ErrorInvalidValue = 28011
 	}
 
 	public enum ComponentErrors

@@ -10,14 +10,14 @@ namespace Welririx.Core.Data
 	/// <summary>The kind of a table; descriptive only.</summary>
 	public enum TableType
 	{
-		Table, Transaction, Normal, TABLE, Base, Standard, BaseTable, CodeTable, Regular, StandardTable, User,
+		Table, Transaction, Normal, Base, Standard, BaseTable, CodeTable, Regular, StandardTable, User,
 		Association, AutoTransaction, BTable, BaseClass, BizDB2000, BusinessProcess, BusinessTable, CODEGEN,
-		CONFIGURATION, ChildTable, ComponentBaseNew, ComponentCode, ComponentMember, ComponentMemberMultiLanguage,
+		ChildTable, ComponentBaseNew, ComponentCode, ComponentMember, ComponentMemberMultiLanguage,
 		ComponentNew, Concurrent, Configuration, Core, DATA_TABLE, DTable, Data, Default, DocumentImage, Domain,
 		EDITABLE, EDITORTYPE_ONE_COLUMN, ENTITY, EnableInformProcess, ForeignKeyTable, HasNullRec, History,
-		LinkComponent, Look_Up, Lookup, MASTER, MajorTable, MasterSchema, Module, MultiLanguageData,
-		N1LinkWithAddedModBy_Dttm, NORMAL, NderSystem, NormalTable, Override, Permanent, Primary, ReadWrite,
-		RecordTable, Reportable, STANDARD, Syscode, System, SystemPropertyDir, TABLE_TYPE_BESPOKE_USER,
+		LinkComponent, Lookup, MASTER, MajorTable, MasterSchema, Module, MultiLanguageData,
+		N1LinkWithAddedModBy_Dttm, NderSystem, NormalTable, Override, Permanent, Primary, ReadWrite,
+		RecordTable, Reportable, Syscode, System, SystemPropertyDir, TABLE_TYPE_BESPOKE_USER,
 		USER_GENERATED_DETAIL_GENERATED_ENTRY, UpdateStamp, View, WELRIRIX
 	}
 
@@ -32,7 +32,7 @@ namespace Welririx.Core.Data
 
 	public enum ComparisonOperator
 	{
-		Equal, NotEquals, LessThan, LessThanOrEqual, GreaterThan, GreaterThanOrEqual,
+		Equal, NotEquals, LessThanOrEqual, GreaterThanOrEqual,
 		Like, Contains, Is, IsNot, BetweenAnd, In
 	}
 
