@@ -13,6 +13,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityAssetTypeBase"/> that its callers use.</summary>
 	public interface IActivityAssetTypeBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.AssetManagement.IAssetType AssetType { set; get; }
+		string UnitType { set; get; }
 	}
 
 	/// <summary>

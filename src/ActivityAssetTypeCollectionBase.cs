@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement{
 	/// <summary>The members of <see cref="ActivityAssetTypeCollectionBase"/> that its callers use.</summary>
 	public interface IActivityAssetTypeCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
 	}
 
 	/// <summary>

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement {
 	/// <summary>The members of <see cref="ActivityCategoryBase"/> that its callers use.</summary>
 	public interface IActivityCategoryBase : Welririx.Core.Business.IComponent
 	{
+		int CategoryKey { get; set; }
 	}
 
 	/// <summary>
@@ -235,7 +236,7 @@ namespace Welririx.WorkManagement {
 					result = result.Add(new Result(3825002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
 					result = result.Add(childResult);
 				} else if (IsDirty("PARENT") && !((IActivityCategory)ParentCategory).IsEffective && ((IActivityCategory)ParentCategory).IsLoaded) {
-					result = result.Add(new Result((long)CoreObjects.BusinessComponentBase.StdResults.ERROR_CHILD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
+					result = result.Add(new Result((long)StdResults.ERROR_CHILD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
 				} else {
 					ParentCategory = ParentCategory;				
 				}

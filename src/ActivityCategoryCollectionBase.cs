@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityCategoryCollectionBase"/> that its callers use.</summary>
 	public interface IActivityCategoryCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		System.Int32 ParentCategory { get; set; }
 	}
 
 	/// <summary>

@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityConstraintCollectionBase"/> that its callers use.</summary>
 	public interface IActivityConstraintCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
 	}
 
 	///<summary>

@@ -18,6 +18,35 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityDefinitionBase"/> that its callers use.</summary>
 	public interface IActivityDefinitionBase : Welririx.Core.Business.IComponent
 	{
+		string ActivityCode { get; set; }
+		decimal ActivityCost { get; set; }
+		int ActivityDefinitionKey { get; set; }
+		bool AllowSpotInspections { get; set; }
+		IActivityAssetTypeCollection AllowedAssets { get; }
+		WorkManagement.IWOApprovalType ApprovalType { get; set; }
+		int DueByDays { get; set; }
+		int DueByHours { get; set; }
+		WorkOrderDueDateSource DueDateSource { get; set; }
+		bool GenerateUpdatedIndexes { get; set; }
+		bool IsFixedDueDate { get; set; }
+		IMilestoneCollection Milestones { get; }
+		IStandardWorkOrder StandardWorkOrder { get; set; }
+		double StandardWorkUnits { get; set; }
+		ITaskDefinitionCollection TaskDefnActKey { get; }
+		IEventHandler ValuationTypeFormula { get; set; }
+		bool WorkdaysOnly { get; set; }
+		double AverageProductionPerWorkOrder { get; set; }
+	}
+
+	/// <summary>The date a work order's due date counts from (column DUEDATESOURCE, default 1).
+	/// <c>NONE</c> is the value DueDateSource stores as a null column, so it equals
+	/// <c>NullDefault.IntDefault</c>.</summary>
+	public enum WorkOrderDueDateSource
+	{
+		NONE = 0,
+		ReportedDate = 1,
+		ScheduledStartDate = 2,
+		ActualStartDate = 3
 	}
 
 	/// <summary>

@@ -7,10 +7,10 @@ namespace Welririx.WorkManagement
 {
 	#region ActivityDefinitionCollectionBase
 
-	/// <summary>The members of <see cref="ActivityDefinitionCollectionBase"/> that its callers use.</summary>
-	public interface IActivityDefinitionCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+/// <summary>The members of <see cref="ActivityDefinitionCollectionBase"/> that its callers use.</summary>
+public interface IActivityDefinitionCollectionBase : Welririx.Core.Business.IComponentCollection
+{
+}
 
 /// <summary>
 /// This class represents a collection of ActivityDefinitions, all of the class ActivityDefinition, and is

@@ -9,10 +9,10 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
 
-	/// <summary>The members of <see cref="ActivityDetailBase"/> that its callers use.</summary>
-	public interface IActivityDetailBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="ActivityDetailBase"/> that its callers use.</summary>
+    public interface IActivityDetailBase : Welririx.Core.Business.IComponent
+    {
+    }
 
     /// <summary>
     /// This is the Base Class that represents a ActivityDetail Business Component

@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityDetailCollectionBase"/> that its callers use.</summary>
 	public interface IActivityDetailCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		System.Int32 WorkOrder { get; set; }
 	}
 
 	///	<summary>

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement {
 	/// <summary>The members of <see cref="ActivityDetailTypeBase"/> that its callers use.</summary>
 	public interface IActivityDetailTypeBase : Welririx.Core.Business.IComponent
 	{
+		int ActivityDetailTypeKey { get; set; }
 	}
 
 	/// <summary>

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityDetailTypeCollectionBase"/> that its callers use.</summary>
 	public interface IActivityDetailTypeCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
 	}
 
 	[GeneratedCodeAttribute("Contoso Systems - Municipal Suite Rev 8.4.0.0", "8.4.0.0")]

@@ -14,6 +14,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivitySafetyMessageCollectionBase"/> that its callers use.</summary>
 	public interface IActivitySafetyMessageCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ActivityKey { get; set; }
+		int Task { get; set; }
 	}
 
 	/// <summary>

@@ -17,6 +17,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivitySpotInspectionBase"/> that its callers use.</summary>
 	public interface IActivitySpotInspectionBase : Welririx.Core.Business.IComponent
 	{
+		string Comments { get; set; }
+		ISpotInspectionType DetailCode { get; set; }
 	}
 
 	/// <summary>

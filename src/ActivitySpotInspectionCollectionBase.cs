@@ -11,6 +11,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivitySpotInspectionCollectionBase"/> that its callers use.</summary>
 	public interface IActivitySpotInspectionCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
+		string DetailCode { get; set; }
 	}
 
 	/// <summary>

@@ -20,6 +20,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivityWorkFlowCollectionBase"/> that its callers use.</summary>
 	public interface IActivityWorkFlowCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Milestone { get; set; }
 	}
 
 	/// <summary> 

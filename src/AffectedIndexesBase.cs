@@ -9,10 +9,12 @@ using Welririx.AssetManagement;
 
 namespace  Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="AffectedIndexesBase"/> that its callers use.</summary>
-	public interface IAffectedIndexesBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="AffectedIndexesBase"/> that its callers use.</summary>
+    public interface IAffectedIndexesBase : Welririx.Core.Business.IComponent
+    {
+        IEventHandler HandlerKey { get; set; }
+        IAssetInspectionIndex Index { get; set; }
+    }
 
     /// <summary>
     /// This is the base class for AffectedIndexes.

@@ -9,6 +9,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="AffectedIndexesCollectionBase"/> that its callers use.</summary>
 	public interface IAffectedIndexesCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
+		int AssetType { get; set; }
 	}
 
 	/// <summary>

@@ -23,6 +23,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="AssociatedWorkOrderCollectionBase"/> that its callers use.</summary>
 	public interface IAssociatedWorkOrderCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { get; set; }
 	}
 
 	/// <summary>

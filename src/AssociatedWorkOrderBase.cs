@@ -77,7 +77,7 @@ namespace Welririx.WorkManagement
 					_associatedWorkOrderBaseData.APKEY = 1;
 					_associatedWorkOrderBaseData.SetNotNull("APKEY");
 				}
-				childResult = GetChild("Welririx.CDR.Application", "Application", out resultChild, true);
+				childResult = GetChild("Welririx.CDR.Application", "Application", ref resultChild, true);
 				if (childResult[0].Code == 30)
 				{
 					((Welririx.CDR.IApplicationBase) resultChild).ApplicationKey = _associatedWorkOrderBaseData.APKEY;
@@ -161,7 +161,7 @@ namespace Welririx.WorkManagement
 					_associatedWorkOrderBaseData.HISTKEY = 1;
 					_associatedWorkOrderBaseData.SetNotNull("HISTKEY");
 				}
-				childResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out resultChild, true);
+				childResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref resultChild, true);
 				if (childResult[0].Code == 30)
 				{
 					((Welririx.WorkManagement.IWorkOrderBase) resultChild).WorkOrderNumber = _associatedWorkOrderBaseData.HISTKEY;

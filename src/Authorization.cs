@@ -8,10 +8,10 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.ComponentCode;
 	using System.Xml.Serialization;
 	using Welririx.Core.Data;
-	/// <summary>The members of <see cref="Authorization"/> that its callers use.</summary>
-	public interface IAuthorization : IAuthorizationBase
-	{
-	}
+    /// <summary>The members of <see cref="Authorization"/> that its callers use.</summary>
+    public interface IAuthorization : IAuthorizationBase
+    {
+    }
 
     /// <summary>
     /// Represents data access and business logic to persist and manage a permit approval. 

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;

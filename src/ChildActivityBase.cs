@@ -10,10 +10,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="ChildActivityBase"/> that its callers use.</summary>
-	public interface IChildActivityBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="ChildActivityBase"/> that its callers use.</summary>
+    public interface IChildActivityBase : Welririx.Core.Business.IComponent
+    {
+    }
 
     /// <summary>
     /// Base class for ChildActivity

@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ChildActivityCollectionBase"/> that its callers use.</summary>
 	public interface IChildActivityCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Milestone { get; set; }
 	}
 
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -20,10 +20,10 @@ using Welririx.Core.ComponentCode;
     {
     }
 
-    /// <summary>The members of <see cref="ConditionBase"/> that its callers use.</summary>
-    public interface IConditionBase : Welririx.Core.Business.IComponentCode
-    {
-    }
+  /// <summary>The members of <see cref="ConditionBase"/> that its callers use.</summary>
+  public interface IConditionBase : Welririx.Core.Business.IComponentCode
+  {
+  }
 
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public abstract class ConditionBase : 

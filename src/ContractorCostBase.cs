@@ -18,6 +18,19 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ContractorCostBase"/> that its callers use.</summary>
 	public interface IContractorCostBase : Welririx.Core.Business.IComponent
 	{
+		DateTime ChargeDateTime { get; set; }
+		String Comments { get; set; }
+		IServiceContract Contract { get; set; }
+		IServiceContractLineItem ContractLineItem { get; set; }
+		IServiceContractRate ContractRate { get; set; }
+		IContactIdentity ContractorContact { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		decimal Rate { get; set; }
+		String Source { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
+		double Usage { get; set; }
+		IWorkOrder WorkOrder { get; set; }
 	}
 
 	/// <summary>
@@ -250,7 +263,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.CTRACTKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("CTRACTKEY");
 				}
-				res = GetChild("Welririx.Contract.ServiceContract", "Contract", out oComp, true);
+				res = GetChild("Welririx.Contract.ServiceContract", "Contract", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -340,7 +353,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.CTRACLIKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("CTRACLIKEY");
 				}
-				res = GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", out oComp, true);
+				res = GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -429,7 +442,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.CONTACT = 1;
 					m_ContractorCostBaseData.SetNotNull("CONTACT");
 				}
-				res = GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", out oComp, true);
+				res = GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -520,7 +533,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.RATEKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("RATEKEY");
 				}
-				res = GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", out oComp, true);
+				res = GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -666,7 +679,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.DSTBGTKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("DSTBGTKEY");
 				}
-				res = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out oComp, true);
+				res = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -915,7 +928,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.SRCBGTKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("SRCBGTKEY");
 				}
-				res = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out oComp, true);
+				res = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -1056,7 +1069,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.TASKKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("TASKKEY");
 				}
-				res = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", out oComp, true);
+				res = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -1196,7 +1209,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.UOM = " " ;
 					m_ContractorCostBaseData.SetNotNull("UOM");
 				}
-				res = GetChild("Welririx.WorkManagement.UnitOfMeasure", "UnitOfMeasure", out oComp, true);
+				res = GetChild("Welririx.WorkManagement.UnitOfMeasure", "UnitOfMeasure", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				
@@ -1337,7 +1350,7 @@ namespace Welririx.WorkManagement
 					m_ContractorCostBaseData.HISTKEY = 1;
 					m_ContractorCostBaseData.SetNotNull("HISTKEY");
 				}
-				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oComp, true);
+				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComp, true);
 				if (res[0].Code == 30)
 				{
 					// no children found				

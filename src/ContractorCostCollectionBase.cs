@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="ContractorCostCollectionBase"/> that its callers use.</summary>
     public interface IContractorCostCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int WorkOrder { get; set; }
     }
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -12,6 +12,11 @@ using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="CrewTypeBase"/> that its callers use.</summary>
+	public interface ICrewTypeBase : Welririx.Core.Business.IComponentCode
+	{
+	}
+
 	/// <summary>
 	///  The base class for the business object CrewType.
 	/// </summary>

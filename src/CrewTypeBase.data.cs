@@ -11,11 +11,6 @@ using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="CrewTypeBase"/> that its callers use.</summary>
-	public interface ICrewTypeBase : Welririx.Core.Business.IComponent
-	{
-	}
-
 	public abstract partial class CrewTypeBase
 	{
 		/// <summary>
@@ -23,7 +18,7 @@ namespace Welririx.WorkManagement
 		/// </summary>
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
         [Serializable]
-		public class CrewTypeBaseData : ComponentCodeData<CrewTypeBaseData>
+		public class CrewTypeBaseData : ComponentCodeData<CrewTypeBaseData>, IComponentCodeData
         {
 			#region Class variables
 			

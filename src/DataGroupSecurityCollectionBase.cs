@@ -10,16 +10,17 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Attributes;
 
 #endregion
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="DataGroupSecurityCollectionBase"/> that its callers use.</summary>
-	public interface IDataGroupSecurityCollectionBase : Welririx.Core.Business.IComponentCodeCollection
-	{
-	}
+    /// <summary>The members of <see cref="DataGroupSecurityCollectionBase"/> that its callers use.</summary>
+    public interface IDataGroupSecurityCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+    }
 
     /// <summary>
     /// <para>DataGroupSecurity of a Dataset.</para>

@@ -6,10 +6,10 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement {
-	/// <summary>The members of <see cref="EstimatedContractor"/> that its callers use.</summary>
-	public interface IEstimatedContractor : IEstimatedContractorBase
-	{
-	}
+    /// <summary>The members of <see cref="EstimatedContractor"/> that its callers use.</summary>
+    public interface IEstimatedContractor : IEstimatedContractorBase
+    {
+    }
 
     /// <summary>
     /// Represents the EstimatedContractor component.

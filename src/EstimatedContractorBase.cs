@@ -13,6 +13,11 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedContractorBase"/> that its callers use.</summary>
 	public interface IEstimatedContractorBase : Welririx.Core.Business.IComponent
 	{
+		IContractorType ContractType { get; set; }
+		System.Int32 EstimatedContractorKey { get; set; }
+		IEstimatedTask EstimatedTask { get; set; }
+		System.Double EstimatedUsageHours { get; set; }
+		System.Decimal Rate { get; set; }
 	}
 
 	/// <summary>

@@ -4,16 +4,18 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement {
-	/// <summary>The members of <see cref="EstimatedContractorCollectionBase"/> that its callers use.</summary>
-	public interface IEstimatedContractorCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="EstimatedContractorCollectionBase"/> that its callers use.</summary>
+    public interface IEstimatedContractorCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int EstimatedTask { get; set; }
+    }
 
     /// <summary>
     /// Represents the Collection implementation of <a href="com.welririx.WorkManagement.EstimatedContractor.htm">EstimatedContractor</a>.

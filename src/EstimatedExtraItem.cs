@@ -10,10 +10,10 @@ namespace Welririx.WorkManagement
 
   #region EstimatedExtraItem
 
-    /// <summary>The members of <see cref="EstimatedExtraItem"/> that its callers use.</summary>
-    public interface IEstimatedExtraItem : IEstimatedExtraItemBase
-    {
-    }
+  /// <summary>The members of <see cref="EstimatedExtraItem"/> that its callers use.</summary>
+  public interface IEstimatedExtraItem : IEstimatedExtraItemBase
+  {
+  }
 
   /// <summary>
   /// EstimatedExtraItem is used in conjunction with the <link EstimatedExtraItemCollection, EstimatedExtraItemCollection class>.

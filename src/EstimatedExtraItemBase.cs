@@ -12,6 +12,11 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedExtraItemBase"/> that its callers use.</summary>
 	public interface IEstimatedExtraItemBase : Welririx.Core.Business.IComponent
 	{
+		int EstimatedExtraItemKey { get; set; }
+		IEstimatedTask EstimatedTask { get; set; }
+		double EstimatedUsage { get; set; }
+		IExtraItem ExtraItem { get; set; }
+		double QuantityRequired { get; set; }
 	}
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

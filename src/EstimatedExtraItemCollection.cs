@@ -10,10 +10,10 @@ namespace Welririx.WorkManagement
 
   #region EstimatedExtraItemCollection
 
-    /// <summary>The members of <see cref="EstimatedExtraItemCollection"/> that its callers use.</summary>
-    public interface IEstimatedExtraItemCollection : IEstimatedExtraItemCollectionBase
-    {
-    }
+  /// <summary>The members of <see cref="EstimatedExtraItemCollection"/> that its callers use.</summary>
+  public interface IEstimatedExtraItemCollection : IEstimatedExtraItemCollectionBase
+  {
+  }
 
   /// <summary>
   /// EstimatedExtraItemCollection is used in conjunction with the <link EstimatedExtraItem, EstimatedExtraItem class>.  We suggest you 

@@ -9,10 +9,11 @@ namespace Welririx.WorkManagement
   using System.Runtime.Serialization;
   using System.CodeDom.Compiler;
 
-	/// <summary>The members of <see cref="EstimatedExtraItemCollectionBase"/> that its callers use.</summary>
-	public interface IEstimatedExtraItemCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+  /// <summary>The members of <see cref="EstimatedExtraItemCollectionBase"/> that its callers use.</summary>
+  public interface IEstimatedExtraItemCollectionBase : Welririx.Core.Business.IComponentCollection
+  {
+    int EstimatedTask { get; set; }
+  }
 
   /// <summary>
   /// A collection class.  When inheriting, the Add method must be marked

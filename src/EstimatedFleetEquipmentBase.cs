@@ -12,6 +12,11 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedFleetEquipmentBase"/> that its callers use.</summary>
 	public interface IEstimatedFleetEquipmentBase : Welririx.Core.Business.IComponent
 	{
+		IFleetEquipmentType EquipmentType { get; set; }
+		int EstimatedFleetEquipmentKey { get; set; }
+		Welririx.WorkManagement.IEstimatedTask EstimatedTask { get; set; }
+		double EstimatedUsage { get; set; }
+		double QuantityRequired { get; set; }
 	}
 
 	/// <summary>

@@ -12,6 +12,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="EstimatedFleetEquipmentCollectionBase"/> that its callers use.</summary>
     public interface IEstimatedFleetEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int EstimatedTask { get; set; }
     }
 
     public partial class EstimatedFleetEquipmentCollectionBase : ComponentCollection, IEstimatedFleetEquipmentCollectionBase, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager

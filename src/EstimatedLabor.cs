@@ -26,6 +26,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedLaborCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedLaborCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int EstimatedTask { get; set; }
 	}
 
 	[Serializable]

@@ -9,6 +9,12 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedLaborBase"/> that its callers use.</summary>
 	public interface IEstimatedLaborBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.WorkManagement.ICrewType CrewType { get; set; }
+		System.Double EstimatedHours { get; set; }
+		System.Int32 EstimatedLaborKey { get; set; }
+		Welririx.WorkManagement.IEstimatedTask EstimatedTask { get; set; }
+		Welririx.Resources.IJobClass JobClassification { get; set; }
+		System.Double QuantityRequired { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -48,7 +54,7 @@ namespace Welririx.WorkManagement
 					_estimatedLaborBaseData.CREWTYPE = " ";
 					_estimatedLaborBaseData.SetNotNull("CREWTYPE");
 				}
-				oResult = this.GetChild("Welririx.WorkManagement.CrewType","CrewType", ref oComponent);
+				oResult = this.GetChild("Welririx.WorkManagement.CrewType","CrewType", out oComponent);
 				if (oResult[0].Code == 30)
 				{
 					oComponent = this.AppendNullObjectToIComponent(oComponent);
@@ -184,7 +190,7 @@ namespace Welririx.WorkManagement
 					_estimatedLaborBaseData.ESTKEY = 1;
 					_estimatedLaborBaseData.SetNotNull("ESTKEY");
 				}
-				oResult = this.GetChild("Welririx.WorkManagement.EstimatedTask","EstimatedTask", ref oComponent);
+				oResult = this.GetChild("Welririx.WorkManagement.EstimatedTask","EstimatedTask", out oComponent);
 				if (oResult[0].Code == 30)
 				{
 					oComponent = this.AppendNullObjectToIComponent(oComponent);
@@ -245,7 +251,7 @@ namespace Welririx.WorkManagement
 					_estimatedLaborBaseData.JOBCLASS = " ";
 					_estimatedLaborBaseData.SetNotNull("JOBCLASS");
 				}
-				oResult = this.GetChild("Welririx.Resources.JobClass","JobClassification", ref oComponent);
+				oResult = this.GetChild("Welririx.Resources.JobClass","JobClassification", out oComponent);
 				if (oResult[0].Code == 30)
 				{
 					oComponent = this.AppendNullObjectToIComponent(oComponent);

@@ -14,6 +14,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedMaterialBase"/> that its callers use.</summary>
 	public interface IEstimatedMaterialBase : Welririx.Core.Business.IComponent
 	{
+		int EstimatedMaterialKey { get; set; }
+		IEstimatedTask EstimatedTask { get; set; }
+		double QuantityRequired { get; set; }
+		Inventory.IPartCatalog RequiredMaterial { get; set; }
 	}
 
 	/// <summary>

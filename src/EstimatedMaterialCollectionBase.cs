@@ -10,6 +10,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedMaterialCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedMaterialCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		Int32 EstimatedTask { get; set; }
 	}
 
 	/// <summary>

@@ -15,6 +15,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedPlantEquipmentCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedPlantEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		System.Int32 EstimatedTask { get; set; }
 	}
 
 	/// <summary>

@@ -11,9 +11,18 @@ using Welririx.AssetManagement.Plant;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>Result codes of the estimated task rules.</summary>
+    public static class ResourceIds
+    {
+        public const long CannotUpdateTask = 1593989;
+    }
+
     /// <summary>The members of <see cref="EstimatedTask"/> that its callers use.</summary>
     public interface IEstimatedTask : IEstimatedTaskBase
     {
+        Result AddEstimatedResources(double dblPlannedQuantity);
+        Result CalTotalEstResourcesCost(out double dblTotalEstCost);
+        Result DeleteEstimatedResources();
     }
 
     /// <summary>

@@ -13,6 +13,28 @@ namespace Welririx.WorkManagement {
 	/// <summary>The members of <see cref="EstimatedTaskBase"/> that its callers use.</summary>
 	public interface IEstimatedTaskBase : Welririx.Core.Business.IComponent
 	{
+		String Comments { get; set; }
+		Welririx.Resources.IEmployee CompletedBy { get; set; }
+		String CompletedComments { get; set; }
+		DateTime CompletedDate { get; set; }
+		IEstimatedContractorCollection EstimatedContractor { get; }
+		IEstimatedExtraItemCollection EstimatedExtraItem { get; }
+		IEstimatedFleetEquipmentCollection EstimatedFleetEquipment { get; }
+		IEstimatedLaborCollection EstimatedLabors { get; }
+		IEstimatedMaterialCollection EstimatedMaterial { get; }
+		IEstimatedPlantEquipmentCollection EstimatedPlantEquipment { get; }
+		Int32 EstimatedTaskKey { get; set; }
+		IEstimatedToolCollection EstimatedTools { get; }
+		IEstimatedVehicleUsageCollection EstimatedVehicleUsages { get; }
+		bool IsFixedCost { get; set; }
+		Double ProbabilityOfUse { get; set; }
+		Int16 StandardCompletionDays { get; set; }
+		Int16 StandardCompletionHours { get; set; }
+		Int16 StandardCompletionMinutes { get; set; }
+		String TaskCode { get; set; }
+		String TaskDescription { get; set; }
+		Int32 TaskOrder { get; set; }
+		Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
 	}
 
 	/// <summary>

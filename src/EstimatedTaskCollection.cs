@@ -12,10 +12,10 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
-	/// <summary>The members of <see cref="EstimatedTaskCollection"/> that its callers use.</summary>
-	public interface IEstimatedTaskCollection : IEstimatedTaskCollectionBase
-	{
-	}
+/// <summary>The members of <see cref="EstimatedTaskCollection"/> that its callers use.</summary>
+public interface IEstimatedTaskCollection : IEstimatedTaskCollectionBase
+{
+}
 
 // Attachments
 

@@ -18,6 +18,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedTaskCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedTaskCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { get; set; }
 	}
 
 	// Attachments

@@ -13,6 +13,11 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedToolBase"/> that its callers use.</summary>
 	public interface IEstimatedToolBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.WorkManagement.IEstimatedTask EstimatedTask { get; set; }
+		System.Int32 EstimatedToolKey { get; set; }
+		System.Double EstimatedUsgae { get; set; }
+		System.Double QuantityRequired { get; set; }
+		Welririx.WorkManagement.ITool Tool { get; set; }
 	}
 
 	// <summary>

@@ -17,6 +17,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedToolCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedToolCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int EstimatedTask { get; set; }
 	}
 
 	[GeneratedCode("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]

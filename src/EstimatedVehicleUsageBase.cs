@@ -11,10 +11,15 @@ using Welririx.AssetManagement.Fleet;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="EstimatedVehicleUsageBase"/> that its callers use.</summary>
-	public interface IEstimatedVehicleUsageBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="EstimatedVehicleUsageBase"/> that its callers use.</summary>
+    public interface IEstimatedVehicleUsageBase : Welririx.Core.Business.IComponent
+    {
+        IEstimatedTask EstimatedTask { get; set; }
+        double EstimatedUsageTime { get; set; }
+        int EstimatedVehicleKey { get; set; }
+        double QuantityRequired { get; set; }
+        IVehicleType VehicleType { get; set; }
+    }
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class EstimatedVehicleUsageBase : Component, IEstimatedVehicleUsageBase

@@ -11,6 +11,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedVehicleUsageCollectionBase"/> that its callers use.</summary>
 	public interface IEstimatedVehicleUsageCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int EstimatedTask { get; set; }
 	}
 
 	/// <summary>

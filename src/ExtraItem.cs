@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="ExtraItem"/> that its callers use.</summary>
-	public interface IExtraItem : Welririx.Core.Business.IComponent
+	public interface IExtraItem : IExtraItemBase
 	{
 	}
 

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

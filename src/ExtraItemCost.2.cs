@@ -17,6 +17,17 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="ExtraItemCostCollectionBase"/> that its callers use.</summary>
     public interface IExtraItemCostCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int WorkOrder { get; set; }
+    }
+
+    /// <summary>A collection of a work order's costs of one kind, read by WorkOrder.HasTaskCost.</summary>
+    public interface IWorkOrderCostCollection : Welririx.Core.Business.IComponentCollection
+    {
+    }
+
+    /// <summary>Marks a collection of costs.</summary>
+    public interface ICostCollection : Welririx.Core.Business.IComponentCollection
+    {
     }
 
     [Serializable()]

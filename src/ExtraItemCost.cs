@@ -279,8 +279,8 @@ namespace Welririx.WorkManagement
             // The fiscal year and accounting period come from AddedDateTime; if no period matches,
             // no journal is written and the failing result is returned, which makes the caller
             // roll back.
-            cResult = cperiod.GetFiscalYearAndAccountPeriod( AddedDateTime, out
-                iFiscalYear, out iAccountingPeriod );
+            cResult = cperiod.GetFiscalYearAndAccountPeriod( AddedDateTime, ref
+                iFiscalYear, ref iAccountingPeriod );
 
             if( cResult.IsSuccess)
             {
@@ -332,7 +332,7 @@ namespace Welririx.WorkManagement
             // the reversal lands in the same fiscal year and accounting period as the entry it
             // cancels.
             cResult = cperiod.GetFiscalYearAndAccountPeriod( objOldTrans1.AddedDateTime,
-                out iFiscalYear, out iAccountingPeriod );
+                ref iFiscalYear, ref iAccountingPeriod );
 
             if( cResult.IsSuccess )
             {

@@ -9,6 +9,16 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ExtraItemCostBase"/> that its callers use.</summary>
 	public interface IExtraItemCostBase : Welririx.Core.Business.IComponent
 	{
+		System.DateTime ChargeDateTime { get; set; }
+		string Comments { get; set; }
+		Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+		Welririx.WorkManagement.IExtraItem ExtraItem { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		string Source { get; set; }
+		Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
+		Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -8,10 +8,10 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="FleetEquipmentCostCollection"/> that its callers use.</summary>
-	public interface IFleetEquipmentCostCollection : IFleetEquipmentCostCollectionBase
-	{
-	}
+    /// <summary>The members of <see cref="FleetEquipmentCostCollection"/> that its callers use.</summary>
+    public interface IFleetEquipmentCostCollection : IFleetEquipmentCostCollectionBase
+    {
+    }
 
     /// <summary>
     /// A collection of fleet equipment cost components.

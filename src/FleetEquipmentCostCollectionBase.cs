@@ -8,10 +8,11 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="FleetEquipmentCostCollectionBase"/> that its callers use.</summary>
-	public interface IFleetEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="FleetEquipmentCostCollectionBase"/> that its callers use.</summary>
+    public interface IFleetEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int WorkOrder { get; set; }
+    }
 
     /// <summary>
     /// Auto generated component collection base class for the FleetEquipmentCost component.

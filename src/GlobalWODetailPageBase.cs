@@ -12,10 +12,16 @@ using Welririx.AssetManagement;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GlobalWODetailPageBase"/> that its callers use.</summary>
-	public interface IGlobalWODetailPageBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="GlobalWODetailPageBase"/> that its callers use.</summary>
+    public interface IGlobalWODetailPageBase : Welririx.Core.Business.IComponent
+    {
+    }
+
+    /// <summary>Work Management's own message codes.</summary>
+    public enum MessageCode
+    {
+        ErrorInvalidRecord = 28013
+    }
 
     [GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class GlobalWODetailPageBase : Welririx.Core.Business.Component, IGlobalWODetailPageBase
@@ -68,7 +74,7 @@ namespace Welririx.WorkManagement
                     _globalWODetailPageBaseData.SetNotNull("ACTIVITY");
                 }
 
-                result = GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref oIComponent);
+                result = GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", out oIComponent);
                 if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IActivityDefinitionBase)oIComponent).ActivityDefinitionKey = _globalWODetailPageBaseData.ACTIVITY;
@@ -134,7 +140,7 @@ namespace Welririx.WorkManagement
                     _globalWODetailPageBaseData.SetNotNull("COMPTYPE");
                 }
 
-                result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oIComponent);
+                result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", out oIComponent);
                 if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAssetTypeBase)oIComponent).AssetType = _globalWODetailPageBaseData.COMPTYPE;
@@ -282,7 +288,7 @@ namespace Welririx.WorkManagement
                     _globalWODetailPageBaseData.SetNotNull("DISPLAYFORMULA");
                 }
 
-                result = GetChild("Welririx.Core.EventHandler", "DisplayFormula", ref oIComponent);
+                result = GetChild("Welririx.Core.EventHandler", "DisplayFormula", out oIComponent);
                 if (result[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IEventHandlerBase)oIComponent).HandlerKey = _globalWODetailPageBaseData.DISPLAYFORMULA;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Security;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="GlobalWOLogDetailPage"/> that its callers use.</summary>

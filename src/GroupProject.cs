@@ -19,6 +19,15 @@ namespace Welririx.WorkManagement
 	{
 	}
 
+	/// <summary>How a group project's costs are spread over its work orders: equally (<c>Hours</c>),
+	/// by hours worked (<c>Hours_Used</c>) or by labor cost (<c>Labor_Cost</c>).</summary>
+	public enum DistributionType
+	{
+		Hours,
+		Hours_Used,
+		Labor_Cost
+	}
+
 	/// <summary>
 	/// Summary description for GroupProject.
 	/// </summary>

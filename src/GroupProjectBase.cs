@@ -11,6 +11,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectBase"/> that its callers use.</summary>
 	public interface IGroupProjectBase : Welririx.Core.Business.IComponent
 	{
+		string Comments { get; set; }
+		int GroupProjectKey { get; set; }
 	}
 
 	/// <summary>

@@ -6,10 +6,10 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectContractorCost"/> that its callers use.</summary>
-	public interface IGroupProjectContractorCost : IGroupProjectContractorCostBase
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectContractorCost"/> that its callers use.</summary>
+    public interface IGroupProjectContractorCost : IGroupProjectContractorCostBase
+    {
+    }
 
     /// <summary>
     /// Contractor Cost component.  

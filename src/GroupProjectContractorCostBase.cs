@@ -10,10 +10,21 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectContractorCostBase"/> that its callers use.</summary>
-	public interface IGroupProjectContractorCostBase : Welririx.Core.Business.IComponent
-	{
-	}
+  /// <summary>The members of <see cref="GroupProjectContractorCostBase"/> that its callers use.</summary>
+  public interface IGroupProjectContractorCostBase : Welririx.Core.Business.IComponent
+  {
+    System.DateTime ChargeDateTime { get; set; }
+    System.String Comments { get; set; }
+    Welririx.Contract.IServiceContract Contract { get; set; }
+    Welririx.Contract.IServiceContractLineItem ContractLineItem { get; set; }
+    Welririx.Contract.IServiceContractRate ContractRate { get; set; }
+    Welririx.Resources.IContactIdentity ContractorContact { get; set; }
+    Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+    System.Double HoursWorked { get; set; }
+    System.Decimal Rate { get; set; }
+    Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+    System.Decimal TotalCost { get; set; }
+  }
 
   /// <summary>
   /// GroupProjectContractorCostBase - This is the base class for GroupProjectContractorCost.

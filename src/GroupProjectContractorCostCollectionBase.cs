@@ -6,10 +6,11 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     
-	/// <summary>The members of <see cref="GroupProjectContractorCostCollectionBase"/> that its callers use.</summary>
-	public interface IGroupProjectContractorCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectContractorCostCollectionBase"/> that its callers use.</summary>
+    public interface IGroupProjectContractorCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        Int32 GroupProject { get; set; }
+    }
 
     /// <summary>
     /// GroupProjectContractorCost is a collection of GroupProjectContractorCost Class, which

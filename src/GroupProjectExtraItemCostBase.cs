@@ -13,6 +13,14 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="GroupProjectExtraItemCostBase"/> that its callers use.</summary>
     public interface IGroupProjectExtraItemCostBase : Welririx.Core.Business.IComponent
     {
+        System.DateTime ChargeDateTime { get; set; }
+        string Comments { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.WorkManagement.IExtraItem ExtraItem { get; set; }
+        double HoursUsed { get; set; }
+        decimal Rate { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        decimal TotalCost { get; set; }
     }
 
     /// <summary>

@@ -9,10 +9,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectExtraItemCostCollectionBase"/> that its callers use.</summary>
-	public interface IGroupProjectExtraItemCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectExtraItemCostCollectionBase"/> that its callers use.</summary>
+    public interface IGroupProjectExtraItemCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int GroupProject { get; set; }
+    }
 
     [GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectExtraItemCostCollectionBase: ComponentCollection, IGroupProjectExtraItemCostCollectionBase

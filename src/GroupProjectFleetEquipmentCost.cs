@@ -18,6 +18,11 @@ namespace Welririx.WorkManagement
 	{
 	}
 
+	/// <summary>Marks a cost.</summary>
+	public interface ICost : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// Represents the GroupProjectFleetEquipmentCost business component.
 	/// </summary>

@@ -18,6 +18,17 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCostBase"/> that its callers use.</summary>
 	public interface IGroupProjectFleetEquipmentCostBase : Welririx.Core.Business.IComponent
 	{
+		DateTime ChargeDateTime { get; set; }
+		DateTime ChargeDateTimeEnd { get; set; }
+		string Comments { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		IFleetEquipmentType EquipmentType { get; set; }
+		IAsset EquipmentUnit { get; set; }
+		IEmployee Operator { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -15,6 +15,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectFleetEquipmentCostCollectionBase"/> that its callers use.</summary>
 	public interface IGroupProjectFleetEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int GroupProject { get; set; }
 	}
 
 	/// <summary>

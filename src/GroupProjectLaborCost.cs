@@ -404,7 +404,7 @@ namespace Welririx.WorkManagement
 
                         decimal rate = 0;
                         decimal benefitRate = 0;
-                        result = employee.GetRatesBenefitRates(this.Employee.EmployeeID, ChargeDateTime, ref rate, ref benefitRate);
+                        result = employee.GetRatesBenefitRates(this.Employee.EmployeeID, ChargeDateTime, out rate, out benefitRate);
 
                         this.Rate = rate;
                         this.BenefitRate = benefitRate;

@@ -11,6 +11,18 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectLaborCostBase"/> that its callers use.</summary>
 	public interface IGroupProjectLaborCostBase : Welririx.Core.Business.IComponent
 	{
+		decimal BenefitRate { get; set; }
+		DateTime ChargeDateTime { get; set; }
+		DateTime ChargeDateTimeEnd { get; set; }
+		string Comments { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		IEmployee Employee { get; set; }
+		double HoursWorked { get; set; }
+		IJobClass JobClassification { get; set; }
+		IPayType PayType { get; set; }
+		decimal Rate { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
 	}
 
 	/// <summary>

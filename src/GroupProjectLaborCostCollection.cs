@@ -6,10 +6,10 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 
-	/// <summary>The members of <see cref="GroupProjectLaborCostCollection"/> that its callers use.</summary>
-	public interface IGroupProjectLaborCostCollection : IGroupProjectLaborCostCollectionBase
-	{
-	}
+/// <summary>The members of <see cref="GroupProjectLaborCostCollection"/> that its callers use.</summary>
+public interface IGroupProjectLaborCostCollection : IGroupProjectLaborCostCollectionBase
+{
+}
 
 /// <summary>
 /// <para>Represents a collection of GroupProjectLaborCost complex types.</para>

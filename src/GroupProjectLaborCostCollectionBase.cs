@@ -8,10 +8,11 @@ namespace Welririx.WorkManagement
 	using System.Data.OleDb;
 	using System.Runtime.Serialization;
 	
-	/// <summary>The members of <see cref="GroupProjectLaborCostCollectionBase"/> that its callers use.</summary>
-	public interface IGroupProjectLaborCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+/// <summary>The members of <see cref="GroupProjectLaborCostCollectionBase"/> that its callers use.</summary>
+public interface IGroupProjectLaborCostCollectionBase : Welririx.Core.Business.IComponentCollection
+{
+	int GroupProject { get; set; }
+}
 
 /// <summary>
 /// <para>GroupProjectLaborCostCollectionBase</para>

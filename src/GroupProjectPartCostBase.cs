@@ -14,6 +14,17 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="GroupProjectPartCostBase"/> that its callers use.</summary>
     public interface IGroupProjectPartCostBase : Welririx.Core.Business.IComponent
     {
+        DateTime ChargeDateTime { get; set; }
+        string Comments { get; set; }
+        IBudgetNumber DestinationBudgetKey { get; set; }
+        IReceiptTransaction DirectShipmentTransaction { get; set; }
+        IPartCatalog Part { get; set; }
+        double QuantityUsed { get; set; }
+        decimal Rate { get; set; }
+        IBudgetNumber SourceBudgetKey { get; set; }
+        IStockInformation StockInformation { get; set; }
+        decimal TotalCost { get; set; }
+        IIssueTransaction TransactionNumber { get; set; }
     }
 
     [GeneratedCode("Component Code Generator Rev 8.4.0.0","8.4.0.0")]

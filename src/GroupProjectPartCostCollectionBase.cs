@@ -13,6 +13,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectPartCostCollectionBase"/> that its callers use.</summary>
 	public interface IGroupProjectPartCostCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int GroupProject { get; set; }
+		int StockInformation { get; set; }
 	}
 
 	/// <summary>

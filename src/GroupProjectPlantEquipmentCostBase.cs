@@ -5,6 +5,17 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="GroupProjectPlantEquipmentCostBase"/> that its callers use.</summary>
     public interface IGroupProjectPlantEquipmentCostBase : Welririx.Core.Business.IComponent
     {
+        System.DateTime ChargeDateTime { get; set; }
+        System.DateTime ChargeDateTimeEnd { get; set; }
+        string Comments { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.AssetManagement.Plant.IPlantEquipmentType EquipmentType { get; set; }
+        Welririx.AssetManagement.IAsset EquipmentUnit { get; set; }
+        Welririx.Resources.IEmployee Operator { get; set; }
+        double QuantityUsed { get; set; }
+        decimal Rate { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        decimal TotalCost { get; set; }
     }
 
     /// <summary>
@@ -289,7 +300,7 @@ namespace Welririx.WorkManagement
                 }
                 // Fetches or creates the child component registered under "DestinationBudgetKey".
                 // The last argument is passed as true.
-                oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out oComponent, true);
+                oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
                 // When the result code is 30, the stored key is pushed into the child. Otherwise
                 // any child found is treated as the source, and its key is copied back here with a
                 // change notice.
@@ -424,7 +435,7 @@ namespace Welririx.WorkManagement
                     _groupProjectPlantEquipmentCostBaseData.EQTYPE = " ";
                     _groupProjectPlantEquipmentCostBaseData.SetNotNull("EQTYPE");
                 }
-                oResult = this.GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", out oComponent, true);
+                oResult = this.GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref oComponent, true);
                 // When the result code is 30, the stored code is pushed into the child. Otherwise
                 // the child's code is copied back and a change is raised.
                 if (oResult[0].Code == 30)
@@ -503,7 +514,7 @@ namespace Welririx.WorkManagement
                     _groupProjectPlantEquipmentCostBaseData.EQKEY = 1;
                     _groupProjectPlantEquipmentCostBaseData.SetNotNull("EQKEY");
                 }
-                oResult = this.GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", out oComponent, true);
+                oResult = this.GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref oComponent, true);
                 // When the result code is 30, EQKEY is pushed into the child's AssetKey. Otherwise
                 // the child's AssetKey is copied back here.
                 if (oResult[0].Code == 30)
@@ -579,7 +590,7 @@ namespace Welririx.WorkManagement
                     _groupProjectPlantEquipmentCostBaseData.GRPPROJKEY = 1;
                     _groupProjectPlantEquipmentCostBaseData.SetNotNull("GRPPROJKEY");
                 }
-                oResult = this.GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out oComponent, true);
+                oResult = this.GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref oComponent, true);
                 // When the result code is 30, GRPPROJKEY is pushed into the child. Otherwise the
                 // child's GroupProjectKey is copied back with a change notice.
                 if (oResult[0].Code == 30)
@@ -657,7 +668,7 @@ namespace Welririx.WorkManagement
                     _groupProjectPlantEquipmentCostBaseData.OPERATOR = " ";
                     _groupProjectPlantEquipmentCostBaseData.SetNotNull("OPERATOR");
                 }
-                oResult = this.GetChild("Welririx.Resources.Employee", "Operator", out oComponent, true);
+                oResult = this.GetChild("Welririx.Resources.Employee", "Operator", ref oComponent, true);
                 // When the result code is 30, the stored ID is pushed into the child. Otherwise
                 // the child's EmployeeID is copied back.
                 if (oResult[0].Code == 30)
@@ -831,7 +842,7 @@ namespace Welririx.WorkManagement
                     _groupProjectPlantEquipmentCostBaseData.SRCBGTKEY = 1;
                     _groupProjectPlantEquipmentCostBaseData.SetNotNull("SRCBGTKEY");
                 }
-                oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out oComponent, true);
+                oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
                 if (oResult[0].Code == 30)
                 {
                     ((Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _groupProjectPlantEquipmentCostBaseData.SRCBGTKEY;

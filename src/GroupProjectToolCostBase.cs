@@ -11,6 +11,14 @@ namespace Welririx.WorkManagement {
     /// <summary>The members of <see cref="GroupProjectToolCostBase"/> that its callers use.</summary>
     public interface IGroupProjectToolCostBase : Welririx.Core.Business.IComponent
     {
+        System.DateTime ChargeDateTime { get; set; }
+        string Comments { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        double HoursUsed { get; set; }
+        decimal Rate { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        ITool Tool { get; set; }
+        decimal TotalCost { get; set; }
     }
 
     /// <summary>

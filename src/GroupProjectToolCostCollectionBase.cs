@@ -4,13 +4,15 @@ using System.Security.Permissions;
 
 using Welririx.Core.Business;
 using Welririx.Core;
+using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectToolCostCollectionBase"/> that its callers use.</summary>
-	public interface IGroupProjectToolCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectToolCostCollectionBase"/> that its callers use.</summary>
+    public interface IGroupProjectToolCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int GroupProject { get; set; }
+    }
 
     [System.CodeDom.Compiler.GeneratedCode("Example Vendor - Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectToolCostCollectionBase : ComponentCollection, IGroupProjectToolCostCollectionBase

@@ -54,7 +54,7 @@ namespace Welririx.WorkManagement
 				// so the caller sees both.
 				res = this.LoadLocalString(ref token, "ChargeToGTChargeFrom");
 				res = res.Add(new Result((long)MsgCode.ChargeDateRange, 
-					(ResultSeverity)ResultSeverities.Error, token));
+					ResultSeverity.Error, token));
 			}
 			else //Dates are ok
 			{
@@ -94,7 +94,7 @@ namespace Welririx.WorkManagement
 						// Any exception rolls back the row insert and the journal together, and
 						// then adds an Unexpected error to the result.
 						res = res + this.RollBackTransaction("Add_Costs");
-						res = res + new Result((long)MsgCode.Unexpected, ResultSeverities.Error, ex);
+						res = res + new Result((long)MsgCode.Unexpected, ResultSeverity.Error, ex);
 					}
 				}
 			}
@@ -114,7 +114,7 @@ namespace Welririx.WorkManagement
 			{
 				string token = "";
 				res = this.LoadLocalString(ref token, "ChargeToGTChargeFrom");
-				res = res.Add(new Result((long)MsgCode.ChargeDateRange, ResultSeverities.Error, token));
+				res = res.Add(new Result((long)MsgCode.ChargeDateRange, ResultSeverity.Error, token));
 			}
 			else //Dates are ok
 			{
@@ -190,7 +190,7 @@ namespace Welririx.WorkManagement
 					catch (Exception ex)
 					{
 						res = res + this.RollBackTransaction("Update_Costs");
-						res = res + new Result((long)MsgCode.Unexpected, ResultSeverities.Error, ex);
+						res = res + new Result((long)MsgCode.Unexpected, ResultSeverity.Error, ex);
 					}
 				}
 			}
@@ -240,7 +240,7 @@ namespace Welririx.WorkManagement
 				catch (Exception ex)
 				{
 					res = res + this.RollBackTransaction("Delete_Costs");
-					res = res + new Result((long)MsgCode.Unexpected, ResultSeverities.Error, ex);
+					res = res + new Result((long)MsgCode.Unexpected, ResultSeverity.Error, ex);
 				}
 			}
 			return res;

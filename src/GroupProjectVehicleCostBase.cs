@@ -16,6 +16,17 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectVehicleCostBase"/> that its callers use.</summary>
 	public interface IGroupProjectVehicleCostBase : Welririx.Core.Business.IComponent
 	{
+		DateTime ChargeDateTime { get; set; }
+		DateTime ChargeDateTimeEnd { get; set; }
+		string Comments { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		IEmployee Operator { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
+		IAsset Vehicle { get; set; }
+		IVehicleType VehicleType { get; set; }
 	}
 
 	[GeneratedCode("Northwind Codegen - Municipal Suite Rev 8.4.0.0", "8.4.0.0")]

@@ -12,6 +12,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="GroupProjectVehicleCostCollectionBase"/> that its callers use.</summary>
 	public interface IGroupProjectVehicleCostCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int GroupProject { get; set; }
 	}
 
 	/// <summary>

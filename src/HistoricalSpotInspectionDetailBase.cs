@@ -14,6 +14,9 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="HistoricalSpotInspectionDetailBase"/> that its callers use.</summary>
 	public interface IHistoricalSpotInspectionDetailBase : Welririx.Core.Business.IComponent
 	{
+		ISpotInspectionType Code { get; set; }
+		string Comments { get; set; }
+		IWorkOrder WorkOrder { get; set; }
 	}
 
 	/// <summary>

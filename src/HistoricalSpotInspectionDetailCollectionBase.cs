@@ -9,6 +9,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="HistoricalSpotInspectionDetailCollectionBase"/> that its callers use.</summary>
 	public interface IHistoricalSpotInspectionDetailCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		string Code { get; set; }
+		int WorkOrder { get; set; }
 	}
 
 	/// <summary>

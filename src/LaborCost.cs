@@ -323,7 +323,7 @@ namespace Welririx.WorkManagement
 			// The fiscal year and accounting period come from AddedDateTime, not from the charge
 			// date. If the period lookup fails, no journal is written and that failure is
 			// returned.
-			result = accountingPeriods.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out fiscalYear, out accountingPeriod);
+			result = accountingPeriods.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref fiscalYear, ref accountingPeriod);
 			if (result.IsSuccess==true)
 			{
 				journ.FiscalYear = fiscalYear;
@@ -355,7 +355,7 @@ namespace Welririx.WorkManagement
 			IJournal journ = (IJournal)ServerApplication.NewComponent("Welririx.Resources.Journal",null, this.UserInfo);
 			journ.Origin = JournalOrigin.ResourceUsage;
 			IAccountingPeriodCollection accountingPeriods = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection",null, this.UserInfo);
-			result = accountingPeriods.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, out fiscalYear, out accountingPeriod);
+			result = accountingPeriods.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, ref fiscalYear, ref accountingPeriod);
 			if (result.IsSuccess==true)
 			{
 				journ.FiscalYear = fiscalYear;
@@ -555,7 +555,7 @@ namespace Welririx.WorkManagement
 				CDBSchema schema = null;
                 // Each related table is added to the schema in turn, and the first failure stops
                 // the rest. The select runs only when every step has succeeded.
-                r = lSchem.GenerateSchemaByCommonID(cBlockCode, cLayer + ".Employee", out schema);
+                r = lSchem.GenerateSchemaByCommonID(cBlockCode, cLayer + ".Employee", ref schema);
                 if (r.IsSuccess == true)
                     r = lSchem.AddToSchemaByCommonID(cBlockCode, cLayer + ".Employee.Department", ref schema);
                 if (r.IsSuccess == true)
@@ -579,7 +579,7 @@ namespace Welririx.WorkManagement
 				if (r.IsSuccess == true)
 					r = dsc.Init(schema, this.UserInfo.GetProvider());
 				if (r.IsSuccess == true)
-					r = dsc.Select_AsSingleTable(op, opc, null, out ds);
+					r = dsc.Select_AsSingleTable(op, opc, null, ref ds);
 			}
             return r;
         }

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="LaborCostCollectionBase"/> that its callers use.</summary>
     public interface ILaborCostCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int WorkOrder { get; set; }
     }
 
     /// <summary>

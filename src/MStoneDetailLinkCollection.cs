@@ -3,10 +3,10 @@ namespace Welririx.WorkManagement
     using System;
     using System.Runtime.Serialization;
 
-	/// <summary>The members of <see cref="MStoneDetailLinkCollection"/> that its callers use.</summary>
-	public interface IMStoneDetailLinkCollection : IMStoneDetailLinkCollectionBase
-	{
-	}
+    /// <summary>The members of <see cref="MStoneDetailLinkCollection"/> that its callers use.</summary>
+    public interface IMStoneDetailLinkCollection : IMStoneDetailLinkCollectionBase
+    {
+    }
 
     /// <summary>
     /// Serializable, with the serialization constructor kept, so that a loaded collection can be

@@ -18,6 +18,8 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="MStoneDetailLinkCollectionBase"/> that its callers use.</summary>
     public interface IMStoneDetailLinkCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int MilestoneKey { get; set; }
+        int DetailKey { get; set; }
     }
 
     [GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -8,10 +8,10 @@ using Welririx.Core.ComponentCode;
 
 namespace Welririx.WorkManagement 
 {
-	/// <summary>The members of <see cref="MaintenanceType"/> that its callers use.</summary>
-	public interface IMaintenanceType : IMaintenanceTypeBase
-	{
-	}
+    /// <summary>The members of <see cref="MaintenanceType"/> that its callers use.</summary>
+    public interface IMaintenanceType : IMaintenanceTypeBase
+    {
+    }
 
     /// <summary>
     /// A component to represent the Maintenance Type table

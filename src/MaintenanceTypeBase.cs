@@ -10,10 +10,10 @@ using Welririx.Core.ComponentCode;
 
 namespace Welririx.WorkManagement 
 {
-	/// <summary>The members of <see cref="MaintenanceTypeBase"/> that its callers use.</summary>
-	public interface IMaintenanceTypeBase : Welririx.Core.Business.IComponentCode
-	{
-	}
+    /// <summary>The members of <see cref="MaintenanceTypeBase"/> that its callers use.</summary>
+    public interface IMaintenanceTypeBase : Welririx.Core.Business.IComponentCode
+    {
+    }
 
     /// <summary>
     /// A component to represent the Maintenance Type table

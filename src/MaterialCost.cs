@@ -241,8 +241,8 @@ namespace Welririx.WorkManagement
             // The fiscal year and period come from the cost's added date, not from today. If no
             // period is found, no journal is posted and the failure is returned.
             resTransaction = accPrdColl.GetFiscalYearAndAccountPeriod(this.AddedDateTime,
-                                                                      out intFYear,
-                                                                      out intAccPeriod);
+                                                                      ref intFYear,
+                                                                      ref intAccPeriod);
             if (resTransaction.IsSuccess)
             {
                 journal.FiscalYear = intFYear;
@@ -294,8 +294,8 @@ namespace Welririx.WorkManagement
             // Uses the old cost's added date, so the reversal lands in the same period as the
             // posting it undoes.
             resTransaction = accPrdColl.GetFiscalYearAndAccountPeriod(materialCostOld.AddedDateTime,
-                                                                      out intFYear,
-                                                                      out intAccPeriod);
+                                                                      ref intFYear,
+                                                                      ref intAccPeriod);
             if (resTransaction.IsSuccess)
             {
                 journal.FiscalYear = intFYear;

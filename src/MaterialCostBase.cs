@@ -17,6 +17,19 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="MaterialCostBase"/> that its callers use.</summary>
 	public interface IMaterialCostBase : Welririx.Core.Business.IComponent
 	{
+		System.DateTime ChargeDateTime { get; set; }
+		string Comments { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		IReceiptTransaction DirectShipmentTransaction { get; set; }
+		IPartCatalog Part { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		string Source { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		IStockInformation StockInformation { get; set; }
+		decimal TotalCost { get; set; }
+		IIssueTransaction TransactionNumber { get; set; }
+		IWorkOrder WorkOrder { get; set; }
 	}
 
 	/// <summary>
@@ -348,7 +361,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _materialCostBaseData.DSTBGTKEY;
@@ -444,7 +457,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("DIRSHPTRN");
 				}
 
-				oResult = this.GetChild("Welririx.Inventory.ReceiptTransaction", "DirectShipmentTransaction", out oComponent, true);
+				oResult = this.GetChild("Welririx.Inventory.ReceiptTransaction", "DirectShipmentTransaction", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Inventory.IReceiptTransactionBase)(Welririx.Inventory.IReceiptTransaction)oComponent).TransactionNumber = _materialCostBaseData.DIRSHPTRN;
@@ -540,7 +553,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("PRTKEY");
 				}
 
-				oResult = this.GetChild("Welririx.Inventory.PartCatalog", "Part", out oComponent, true);
+				oResult = this.GetChild("Welririx.Inventory.PartCatalog", "Part", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Inventory.IPartCatalogBase)(Welririx.Inventory.IPartCatalog)oComponent).PartKey = _materialCostBaseData.PRTKEY;
@@ -712,7 +725,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 
-				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out oComponent, true);
+				oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _materialCostBaseData.SRCBGTKEY;
@@ -808,7 +821,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("STKKEY");
 				}
 
-				oResult = this.GetChild("Welririx.Inventory.StockInformation", "StockInformation", out oComponent, true);
+				oResult = this.GetChild("Welririx.Inventory.StockInformation", "StockInformation", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Inventory.IStockInformationBase)(Welririx.Inventory.IStockInformation)oComponent).StockInformationKey = _materialCostBaseData.STKKEY;
@@ -866,7 +879,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("TASKKEY");
 				}
 
-				oResult = this.GetChild("Welririx.WorkManagement.TaskDefinition", "Task", out oComponent, true);
+				oResult = this.GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.WorkManagement.ITaskDefinitionBase)(Welririx.WorkManagement.ITaskDefinition)oComponent).TaskDefinitionKey = _materialCostBaseData.TASKKEY;
@@ -962,7 +975,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("TRNNO");
 				}
 
-				oResult = this.GetChild("Welririx.Inventory.IssueTransaction", "TransactionNumber", out oComponent, true);
+				oResult = this.GetChild("Welririx.Inventory.IssueTransaction", "TransactionNumber", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.Inventory.IIssueTransactionBase)(Welririx.Inventory.IIssueTransaction)oComponent).TransactionNumber = _materialCostBaseData.TRNNO;
@@ -1020,7 +1033,7 @@ namespace Welririx.WorkManagement
 					_materialCostBaseData.SetNotNull("HISTKEY");
 				}
 
-				oResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oComponent, true);
+				oResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComponent, true);
 				if (oResult[0].Code == 30)
 				{
 					((Welririx.WorkManagement.IWorkOrderBase)(Welririx.WorkManagement.IWorkOrder)oComponent).WorkOrderNumber = _materialCostBaseData.HISTKEY;

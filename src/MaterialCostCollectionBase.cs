@@ -13,6 +13,8 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="MaterialCostCollectionBase"/> that its callers use.</summary>
     public interface IMaterialCostCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int StockInformation { get; set; }
+        int WorkOrder { get; set; }
     }
 
     /// <summary>

@@ -6,10 +6,10 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="Milestone"/> that its callers use.</summary>
-    public interface IMilestone : IMilestoneBase
-    {
-    }
+  /// <summary>The members of <see cref="Milestone"/> that its callers use.</summary>
+  public interface IMilestone : IMilestoneBase
+  {
+  }
 
   /// <summary>
   ///   Represents a <c>Milestone</c> component.

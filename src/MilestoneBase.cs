@@ -8,6 +8,13 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="MilestoneBase"/> that its callers use.</summary>
 	public interface IMilestoneBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.WorkManagement.IWOApprovalType ApprovalType { get; set; }
+		string Code { get; set; }
+		int MilestoneKey { get; set; }
+		int MilestoneOrder { get; set; }
+		Welririx.WorkManagement.IMilestone NextMilestone { get; set; }
+		Welririx.Core.IEventHandler ProgressionFormula { get; set; }
+		Welririx.WorkManagement.IStatusCheckCollection StatusCheckMilestone { get; }
 	}
 
 	/// <summary>

@@ -8,10 +8,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="MilestoneCollection"/> that its callers use.</summary>
-    public interface IMilestoneCollection : IMilestoneCollectionBase
-    {
-    }
+  /// <summary>The members of <see cref="MilestoneCollection"/> that its callers use.</summary>
+  public interface IMilestoneCollection : IMilestoneCollectionBase
+  {
+  }
 
   /// <summary>
   /// Represents a collection of <c>Milestone</c> components. <seealso cref="MilestoneCollection" />

@@ -9,10 +9,11 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="MilestoneCollectionBase"/> that its callers use.</summary>
-	public interface IMilestoneCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+  /// <summary>The members of <see cref="MilestoneCollectionBase"/> that its callers use.</summary>
+  public interface IMilestoneCollectionBase : Welririx.Core.Business.IComponentCollection
+  {
+    int ParentActivity { get; set; }
+  }
 
   /// <summary>
   /// Represents a collection of <c>Milestone</c> components. <seealso cref="MilestoneCollection" />

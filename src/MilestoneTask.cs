@@ -11,10 +11,10 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="MilestoneTask"/> that its callers use.</summary>
-	public interface IMilestoneTask : IMilestoneTaskBase
-	{
-	}
+    /// <summary>The members of <see cref="MilestoneTask"/> that its callers use.</summary>
+    public interface IMilestoneTask : IMilestoneTaskBase
+    {
+    }
 
     /// <summary>
     /// MilestoneTask provides the business implementation of the MilestoneTask object.  This is the layer that is used by most external

@@ -217,7 +217,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.DSTBGTKEY = 1;
 					_plantEquipmentCostBaseData.SetNotNull("DSTBGTKEY");
 				}
-				myResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out myData, true);
+				myResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)myData).BudgetNumberKey = _plantEquipmentCostBaseData.DSTBGTKEY;
@@ -320,7 +320,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.EQTYPE = " ";
 					_plantEquipmentCostBaseData.SetNotNull("EQTYPE");
 				}
-				myResult = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", out myData, true);
+				myResult = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((Welririx.Core.Business.IComponentCode)(Welririx.AssetManagement.Plant.IPlantEquipmentType)myData).Code = _plantEquipmentCostBaseData.EQTYPE;
@@ -381,7 +381,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.EQKEY = 1;
 					_plantEquipmentCostBaseData.SetNotNull("EQKEY");
 				}
-				myResult = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", out myData, true);
+				myResult = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((Welririx.AssetManagement.IAssetBase)(Welririx.AssetManagement.IAsset)myData).AssetKey = _plantEquipmentCostBaseData.EQKEY;
@@ -442,7 +442,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.OPERATOR = " ";
 					_plantEquipmentCostBaseData.SetNotNull("OPERATOR");
 				}
-				myResult = GetChild("Welririx.Resources.Employee", "Operator", out myData, true);
+				myResult = GetChild("Welririx.Resources.Employee", "Operator", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)myData).EmployeeID = _plantEquipmentCostBaseData.OPERATOR;
@@ -629,7 +629,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.SRCBGTKEY = 1;
 					_plantEquipmentCostBaseData.SetNotNull("SRCBGTKEY");
 				}
-				myResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out myData, true);
+				myResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)myData).BudgetNumberKey = _plantEquipmentCostBaseData.SRCBGTKEY;
@@ -732,7 +732,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.TASKKEY = 1;
 					_plantEquipmentCostBaseData.SetNotNull("TASKKEY");
 				}
-				myResult = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", out myData, true);
+				myResult = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((ITaskDefinitionBase)(ITaskDefinition)myData).TaskDefinitionKey = _plantEquipmentCostBaseData.TASKKEY;
@@ -835,7 +835,7 @@ namespace Welririx.WorkManagement
 					_plantEquipmentCostBaseData.HISTKEY = 1;
 					_plantEquipmentCostBaseData.SetNotNull("HISTKEY");
 				}
-				myResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out myData, true);
+				myResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref myData, true);
 				if (myResult[0].Code == 30)
 				{
 					((IWorkOrderBase)(IWorkOrder)myData).WorkOrderNumber = _plantEquipmentCostBaseData.HISTKEY;

@@ -7,10 +7,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="Problem"/> that its callers use.</summary>
-	public interface IProblem : IProblemBase
-	{
-	}
+    /// <summary>The members of <see cref="Problem"/> that its callers use.</summary>
+    public interface IProblem : IProblemBase
+    {
+    }
 
     /// <summary>
     /// A Problem is a set of descriptive characteristics of the type of problem or the physical condition of an asset that require attention.

@@ -12,10 +12,10 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Data;
 	
 	
-	/// <summary>The members of <see cref="ProblemCollectionBase"/> that its callers use.</summary>
-	public interface IProblemCollectionBase : Welririx.Core.Business.IComponentCodeCollection
-	{
-	}
+    /// <summary>The members of <see cref="ProblemCollectionBase"/> that its callers use.</summary>
+    public interface IProblemCollectionBase : Welririx.Core.Business.IComponentCodeCollection
+    {
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ProblemCollectionBase : ComponentCodeCollection, IProblemCollectionBase

@@ -12,10 +12,10 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Data;
 	
 	
-	/// <summary>The members of <see cref="ProjectBase"/> that its callers use.</summary>
-	public interface IProjectBase : Welririx.Core.Business.IComponentCode
-	{
-	}
+    /// <summary>The members of <see cref="ProjectBase"/> that its callers use.</summary>
+    public interface IProjectBase : Welririx.Core.Business.IComponentCode
+    {
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class ProjectBase : ComponentCode, IProjectBase

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 
 

@@ -6,10 +6,10 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="Source"/> that its callers use.</summary>
-    public interface ISource : Welririx.Core.Business.IComponent
-    {
-    }
+  /// <summary>The members of <see cref="Source"/> that its callers use.</summary>
+  public interface ISource : ISourceBase
+  {
+  }
 
   /// <summary>
   /// Business object for a record of the SOURCE table.

@@ -8,10 +8,10 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="SourceCollection"/> that its callers use.</summary>
-	public interface ISourceCollection : ISourceCollectionBase
-	{
-	}
+  /// <summary>The members of <see cref="SourceCollection"/> that its callers use.</summary>
+  public interface ISourceCollection : ISourceCollectionBase
+  {
+  }
 
   /// <summary>
   /// Collection of Source records.<br />

@@ -5,6 +5,11 @@ using Welririx.Core;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="SpotInspectionType"/> that its callers use.</summary>
+	public interface ISpotInspectionType : ISpotInspectionTypeBase
+	{
+	}
+
 	/// <summary>
 	/// The <see cref="SpotInspectionType"/> component allows one to perform CRUD operations (Create, Read, Update and Delete) on <see cref="SpotInspectionType"/> elements from the database.
 	/// </summary>

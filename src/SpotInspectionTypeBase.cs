@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
 using Welririx.Core.ComponentCode;
 
@@ -14,6 +15,13 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="SpotInspectionTypeBase"/> that its callers use.</summary>
 	public interface ISpotInspectionTypeBase : Welririx.Core.Business.IComponentCode
 	{
+	}
+
+	/// <summary>The format of a spot inspection type (column FORMATTYPE). <c>Null</c> is the
+	/// value FormatType stores as a null column, so it equals <c>NullDefault.IntDefault</c>.</summary>
+	public enum SpotInspectionFormatType
+	{
+		Null = 0
 	}
 
 	/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;

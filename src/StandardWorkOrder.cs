@@ -17,6 +17,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="StandardWorkOrder"/> that its callers use.</summary>
 	public interface IStandardWorkOrder : IStandardWorkOrderBase
 	{
+		Welririx.Core.Result Fill(IWorkOrder workOrder);
 	}
 
 	/// <summary>

@@ -9,6 +9,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="StandardWorkOrderActivityBase"/> that its callers use.</summary>
 	public interface IStandardWorkOrderActivityBase : Welririx.Core.Business.IComponent
 	{
+		IActivityDefinition Activity { get; set; }
 	}
 
 	//<summary>

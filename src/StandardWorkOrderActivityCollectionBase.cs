@@ -17,6 +17,8 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="StandardWorkOrderActivityCollectionBase"/> that its callers use.</summary>
     public interface IStandardWorkOrderActivityCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int Activity { get; set; }
+        int StandardWorkOrder { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("Business Object Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -5,15 +5,9 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="StandardWorkOrderBase"/> that its callers use.</summary>
-    public interface IStandardWorkOrderBase : Welririx.Core.Business.IComponent
-    {
-    }
-
     /// <remarks>
     /// Standard work order - this table holds the work to be done
     /// </remarks>
-    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract  partial class StandardWorkOrderBase : Component, IStandardWorkOrderBase
     {
         #region Data

@@ -1,10 +1,10 @@
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="StandardWorkOrderCollection"/> that its callers use.</summary>
-	public interface IStandardWorkOrderCollection : IStandardWorkOrderCollectionBase
-	{
-	}
+   /// <summary>The members of <see cref="StandardWorkOrderCollection"/> that its callers use.</summary>
+   public interface IStandardWorkOrderCollection : IStandardWorkOrderCollectionBase
+   {
+   }
 
    //<summary>
    // Proxy Class StandardWorkOrderCollection.

@@ -10,10 +10,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="StandardWorkOrderDetail"/> that its callers use.</summary>
-    public interface IStandardWorkOrderDetail : IStandardWorkOrderDetailBase
-    {
-    }
+   /// <summary>The members of <see cref="StandardWorkOrderDetail"/> that its callers use.</summary>
+   public interface IStandardWorkOrderDetail : IStandardWorkOrderDetailBase
+   {
+   }
 
    /// <summary>
    /// Detail row with a name, a value and a declared SQL type. Add, Update and Delete each wrap

@@ -17,6 +17,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="StandardWorkOrderDetailBase"/> that its callers use.</summary>
 	public interface IStandardWorkOrderDetailBase : Welririx.Core.Business.IComponent
 	{
+		string PropertyName { get; set; }
+		string PropertyValue { get; set; }
+		string SQLType { get; set; }
+		string TableMoniker { get; set; }
 	}
 
 	[GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="StandardWorkOrderDetailCollectionBase"/> that its callers use.</summary>
 	public interface IStandardWorkOrderDetailCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		Int32 StandardWorkOrder { get; set; }
 	}
 
 	/// <summary>

@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="StatusCheckBase"/> that its callers use.</summary>
     public interface IStatusCheckBase : Welririx.Core.Business.IComponent
     {
+        IEventHandler CheckFormula { get; set; }
     }
 
     [Serializable]

@@ -11,6 +11,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="StatusCheckCollectionBase"/> that its callers use.</summary>
 	public interface IStatusCheckCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Milestone { get; set; }
 	}
 
 	/// <summary>

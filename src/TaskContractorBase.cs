@@ -9,6 +9,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskContractorBase"/> that its callers use.</summary>
 	public interface ITaskContractorBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.WorkManagement.IContractorType ContractorType { get; set; }
+		System.Decimal Rate { get; set; }
+		System.Double StandardUsageHours { get; set; }
+		System.Int32 TaskContractorKey { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("Example Vendor - Example Suite Rev 8.4.0.0", "8.4.0.0")]

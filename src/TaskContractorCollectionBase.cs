@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskContractorCollectionBase"/> that its callers use.</summary>
 	public interface ITaskContractorCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	/// <summary>

@@ -15,6 +15,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskDefinition"/> that its callers use.</summary>
 	public interface ITaskDefinition : ITaskDefinitionBase
 	{
+		Result ValidateTask(out bool bValid);
 	}
 
 	[Serializable()]

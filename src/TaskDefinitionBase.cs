@@ -7,9 +7,35 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>Result codes of the task definition checks.</summary>
+	public enum WorkManagementResult : long
+	{
+		Component_ErrorRequired = 28012,
+		Component_ErrorInvalidRecord = 28013
+	}
+
 	/// <summary>The members of <see cref="TaskDefinitionBase"/> that its callers use.</summary>
 	public interface ITaskDefinitionBase : Welririx.Core.Business.IComponent
 	{
+		string Comments { get; set; }
+		string Description { get; set; }
+		bool IsFixedCost { get; set; }
+		ITaskLaborCollection LaborTasks { get; }
+		IActivityDefinition ParentActivity { get; set; }
+		double ProbabilityOfUse { get; set; }
+		short StandardCompletionDays { get; set; }
+		short StandardCompletionHours { get; set; }
+		short StandardCompletionMinutes { get; set; }
+		string TaskCode { get; set; }
+		ITaskContractorCollection TaskContractors { get; }
+		int TaskDefinitionKey { get; set; }
+		ITaskExtraItemCollection TaskExtraItems { get; }
+		ITaskFleetEquipmentCollection TaskFleetEquUnits { get; }
+		ITaskMaterialCollection TaskMaterials { get; }
+		int TaskOrder { get; set; }
+		ITaskPlantEquipmentCollection TaskPlantEquUnits { get; }
+		ITaskToolCollection TaskTools { get; }
+		ITaskVehicleCollection TaskVehicles { get; }
 	}
 
 	/// <summary>

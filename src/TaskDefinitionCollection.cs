@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskDefinitionCollection"/> that its callers use.</summary>
 	public interface ITaskDefinitionCollection : ITaskDefinitionCollectionBase
 	{
+		Result AddEstCosts(out double dblTotalEstCost, object oWorkOrder);
 	}
 
 	[Serializable()]

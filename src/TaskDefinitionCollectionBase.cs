@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskDefinitionCollectionBase"/> that its callers use.</summary>
 	public interface ITaskDefinitionCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ParentActivity { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -11,10 +11,14 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="TaskExtraItemBase"/> that its callers use.</summary>
-	public interface ITaskExtraItemBase : Welririx.Core.Business.IComponent
-	{
-	}
+/// <summary>The members of <see cref="TaskExtraItemBase"/> that its callers use.</summary>
+public interface ITaskExtraItemBase : Welririx.Core.Business.IComponent
+{
+	IExtraItem ExtraItem { get; set; }
+	double QuantityRequired { get; set; }
+	double StandardUsageTime { get; set; }
+	int TaskExtraItemKey { get; set; }
+}
 
 [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]public abstract class TaskExtraItemBase : Welririx.Core.Business.Component, ITaskExtraItemBase
 {

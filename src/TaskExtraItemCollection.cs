@@ -19,6 +19,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskExtraItemCollectionBase"/> that its callers use.</summary>
 	public interface ITaskExtraItemCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	[Serializable()]

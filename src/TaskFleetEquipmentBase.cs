@@ -10,10 +10,14 @@ using System.Linq;
 
 
 namespace Welririx.WorkManagement{
-	/// <summary>The members of <see cref="TaskFleetEquipmentBase"/> that its callers use.</summary>
-	public interface ITaskFleetEquipmentBase : Welririx.Core.Business.IComponent
-	{
-	}
+/// <summary>The members of <see cref="TaskFleetEquipmentBase"/> that its callers use.</summary>
+public interface ITaskFleetEquipmentBase : Welririx.Core.Business.IComponent
+{
+	Welririx.AssetManagement.Fleet.IFleetEquipmentType EquipmentType { get; set; }
+	double QuantityRequired { get; set; }
+	double StandardUsageTime { get; set; }
+	int TaskFleetEquipmentKey { get; set; }
+}
 
 //<summary>
 // Base class that implements the TaskFleetEquipment business component.

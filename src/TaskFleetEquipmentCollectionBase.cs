@@ -15,6 +15,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskFleetEquipmentCollectionBase"/> that its callers use.</summary>
 	public interface ITaskFleetEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	/// <summary>

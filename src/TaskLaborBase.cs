@@ -214,7 +214,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.CREWTYPE = " ";
                     _taskLaborBaseData.SetNotNull( "CREWTYPE" );
                 }
-                oResult = GetChild("Welririx.WorkManagement.CrewType", "CrewType", out oData, true);
+                oResult = GetChild("Welririx.WorkManagement.CrewType", "CrewType", ref oData, true);
                 if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((IComponentCode)((ICrewType)oData)).Code = _taskLaborBaseData.CREWTYPE;
                 else if (oData != null)
@@ -277,7 +277,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.JOBCLASS = " ";
                     _taskLaborBaseData.SetNotNull( "JOBCLASS" );
                 }
-                oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", out oData, true);
+                oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", ref oData, true);
                 if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((IComponentCode)((IJobClass)oData)).Code = _taskLaborBaseData.JOBCLASS;
                 else if (oData != null)
@@ -437,7 +437,7 @@ namespace Welririx.WorkManagement
                     _taskLaborBaseData.TASKKEY = 1;
                     _taskLaborBaseData.SetNotNull( "TASKKEY" );
                 }
-                oResult = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", out oData, true);
+                oResult = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref oData, true);
                 if (oResult[ 0 ].Code == StdResults.NEW_CHILD_CREATED)
                     ((ITaskDefinitionBase)((ITaskDefinition)oData)).TaskDefinitionKey = _taskLaborBaseData.TASKKEY;
                 else if (oData != null)

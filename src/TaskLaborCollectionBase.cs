@@ -12,10 +12,11 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="TaskLaborCollectionBase"/> that its callers use.</summary>
-	public interface ITaskLaborCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="TaskLaborCollectionBase"/> that its callers use.</summary>
+    public interface ITaskLaborCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        System.Int32 Task { get; set; }
+    }
 
     /// <summary>
     /// <para>TaskLaborCollection is the auto generated base collection class for the TaskLabor

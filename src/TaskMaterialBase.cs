@@ -8,10 +8,13 @@ using Welririx.Inventory;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="TaskMaterialBase"/> that its callers use.</summary>
-	public interface ITaskMaterialBase : Welririx.Core.Business.IComponent
-	{
-	}
+ /// <summary>The members of <see cref="TaskMaterialBase"/> that its callers use.</summary>
+ public interface ITaskMaterialBase : Welririx.Core.Business.IComponent
+ {
+     Welririx.Inventory.IPartCatalog RequiredMaterial { get; set; }
+     double RequiredQuantity { get; set; }
+     int TaskPartKey { get; set; }
+ }
 
  /// <summary>
  /// <para>The task Material entity is used to relate Materials to Task Definitions.  Each

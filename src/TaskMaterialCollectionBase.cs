@@ -16,6 +16,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskMaterialCollectionBase"/> that its callers use.</summary>
 	public interface ITaskMaterialCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	/// <summary>

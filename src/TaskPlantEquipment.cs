@@ -8,10 +8,10 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="TaskPlantEquipment"/> that its callers use.</summary>
-	public interface ITaskPlantEquipment : ITaskPlantEquipmentBase
-	{
-	}
+/// <summary>The members of <see cref="TaskPlantEquipment"/> that its callers use.</summary>
+public interface ITaskPlantEquipment : ITaskPlantEquipmentBase
+{
+}
 
 //public methods here
 	[Serializable]

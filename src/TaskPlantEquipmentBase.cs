@@ -12,6 +12,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskPlantEquipmentBase"/> that its callers use.</summary>
 	public interface ITaskPlantEquipmentBase : Welririx.Core.Business.IComponent
 	{
+		IPlantEquipmentType EquipmentType { get; set; }
+		double QuantityRequired { get; set; }
+		double StandardUsageTime { get; set; }
+		int TaskPlantEquipmentKey { get; set; }
 	}
 
 	/// <summary>

@@ -8,9 +8,16 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>Result codes of the task plant equipment collection.</summary>
+	public static class WorkManagementExceptions
+	{
+		public const long TASCOLLBASE_SETDATAVALUE = 28011;
+	}
+
 	/// <summary>The members of <see cref="TaskPlantEquipmentCollectionBase"/> that its callers use.</summary>
 	public interface ITaskPlantEquipmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]

@@ -11,10 +11,14 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="TaskToolBase"/> that its callers use.</summary>
-    public interface ITaskToolBase : Welririx.Core.Business.IComponent
-    {
-    }
+  /// <summary>The members of <see cref="TaskToolBase"/> that its callers use.</summary>
+  public interface ITaskToolBase : Welririx.Core.Business.IComponent
+  {
+    double QuantityRequired { get; set; }
+    double StandardUsage { get; set; }
+    int TaskToolKey { get; set; }
+    ITool Tool { get; set; }
+  }
 
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public abstract class TaskToolBase : Component, ITaskToolBase

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskToolCollectionBase"/> that its callers use.</summary>
 	public interface ITaskToolCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Task { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Software - Example Suite Rev 8.4.0.0", "8.4.0.0")]

@@ -6,6 +6,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="TaskVehicleBase"/> that its callers use.</summary>
 	public interface ITaskVehicleBase : Welririx.Core.Business.IComponent
 	{
+		double QuantityRequired { get; set; }
+		Welririx.AssetManagement.Fleet.IVehicleType RequiredVehicleType { get; set; }
+		double StandardUsageTime { get; set; }
+		int TaskVehicleKey { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Generator 8.4.0.0", "8.4.0.0")]

@@ -14,6 +14,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="TaskVehicleCollectionBase"/> that its callers use.</summary>
     public interface ITaskVehicleCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int Task { get; set; }
     }
 
     [GeneratedCode("Fabrikam Systems - Fabrikam Civic Suite Rev 8.4.0.0", "8.4.0.0")]

@@ -10,6 +10,7 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
+	using IComponent = Welririx.Core.Business.IComponent;
 	using Welririx.Core.Data;
 using Welririx.Core.ComponentCode;
 
@@ -17,6 +18,7 @@ using Welririx.Core.ComponentCode;
 	/// <summary>The members of <see cref="ToolBase"/> that its callers use.</summary>
 	public interface IToolBase : Welririx.Core.Business.IComponentCode
 	{
+		decimal Rate { get; set; }
 	}
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

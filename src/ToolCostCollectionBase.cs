@@ -16,6 +16,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ToolCostCollectionBase"/> that its callers use.</summary>
 	public interface IToolCostCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { get; set; }
 	}
 
 	/// <summary>

@@ -8,10 +8,10 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="UnitOfMeasureBase"/> that its callers use.</summary>
-	public interface IUnitOfMeasureBase : Welririx.Core.Business.IComponentCode
-	{
-	}
+    /// <summary>The members of <see cref="UnitOfMeasureBase"/> that its callers use.</summary>
+    public interface IUnitOfMeasureBase : Welririx.Core.Business.IComponentCode
+    {
+    }
 
     /// <summary>
     /// The base class for the UnitOfMeasure component.

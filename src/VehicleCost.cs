@@ -243,7 +243,7 @@ namespace Welririx.WorkManagement
 			IAccountingPeriodCollection colAccPeriod = (IAccountingPeriodCollection) ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
 			// The period is found from AddedDateTime, not the charge dates, so the journal falls
 			// in the period the cost was recorded.
-			result = colAccPeriod.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out nInt_FiscalYear, out nInt_AccountingPeriod);
+			result = colAccPeriod.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref nInt_FiscalYear, ref nInt_AccountingPeriod);
 
 			if (result.IsSuccess)
 			{
@@ -284,7 +284,7 @@ namespace Welririx.WorkManagement
 			IAccountingPeriodCollection colAccPeriod = (IAccountingPeriodCollection) ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
 			// Uses the old record's added date, so a reversal lands in the same period as the
 			// entry it cancels.
-			result = colAccPeriod.GetFiscalYearAndAccountPeriod(VCostOrg.AddedDateTime, out nInt_FiscalYear, out nInt_AccountingPeriod);
+			result = colAccPeriod.GetFiscalYearAndAccountPeriod(VCostOrg.AddedDateTime, ref nInt_FiscalYear, ref nInt_AccountingPeriod);
 
 			if (result.IsSuccess)
 			{

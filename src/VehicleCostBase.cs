@@ -7,10 +7,23 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="VehicleCostBase"/> that its callers use.</summary>
-	public interface IVehicleCostBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="VehicleCostBase"/> that its callers use.</summary>
+    public interface IVehicleCostBase : Welririx.Core.Business.IComponent
+    {
+        System.DateTime ChargeDateTime { get; set; }
+        System.DateTime ChargeDateTimeEnd { get; set; }
+        System.String Comments { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.Resources.IEmployee Operator { get; set; }
+        System.Double QuantityUsed { get; set; }
+        System.Decimal Rate { get; set; }
+        System.String Source { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        System.Decimal TotalCost { get; set; }
+        Welririx.AssetManagement.IAsset Vehicle { get; set; }
+        Welririx.AssetManagement.Fleet.IVehicleType VehicleType { get; set; }
+        Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+    }
 
     /// <summary>
     ///     Non-static VehicleCostBase

@@ -17,10 +17,10 @@ using Welririx.Core.Data.Paging;
 #pragma warning disable 1591             // ignore the lack of xmldoc
 
 namespace Welririx.WorkManagement {
-	/// <summary>The members of <see cref="VehicleCostCollection"/> that its callers use.</summary>
-	public interface IVehicleCostCollection : IVehicleCostCollectionBase
-	{
-	}
+/// <summary>The members of <see cref="VehicleCostCollection"/> that its callers use.</summary>
+public interface IVehicleCostCollection : IVehicleCostCollectionBase
+{
+}
 
 /// <summary>
 /// The VehicleCostCollection class

@@ -20,10 +20,11 @@ using Welririx.Core.Data.Paging;
 #pragma warning disable 1591             // ignore the lack of xmldoc
 
 namespace Welririx.WorkManagement {
-	/// <summary>The members of <see cref="VehicleCostCollectionBase"/> that its callers use.</summary>
-	public interface IVehicleCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+/// <summary>The members of <see cref="VehicleCostCollectionBase"/> that its callers use.</summary>
+public interface IVehicleCostCollectionBase : Welririx.Core.Business.IComponentCollection
+{
+	int WorkOrder { get; set; }
+}
 
 [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 public class VehicleCostCollectionBase :

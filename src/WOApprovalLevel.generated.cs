@@ -9,6 +9,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WOApprovalLevelCollectionBase"/> that its callers use.</summary>
 	public interface IWOApprovalLevelCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int ApprovalType { get; set; }
 	}
 
 	/// <summary>

@@ -12,6 +12,10 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WOApprovalLevelBase"/> that its callers use.</summary>
 	public interface IWOApprovalLevelBase : Welririx.Core.Business.IComponent
 	{
+		decimal Amount { get; set; }
+		IWOApprovalType ApprovalType { get; set; }
+		string Name { get; set; }
+		int WOApprovalLevelKey { get; set; }
 	}
 
 	[GeneratedCode("Example Software Generator Rev 8.4.0.0", "8.4.0.0")]

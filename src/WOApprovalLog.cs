@@ -14,6 +14,8 @@ namespace Welririx.WorkManagement {
     /// <summary>The members of <see cref="WOApprovalLog"/> that its callers use.</summary>
     public interface IWOApprovalLog : IWOApprovalLogBase
     {
+        Result AddWOApprovalLog();
+        Result UpdateWOApprovalLog();
     }
 
     [Serializable()]

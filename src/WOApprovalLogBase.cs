@@ -9,6 +9,23 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WOApprovalLogBase"/> that its callers use.</summary>
 	public interface IWOApprovalLogBase : Welririx.Core.Business.IComponent
 	{
+		bool Acknowledged { get; set; }
+		Welririx.WorkManagement.IWOApprovalLevel ApprovalLevel { get; set; }
+		Welririx.WorkManagement.IWOApprovalType ApprovalType { get; set; }
+		WOApprovalStatus Status { get; set; }
+		System.DateTime SubmittedDateTime { get; set; }
+		Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+	}
+
+	/// <summary>The status of an approval log, stored as its letter in column STATUS.
+	/// A request not yet approved is pending, so <c>NotApproved</c> is the letter of <c>Pending</c>.</summary>
+	public enum WOApprovalStatus
+	{
+		Empty = 0,
+		Pending = 'P',
+		Approved = 'A',
+		Rejected = 'R',
+		NotApproved = Pending
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("ObtaZa - RenraTro Rev 8.4.0.0", "8.4.0.0")]

@@ -9,10 +9,10 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
-    /// <summary>The members of <see cref="WOApprovalLogCollection"/> that its callers use.</summary>
-    public interface IWOApprovalLogCollection : IWOApprovalLogCollectionBase
-    {
-    }
+  /// <summary>The members of <see cref="WOApprovalLogCollection"/> that its callers use.</summary>
+  public interface IWOApprovalLogCollection : IWOApprovalLogCollectionBase
+  {
+  }
 
   /// <summary>
   /// Collection for approval log entries; all column handling, key setup and defaults come from

@@ -11,6 +11,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WOApprovalType"/> that its callers use.</summary>
 	public interface IWOApprovalType : IWOApprovalTypeBase
 	{
+		string Name { get; set; }
 	}
 
 	[System.SerializableAttribute()]

@@ -13,6 +13,7 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="WOApprovalTypeBase"/> that its callers use.</summary>
     public interface IWOApprovalTypeBase : Welririx.Core.Business.IComponent
     {
+        int WOApprovalTypeKey { get; set; }
     }
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

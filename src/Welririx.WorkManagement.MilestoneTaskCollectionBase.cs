@@ -3,6 +3,8 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="MilestoneTaskCollectionBase"/> that its callers use.</summary>
     public interface IMilestoneTaskCollectionBase : Welririx.Core.Business.IComponentCollection
     {
+        int Milestone { get; set; }
+        int Task { get; set; }
     }
 
     /// <summary>

@@ -7,10 +7,10 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Attributes;
     using System.CodeDom.Compiler;
 
-	/// <summary>The members of <see cref="WorkApplication"/> that its callers use.</summary>
-	public interface IWorkApplication : IWorkApplicationBase
-	{
-	}
+    /// <summary>The members of <see cref="WorkApplication"/> that its callers use.</summary>
+    public interface IWorkApplication : IWorkApplicationBase
+    {
+    }
 
     /// <summary>
     ///  Business entity that links use applications to work orders.

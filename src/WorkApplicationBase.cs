@@ -8,10 +8,10 @@ namespace Welririx.WorkManagement
     using System;
     using System.CodeDom.Compiler;
 
-	/// <summary>The members of <see cref="WorkApplicationBase"/> that its callers use.</summary>
-	public interface IWorkApplicationBase : Welririx.Core.Business.IComponent
-	{
-	}
+    /// <summary>The members of <see cref="WorkApplicationBase"/> that its callers use.</summary>
+    public interface IWorkApplicationBase : Welririx.Core.Business.IComponent
+    {
+    }
 
     /// <summary>
     ///  Business entity that links use applications to work orders.

@@ -7,15 +7,17 @@ using System.Security;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkApplicationCollectionBase"/> that its callers use.</summary>
-	public interface IWorkApplicationCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="WorkApplicationCollectionBase"/> that its callers use.</summary>
+    public interface IWorkApplicationCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int WorkOrder { get; set; }
+    }
 
     /// <summary>
     /// Represents a collection of <see cref="WorkApplicationBase.WorkApplicationBaseData"/> objects.

@@ -16,10 +16,10 @@ using IComponent = Welririx.Core.Business.IComponent;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollection"/> that its callers use.</summary>
-	public interface IGroupProjectPlantEquipmentCostCollection : IGroupProjectPlantEquipmentCostCollectionBase
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollection"/> that its callers use.</summary>
+    public interface IGroupProjectPlantEquipmentCostCollection : IGroupProjectPlantEquipmentCostCollectionBase
+    {
+    }
 
     /// <summary>
     /// Adds no members: all columns, key and parent link come from the base class, so table mapping

@@ -16,10 +16,11 @@ using System.Collections.Generic;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollectionBase"/> that its callers use.</summary>
-	public interface IGroupProjectPlantEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="GroupProjectPlantEquipmentCostCollectionBase"/> that its callers use.</summary>
+    public interface IGroupProjectPlantEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        int GroupProject { get; set; }
+    }
 
     [GeneratedCode("Dorveren Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class GroupProjectPlantEquipmentCostCollectionBase : Welririx.Core.Business.ComponentCollection, IGroupProjectPlantEquipmentCostCollectionBase, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource

@@ -13,7 +13,6 @@ namespace Welririx.WorkManagement
     /// <summary>
     /// Business class for WorkManagement
     /// </summary>
-    [Serializable()]
     public partial class WorkOrder : Welririx.WorkManagement.WorkOrderBase
     {
 

@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Extensions;
 using Welririx.Resources;
 using Welririx.CRM;
 using Welririx.AssetManagement;

@@ -6,11 +6,6 @@ using System.ComponentModel;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrder"/> that its callers use.</summary>
-	public interface IWorkOrder : IWorkOrderBase
-	{
-	}
-
     public partial class WorkOrder : WorkOrderBase, IWorkOrder
     {
 

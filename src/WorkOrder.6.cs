@@ -12,6 +12,11 @@ using Welririx.Inventory;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>A cost of a work order, as WorkOrder.HasTaskCost reads it.</summary>
+	public interface IWorkOrderCost : Welririx.Core.Business.IComponent
+	{
+	}
+
 	/// <summary>
 	/// This class represents a Work Order
 	/// </summary>

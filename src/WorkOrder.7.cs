@@ -6,7 +6,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Attributes;
 using Welririx.Core.AccessControl;
+using Welririx.Core.Extensions;
 
 using Welririx.GISLib;
 

@@ -10,6 +10,14 @@ namespace Welririx.WorkManagement
   using System.Text;
   using System.Xml.Serialization;
 
+  /// <summary>The members of <see cref="WorkOrder"/> that its callers use.</summary>
+  public interface IWorkOrder : IWorkOrderBase
+  {
+    Result RemoveFromLinkedWorkOrderGroup();
+    Core.Result UpdateEstimatedCost(bool bUpdateApprovals);
+    Result ValidateAndUpdate();
+  }
+
   /// <summary>Work Order</summary>
   [Serializable]
   public partial class WorkOrder : WorkOrderBase, IWorkOrder, IGISComponent

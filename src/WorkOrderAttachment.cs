@@ -5,10 +5,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderAttachment"/> that its callers use.</summary>
-	public interface IWorkOrderAttachment : IWorkOrderAttachmentBase
-	{
-	}
+    /// <summary>The members of <see cref="WorkOrderAttachment"/> that its callers use.</summary>
+    public interface IWorkOrderAttachment : IWorkOrderAttachmentBase
+    {
+    }
 
     /// <summary>
     /// WorkOrderAttachment Business Component

@@ -11,6 +11,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WorkOrderAttachmentCollectionBase"/> that its callers use.</summary>
 	public interface IWorkOrderAttachmentCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { get; set; }
 	}
 
 	/// <summary>

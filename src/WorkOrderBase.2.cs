@@ -15,11 +15,6 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderBase"/> that its callers use.</summary>
-	public interface IWorkOrderBase : Welririx.Core.Business.IComponent
-	{
-	}
-
 	/// <summary>
 	/// Component WorkOrderBase is the base class for
 	/// Welririx.WorkManagement.WorkOrder.

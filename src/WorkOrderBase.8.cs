@@ -8,7 +8,6 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 
-    [GeneratedCode("Contoso Tools Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class WorkOrderBase : Component, IWorkOrderBase, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
     {
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
@@ -368,7 +367,5 @@ namespace Welririx.WorkManagement
             }
             return oResult;
         }
-        
-        public virtual Welririx.Incident.IIncident Incident { get; set; }
     }
 }

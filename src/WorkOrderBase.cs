@@ -11,6 +11,69 @@ using Welririx.AssetManagement.Building;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="WorkOrderBase"/> that its callers use.</summary>
+	public interface IWorkOrderBase : Welririx.Core.Business.IComponent
+	{
+		IActivityDefinition Activity { get; set; }
+		double ActualQuantity { get; set; }
+		IAsset Asset { get; set; }
+		double AssetDownTime { get; set; }
+		IAssetType AssetType { get; set; }
+		IEmployee AssignedTo { get; set; }
+		IAuthorization AuthorizationSource { get; set; }
+		IBudgetNumber Budget { get; set; }
+		IBuildingFloor BuildingFloor { get; set; }
+		IBuildingRoom BuildingRoom { get; set; }
+		string Comments { get; set; }
+		IEmployee CompletedBy { get; set; }
+		System.DateTime CompletedDateTime { get; set; }
+		double CompletionHours { get; set; }
+		ICondition Condition { get; set; }
+		double DistanceOfWork { get; set; }
+		System.DateTime DueDateTime { get; set; }
+		decimal EstimatedCost { get; set; }
+		IEstimatedTaskCollection EstimatedTasks { get; }
+		IWorkOrderFailureCollection Failures { get; }
+		double FlowDepth { get; set; }
+		IGroupScheduledMaintenance GeneratingGroupMaintenanceSchedule { get; set; }
+		IUnitMaintenanceSchedule GeneratingMaintenanceSchedule { get; set; }
+		IGroupProject GroupProject { get; set; }
+		string HadStoppage { get; set; }
+		IWorkResult HistResult { get; set; }
+		Welririx.Resources.IEmployee InitiatedBy { get; set; }
+		System.DateTime InitiatedDateTime { get; set; }
+		bool IsAssetFailure { get; set; }
+		bool IsCompleted { get; set; }
+		bool IsNextScheduleSet { get; set; }
+		double LinearFromFeet { get; set; }
+		double LinearFromMeters { get; set; }
+		double LinearToFeet { get; set; }
+		double LinearToMeters { get; set; }
+		Welririx.WorkManagement.IMaintenanceType MaintenanceType { get; set; }
+		double MeasuredFlow { get; set; }
+		Welririx.WorkManagement.IMilestone Milestone { get; set; }
+		Welririx.Planning.IPlan PlanKey { get; set; }
+		double PlannedQuantity { get; set; }
+		double Pressure { get; set; }
+		Welririx.WorkManagement.IPriority Priority { get; set; }
+		Welririx.WorkManagement.IProblem Problem { get; set; }
+		Welririx.WorkManagement.IProject Project { get; set; }
+		double ReferenceFrom { get; set; }
+		string ReferenceNumber { get; set; }
+		double ReferenceTo { get; set; }
+		Welririx.WorkManagement.IResponsibility Responsibility { get; set; }
+		int RoadwayAttribute { get; set; }
+		string RoadwayAttributeType { get; set; }
+		System.DateTime ScheduledDateTime { get; set; }
+		System.DateTime ScheduledFinish { get; set; }
+		Welririx.CRM.IServiceRequest ServiceRequest { get; set; }
+		ISource Source { get; set; }
+		System.DateTime StartDateTime { get; set; }
+		IWorkOrderAttachmentCollection WorkOrderAttachments { get; }
+		IWorkOrder WorkOrderLink { get; set; }
+		int WorkOrderNumber { get; set; }
+	}
+
 	/// <summary>
 	/// This class is to manipulate the data object <see cref="WorkOrderBase" />.
 	/// It uses the data provider for the loading / saving operations. It inherits from Component.

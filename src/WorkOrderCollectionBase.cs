@@ -3,6 +3,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.AssetManagement;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -11,6 +12,13 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WorkOrderCollectionBase"/> that its callers use.</summary>
 	public interface IWorkOrderCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int Activity { get; set; }
+		int GeneratingGroupMaintenanceSchedule { get; set; }
+		int GeneratingMaintenanceSchedule { get; set; }
+		int Milestone { get; set; }
+		int ServiceRequest { get; set; }
+		int WorkOrderLink { get; set; }
+		int GroupProject { get; set; }
 	}
 
 	/// <summary>

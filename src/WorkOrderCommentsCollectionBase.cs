@@ -15,6 +15,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WorkOrderCommentsCollectionBase"/> that its callers use.</summary>
 	public interface IWorkOrderCommentsCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { get; set; }
 	}
 
 	/// <summary>

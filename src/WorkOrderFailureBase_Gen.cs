@@ -7,6 +7,13 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Attributes ;
 	using System.Runtime.Serialization ;
 	
+	/// <summary>Result codes of the work order failure checks.</summary>
+	public enum WorkManagementResultCode
+	{
+		WORKORDERFAILURE_INVALID_FAILUREDEFINITION = 28013,
+		WORKORDERFAILURE_INVALID_WORKORDER = 28013
+	}
+
 	/// <summary>The members of <see cref="WorkOrderFailureBase"/> that its callers use.</summary>
 	public interface IWorkOrderFailureBase : Welririx.Core.Business.IComponent
 	{

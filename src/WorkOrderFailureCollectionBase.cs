@@ -9,10 +9,11 @@ using System.CodeDom.Compiler;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderFailureCollectionBase"/> that its callers use.</summary>
-	public interface IWorkOrderFailureCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="WorkOrderFailureCollectionBase"/> that its callers use.</summary>
+    public interface IWorkOrderFailureCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+        Int32 WorkOrder { set; get; }
+    }
 
     /// <summary>
     /// This class implements the enhancable, generated portion of the

@@ -12,10 +12,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderLogBase"/> that its callers use.</summary>
-	public interface IWorkOrderLogBase : Welririx.Core.Business.IComponent
-	{
-	}
+     /// <summary>The members of <see cref="WorkOrderLogBase"/> that its callers use.</summary>
+     public interface IWorkOrderLogBase : Welririx.Core.Business.IComponent
+     {
+     }
 
      [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
       public abstract class WorkOrderLogBase : Welririx.Core.Business.Component, IWorkOrderLogBase

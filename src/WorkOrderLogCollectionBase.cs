@@ -11,6 +11,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WorkOrderLogCollectionBase"/> that its callers use.</summary>
 	public interface IWorkOrderLogCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		Int32 WorkOrder { get; set; }
 	}
 
 	/// <summary>

@@ -9,10 +9,10 @@ using System.ComponentModel;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderStatus"/> that its callers use.</summary>
-	public interface IWorkOrderStatus : IWorkOrderStatusBase
-	{
-	}
+    /// <summary>The members of <see cref="WorkOrderStatus"/> that its callers use.</summary>
+    public interface IWorkOrderStatus : IWorkOrderStatusBase
+    {
+    }
 
     /// <summary>
     /// The WorkOrderStatus is the <see cref="IComponent" /> and <see cref="ITransactable" /> representation

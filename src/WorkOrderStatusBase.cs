@@ -13,10 +13,10 @@ using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement
 {
-	/// <summary>The members of <see cref="WorkOrderStatusBase"/> that its callers use.</summary>
-	public interface IWorkOrderStatusBase : Welririx.Core.Business.IComponent
-	{
-	}
+/// <summary>The members of <see cref="WorkOrderStatusBase"/> that its callers use.</summary>
+public interface IWorkOrderStatusBase : Welririx.Core.Business.IComponent
+{
+}
 
 #pragma warning disable 1591
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

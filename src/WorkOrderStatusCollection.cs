@@ -15,10 +15,10 @@ namespace Welririx.WorkManagement
 	{
 	}
 
-	/// <summary>The members of <see cref="WorkOrderStatusCollectionBase"/> that its callers use.</summary>
-	public interface IWorkOrderStatusCollectionBase : Welririx.Core.Business.IComponentCollection
-	{
-	}
+    /// <summary>The members of <see cref="WorkOrderStatusCollectionBase"/> that its callers use.</summary>
+    public interface IWorkOrderStatusCollectionBase : Welririx.Core.Business.IComponentCollection
+    {
+    }
 
     /// <summary>
     /// <para>

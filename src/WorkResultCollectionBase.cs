@@ -7,6 +7,7 @@ namespace Welririx.WorkManagement
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
+	using Component = Welririx.Core.Business.Component;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using System.ComponentModel;

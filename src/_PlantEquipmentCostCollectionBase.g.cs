@@ -10,6 +10,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="PlantEquipmentCostCollectionBase"/> that its callers use.</summary>
 	public interface IPlantEquipmentCostCollectionBase : Welririx.Core.Business.IComponentCollection
 	{
+		int WorkOrder { set; get; }
 	}
 
 	/// <summary>

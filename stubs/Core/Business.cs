@@ -107,7 +107,7 @@ namespace Welririx.Core.Business
 				if (result.IsSuccess) result += CheckChildrenInDatabase();
 				if (!result.IsSuccess) return result;
 				List<SchemaColumn> columns = table.Columns.ToList();
-				string sql = "INSERT INTO " + DatabaseProvider.QualifiedName(table) + " (" + string.Join(", ", columns.Select(c => c.Name))
+				string sql = "INSERT INTO " + DatabaseProvider.QualifiedName(table) + " (" + string.Join(", ", columns.Select(c => DatabaseProvider.Quote(c.Name)))
 					+ ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
 				Provider.Execute(sql, columns.Select(c => IsNull(c.Name) ? null : Peek(c.Name)).ToArray());
 				UnderlyingDataStore.ClearDirty();
@@ -142,7 +142,7 @@ namespace Welririx.Core.Business
 				dirty = table.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
 				object[] keyValues;
 				string where = WhereKey(out keyValues);
-				string sql = "UPDATE " + DatabaseProvider.QualifiedName(table) + " SET " + string.Join(", ", dirty.Select((c, i) => c.Name + " = @p" + (keyValues.Length + i)))
+				string sql = "UPDATE " + DatabaseProvider.QualifiedName(table) + " SET " + string.Join(", ", dirty.Select((c, i) => DatabaseProvider.Quote(c.Name) + " = @p" + (keyValues.Length + i)))
 					+ " WHERE " + where;
 				int rows = Provider.Execute(sql, keyValues.Concat(dirty.Select(c => IsNull(c.Name) ? null : Peek(c.Name))).ToArray());
 				UnderlyingDataStore.ClearDirty();
@@ -194,49 +194,5 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
-		/// whose link column holds this component's key.</summary>
-		public Result LoadPersonalizedComponent(string moniker, ref IComponent component)
-		{
-			component = ServerApplication.NewComponent(moniker, this, UserInfo);
-			if (component == null) return new Result(31, ResultSeverity.Error, "No component " + moniker);
-			if (moniker == MonikerName)
-			{
-				component = this;
-				return Result.Success;
-			}
-			SchemaTable child = component.GetTheSchemaTable();
-			SchemaTable own = GetTheSchemaTable();
-			SchemaColumn link = child == null || own == null ? null
-				: child.Columns.FirstOrDefault(c => c.FKey != null && c.FKey.EndsWith("." + own.Name, StringComparison.OrdinalIgnoreCase));
-			if (link == null) return new Result(2050, ResultSeverity.Error, "No link from " + moniker + " to " + MonikerName);
-			DBOperativeCollection where = new DBOperativeCollection();
-			where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
-			return ((Component)component).Load(null, where, false);
-		}
-
-		#region Named result codes
-
-		public static class StdResults
-		{
-			public const long NEW_CHILD_CREATED = NewChildCreated;
-			public const long INVALID_PROPERTY_VALUE = 28011;
-		}
-
-		public static class ResultCode
-		{
-			public const long INVALID_DATA_TYPE = 28011;
-			public const long COMPONENT_ERRINVALIDVALUE = 28011;
-			public const long InvalidProperty = 28011;
-			public const long MSG_ERR_COMMON_INVALID_VALUE = 28011;
-			public const long DatabaseInserting = 2031;
-			public const long COMPONENT_ERROR_REQUIRED = 28012;
-			public const long MSG_ERR_INVALID_RECORD = 28013;
-			public const long MSG_ERR_INEFFECTIVE_RECORD = 28014;
-			public const long COMPONENT_ERROR_NOT_EFFECTIVE = 28014;
-			public const long ADD_FAILURE = 2031;
-		}
-
-		#endregion
 	}
 }

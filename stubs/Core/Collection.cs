@@ -58,21 +58,34 @@ namespace Welririx.Core.Business
 			return Load();
 		}
 
-		/// <summary>The equal-column filter made of the values set on the collection.</summary>
+		/// <summary>The equal-column filter made of the values set on the collection; the null record
+		/// (key 1) of a table that has one is never a member.</summary>
 		private DBOperativeCollection Filter(SchemaTable table)
 		{
 			DBOperativeCollection filter = new DBOperativeCollection();
+			SchemaColumn key = table.KeyColumn;
+			if (table.HasNullRec && key != null && TypeOf(key) == typeof(int))
+			{
+				filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, key), ComparisonOperator.NotEquals, 1));
+			}
 			foreach (SchemaColumn column in table.Columns)
 			{
 				if (!IsNull(column.Name))
 				{
-					filter.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + column.Name, ComparisonOperator.Equal, GetDataValue(column.Name)));
+					filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, column), ComparisonOperator.Equal, GetDataValue(column.Name)));
 				}
 			}
 			return filter;
 		}
 
-		public Result Load()
+		/// <summary>The common-ID path of a column: by its common ID where that names it, else by its name.</summary>
+		private static string PathOf(SchemaTable table, SchemaColumn column)
+		{
+			bool byCommonId = !string.IsNullOrEmpty(column.CommonID) && ReferenceEquals(table.Columns.GetByCommonID(column.CommonID), column);
+			return table.CommonID + "." + (byCommonId ? column.CommonID : column.Name);
+		}
+
+		public override Result Load()
 		{
 			return Load(null, null, null, true, true, 0, 0);
 		}

@@ -99,11 +99,15 @@ namespace Welririx.Core.Business
 		Result Update();
 		Result Delete();
 		Result Clear();
+		Result ClearAgencyChildren();
+		Result CopyFrom(IComponent source);
 		bool IsDirty();
 		Result SetProperty(string name, object value);
+		Result LoadPersonalizedComponent(string moniker, ref IComponent component);
 		object GetProperty(string name);
 		SchemaTable GetTheSchemaTable();
-		object GetProvider();
+		DatabaseProvider GetProvider();
+		Result Load();
 		Result BeginTransaction(string name);
 		Result CommitTransaction(string name);
 		Result RollBackTransaction(string name);
@@ -114,7 +118,10 @@ namespace Welririx.Core.Business
 		int Count { get; }
 		bool IsLicensed { get; }
 		string TablesProductFamily { get; }
-		Result Load();
+		IComponent NewChild();
+		Result RemoveByKey(object key);
+		void SetOrderBy(string property, OrderByDirection direction);
+		Result GetDatabaseCount(ref int count);
 	}
 
 	/// <summary>What GetChild returns besides the child.</summary>
@@ -236,14 +243,14 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		public object GetProvider()
+		public DatabaseProvider GetProvider()
 		{
 			return UserInfo == null ? null : UserInfo.GetProvider();
 		}
 
 		protected DatabaseProvider Provider
 		{
-			get { return (DatabaseProvider)GetProvider(); }
+			get { return GetProvider(); }
 		}
 
 		#region Values
@@ -453,7 +460,7 @@ namespace Welririx.Core.Business
 		{
 			IList<string> keys = KeyNames;
 			values = keys.Select(Peek).ToArray();
-			return string.Join(" AND ", keys.Select((k, i) => k + " = @p" + i));
+			return string.Join(" AND ", keys.Select((k, i) => DatabaseProvider.Quote(k) + " = @p" + i));
 		}
 
 		/// <summary>Moves a row's values into this component through SetDataValue.</summary>
@@ -499,6 +506,12 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>Loads the component by its key.</summary>
+		public virtual Result Load()
+		{
+			return LoadByKey();
+		}
+
 		public virtual Result LoadByKey()
 		{
 			SchemaTable table = GetTheSchemaTable();
@@ -518,7 +531,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = GetTheSchemaTable();
 			if (IDColumns.Count == 0 || table == null || Provider == null) return LoadByKey();
 			object[] values = IDColumns.Select(c => Peek(c.ColumnName)).ToArray();
-			string where = string.Join(" AND ", IDColumns.Select((c, i) => c.ColumnName + " = @p" + i));
+			string where = string.Join(" AND ", IDColumns.Select((c, i) => DatabaseProvider.Quote(c.ColumnName) + " = @p" + i));
 			DataTable rows = Provider.Query("SELECT * FROM " + DatabaseProvider.QualifiedName(table) + " WHERE " + where, values);
 			if (rows.Rows.Count == 0) return Result.NoDataFound;
 			LoadRow(rows.Rows[0], table);
@@ -657,6 +670,50 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
+		/// whose link column holds this component's key.</summary>
+		public Result LoadPersonalizedComponent(string moniker, ref IComponent component)
+		{
+			component = ServerApplication.NewComponent(moniker, this, UserInfo);
+			if (component == null) return new Result(31, ResultSeverity.Error, "No component " + moniker);
+			if (moniker == MonikerName)
+			{
+				component = this;
+				return Result.Success;
+			}
+			SchemaTable child = component.GetTheSchemaTable();
+			SchemaTable own = GetTheSchemaTable();
+			SchemaColumn link = child == null || own == null ? null
+				: child.Columns.FirstOrDefault(c => c.FKey != null && c.FKey.EndsWith("." + own.Name, StringComparison.OrdinalIgnoreCase));
+			if (link == null) return new Result(2050, ResultSeverity.Error, "No link from " + moniker + " to " + MonikerName);
+			DBOperativeCollection where = new DBOperativeCollection();
+			where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
+			return ((Component)component).Load(null, where, false);
+		}
+
+		/// <summary>Drops the child components fetched for this one.</summary>
+		public virtual Result ClearAgencyChildren()
+		{
+			_children.Clear();
+			return Result.Success;
+		}
+
+		/// <summary>Takes over every column value of <paramref name="source"/> but the key.</summary>
+		public virtual Result CopyFrom(IComponent source)
+		{
+			ComponentBase from = source as ComponentBase;
+			SchemaTable table = GetTheSchemaTable();
+			if (from == null || table == null) return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "source"));
+			IList<string> keys = KeyNames;
+			Result result = Result.Success;
+			foreach (SchemaColumn column in table.Columns.Where(c => !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)))
+			{
+				object value = from.GetDataValue(column.Name);
+				if (value != null) result += SetDataValue(column.Name, value);
+			}
+			return result;
+		}
+
 		protected virtual Result InitComponent()
 		{
 			return Result.Success;
@@ -665,6 +722,121 @@ namespace Welririx.Core.Business
 		public virtual void Dispose()
 		{
 		}
+
+		#region Named result codes
+
+		public static class StdResults
+		{
+			public const long NEW_CHILD_CREATED = NewChildCreated;
+			public const long INVALID_PROPERTY_VALUE = 28011;
+			public const long ERROR_CHILD_NOT_EFFECTIVE = 28014;
+		}
+
+		public static class ResultCode
+		{
+			public const long INVALID_DATA_TYPE = 28011;
+			public const long COMPONENT_ERRINVALIDVALUE = 28011;
+			public const long COMPONENT_ERROR_INVALID_VALUE = 28011;
+			public const long InvalidProperty = 28011;
+			public const long MSG_ERR_COMMON_INVALID_VALUE = 28011;
+			public const long COMPONENT_ERROR_REQUIRED = 28012;
+			public const long MSG_ERR_INVALID_RECORD = 28013;
+			public const long MSG_ERR_INEFFECTIVE_RECORD = 28014;
+			public const long COMPONENT_ERROR_NOT_EFFECTIVE = 28014;
+			public const long DatabaseInserting = 2031;
+			public const long ADD_FAILURE = 2031;
+			public const long UPDATE_FAILURE = 2032;
+			public const long DELETE_FAILURE = 2033;
+		}
+
+		public static class BaseErrors
+		{
+			public const long Component_ErrorInvalidValue = 28011;
+			public const long Component_ErrorRequired = 28012;
+			public const long Component_WarningRequired = 28012;
+			public const long Component_WarningInvalidRecord = 28013;
+			public const long Component_WarningRecordNotEffective = 28014;
+		}
+
+		public static class WelririxResult
+		{
+			public const long INVALID_ATTRIBUTE_VALUE = 28011;
+			public const long ENTITY_OBJECT_NOT_FOUND = 28013;
+			public const long OBJECT_NOT_IN_EFFECT = 28014;
+		}
+
+		public static class CoreObjectsResult
+		{
+			public const long Component_ErrorInvalidValue = 28011;
+			public const long Component_ErrorNotEffective = 28014;
+		}
+
+		public static class ErrorCodes
+		{
+			public const long ERRORINVALIDVALUE = 28011;
+			public const long ADDCOMMITEXCEPTION = 2031;
+			public const long UPDATECOMMITEXCEPTION = 2032;
+			public const long DELETECOMMITEXCEPTION = 2033;
+		}
+
+		public static class MessageNumber
+		{
+			public const long ComponentErrorInvalidValue = 28011;
+		}
+
+		public static class ComponentResultCode
+		{
+			public const long COMPONENT_ERROR_INVALID_VALUE = 28011;
+		}
+
+		public static class ADVANTAGE_ERROR_NUMBERS
+		{
+			public const long COMPONENT_ERROR_INVALID_VALUE = 28011;
+			public const long COMPONENT_DATABASE_INVALID_STATEMENT = 2040;
+		}
+
+		public static class MsgCode
+		{
+			public const long Unexpected = 2031;
+			public const long ChargeDateRange = 28015;
+		}
+
+		public static class ErrorCode
+		{
+			public const long Component_InvalidValue = 28011;
+		}
+
+		public static class ResultEnum
+		{
+			public const long ERROR_DATABASE_QUERY = 2040;
+		}
+
+		public static class DataErrors
+		{
+			public const long DataInvalidNonEffective = 28014;
+		}
+
+		public static class LocalMessages
+		{
+			public const long ValueInvalid = 28011;
+		}
+
+		/// <summary>Keys of the framework's message table.</summary>
+		public static class StringTable
+		{
+			public const string Component_ErrorInvalidValue = "Component_ErrorInvalidValue";
+		}
+
+		/// <summary>The framework's messages, by name.</summary>
+		public static class LocalStrings
+		{
+			public static string Component_ErrorInvalidValue(params string[] args)
+			{
+				return ServerApplication.Strings.LoadLocalString("Component_ErrorInvalidValue", args);
+			}
+		}
+
+		#endregion
 
 		XmlSchema IXmlSerializable.GetSchema()
 		{

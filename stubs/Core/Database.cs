@@ -144,10 +144,30 @@ namespace Welririx.Core.Data
 			return (owner ?? string.Empty).Replace('.', '_').ToUpperInvariant();
 		}
 
+		/// <summary>SQLite attaches at most ten databases. The ten families with the most tables get a
+		/// database each; the tables of any other family live in the main database as SCHEMA_TABLE, and
+		/// SQL that names them as SCHEMA.TABLE is pointed there.</summary>
+		private const int AttachLimit = 10;
+		private static HashSet<string> _inMain;
+
+		private static HashSet<string> InMain
+		{
+			get
+			{
+				if (_inMain == null)
+				{
+					_inMain = new HashSet<string>(SchemaRegistry.Tables.GroupBy(t => SchemaName(t.Owner))
+						.OrderByDescending(g => g.Count()).ThenBy(g => g.Key, StringComparer.Ordinal)
+						.Skip(AttachLimit).Select(g => g.Key), StringComparer.OrdinalIgnoreCase);
+				}
+				return _inMain;
+			}
+		}
+
 		private void Attach(string owner)
 		{
 			string schema = SchemaName(owner);
-			if (_schemas.Contains(schema)) return;
+			if (_schemas.Contains(schema) || InMain.Contains(schema)) return;
 			string file = _path == ":memory:" || string.IsNullOrEmpty(_path) ? ":memory:" : _path + "." + schema.ToLowerInvariant();
 			using (SqliteCommand command = Connection.CreateCommand())
 			{
@@ -160,7 +180,8 @@ namespace Welririx.Core.Data
 
 		public static string QualifiedName(SchemaTable table)
 		{
-			return SchemaName(table.Owner) + "." + table.Name;
+			string schema = SchemaName(table.Owner);
+			return InMain.Contains(schema) ? "main." + Quote(schema + "_" + table.Name) : schema + "." + table.Name;
 		}
 
 		private static string SqlType(SchemaColumn column)
@@ -177,14 +198,14 @@ namespace Welririx.Core.Data
 		{
 			Attach(table.Owner);
 			StringBuilder sql = new StringBuilder("CREATE TABLE IF NOT EXISTS " + QualifiedName(table) + " (");
-			sql.Append(string.Join(", ", table.Columns.Select(c => c.Name + " " + SqlType(c))));
+			sql.Append(string.Join(", ", table.Columns.Select(c => Quote(c.Name) + " " + SqlType(c))));
 			SchemaColumn key = table.KeyColumn;
-			if (key != null) sql.Append(", PRIMARY KEY (" + key.Name + ")");
+			if (key != null) sql.Append(", PRIMARY KEY (" + Quote(key.Name) + ")");
 			sql.Append(")");
 			Execute(sql.ToString());
 			if (table.HasNullRec && key != null && SqlType(key) == "INTEGER")
 			{
-				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + key.Name + ") VALUES (1)");
+				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + Quote(key.Name) + ") VALUES (1)");
 			}
 		}
 
@@ -193,15 +214,20 @@ namespace Welririx.Core.Data
 		{
 			string sequence = string.IsNullOrEmpty(column.RefTable) ? "ZEQ_" + table.Name : column.RefTable;
 			long stored = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(VALUE), 0) FROM main.SEQUENCES WHERE NAME = @p0", sequence));
-			long max = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(" + column.Name + "), 0) FROM " + QualifiedName(table)));
+			long max = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(" + Quote(column.Name) + "), 0) FROM " + QualifiedName(table)));
 			long next = Math.Max(Math.Max(stored, max), 1) + 1;
 			Execute("INSERT OR REPLACE INTO main.SEQUENCES (NAME, VALUE) VALUES (@p0, @p1)", sequence, next);
 			return (int)next;
 		}
 
-		/// <summary>Rewrites the one T-SQL form the given SQL uses, SELECT TOP n, to LIMIT n.</summary>
+		/// <summary>Rewrites the one T-SQL form the given SQL uses, SELECT TOP n, to LIMIT n, and points
+		/// SCHEMA.TABLE at the main database for a family kept there.</summary>
 		public static string Rewrite(string sql)
 		{
+			foreach (string schema in InMain)
+			{
+				sql = Regex.Replace(sql, @"\b" + schema + @"\.(\w+)", m => "main." + Quote(schema + "_" + m.Groups[1].Value), RegexOptions.IgnoreCase);
+			}
 			Match match = Top.Match(sql);
 			if (!match.Success) return sql;
 			return match.Groups[1].Value + match.Groups[2].Value + match.Groups[4].Value.TrimEnd().TrimEnd(';') + " LIMIT " + match.Groups[3].Value;
@@ -331,7 +357,8 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		private static string Quote(string name)
+		/// <summary>An identifier quoted, so that columns named like keywords (WHEN, DESC) work.</summary>
+		public static string Quote(string name)
 		{
 			return "\"" + (name ?? string.Empty).Replace("\"", "\"\"") + "\"";
 		}

@@ -112,14 +112,14 @@ namespace Welririx.Core.Data
 			{
 				SchemaColumn column = table.Columns.GetByCommonID(steps[i]) ?? table.Columns.GetByName(steps[i]);
 				if (column == null) throw new ArgumentException("No column " + steps[i] + " in " + table.CommonID + " (" + path + ")");
-				if (i == steps.Length - 1) return alias + "." + column.Name;
+				if (i == steps.Length - 1) return alias + "." + DatabaseProvider.Quote(column.Name);
 				SchemaTable next = Referenced(column);
 				SchemaColumn target = next == null ? null : next.Columns.GetByName(column.FKeyColName);
 				if (target != null && i == steps.Length - 2)
 				{
 					SchemaColumn last = next.Columns.GetByCommonID(steps[i + 1]) ?? next.Columns.GetByName(steps[i + 1]);
 					// A path that ends on the referenced key is the foreign key column itself.
-					if (last != null && last.Name == target.Name) return alias + "." + column.Name;
+					if (last != null && last.Name == target.Name) return alias + "." + DatabaseProvider.Quote(column.Name);
 				}
 				if (next == null || target == null) throw new ArgumentException("No table behind " + steps[i] + " (" + path + ")");
 				prefix += "." + steps[i];
@@ -128,7 +128,7 @@ namespace Welririx.Core.Data
 				{
 					joined = "T" + _aliases.Count;
 					_aliases[prefix] = joined;
-					_joins.Append(" LEFT JOIN " + DatabaseProvider.QualifiedName(next) + " " + joined + " ON " + joined + "." + target.Name + " = " + alias + "." + column.Name);
+					_joins.Append(" LEFT JOIN " + DatabaseProvider.QualifiedName(next) + " " + joined + " ON " + joined + "." + DatabaseProvider.Quote(target.Name) + " = " + alias + "." + DatabaseProvider.Quote(column.Name));
 				}
 				table = next;
 				alias = joined;

@@ -58,6 +58,10 @@ namespace Welririx.Core
 		{
 		}
 
+		public Result(long code, string text) : this(code, ResultSeverity.Error, text)
+		{
+		}
+
 		public Result(long code, ResultSeverity severity, string text)
 		{
 			_entries.Add(new ResultEntry { Code = code, Severity = severity, Text = text });

@@ -30,10 +30,21 @@ namespace Welririx.Core
 		/// <summary>The employee the user is, in Resources; set by the host.</summary>
 		public string EmployeeID { get; set; }
 
+		/// <summary>The Resources employee the user is: the Employee stand-in keyed by EmployeeID.</summary>
+		public Welririx.Resources.IEmployee Employee
+		{
+			get
+			{
+				Welririx.Resources.IEmployee employee = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", null, this);
+				employee.EmployeeID = EmployeeID ?? string.Empty;
+				return employee;
+			}
+		}
+
 		/// <summary>The access-control paths granted to the user.</summary>
 		public List<string> AccessRights { get; private set; }
 
-		public object GetProvider()
+		public DatabaseProvider GetProvider()
 		{
 			return _provider;
 		}
@@ -60,7 +71,7 @@ namespace Welririx.Core
 	}
 
 	/// <summary>The framework's message table: a message is its key followed by its arguments.</summary>
-	public class LocalStrings
+	public class MessageTable
 	{
 		public string LoadLocalString(object key, params object[] args)
 		{
@@ -111,7 +122,7 @@ namespace Welririx.Core
 		private static readonly Dictionary<string, Type> Types = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 		private static List<Type> _componentTypes;
 
-		public static readonly LocalStrings Strings = new LocalStrings();
+		public static readonly MessageTable Strings = new MessageTable();
 		public static readonly SystemConfiguration SysConfig = new SystemConfiguration();
 		public static readonly ConfigurationContext ConfigContext = new ConfigurationContext();
 
