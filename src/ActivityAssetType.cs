@@ -77,7 +77,7 @@ namespace Welririx.WorkManagement{
                 dbOpWhere3.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.UnitType", ComparisonOperator.Is, "null"));
                 // The nested pair is joined to the outer conditions with And, and the pair's own
                 // two conditions are joined with Or.
-                dbOpWhere2.Add(new IDOpNestCollection(dbOpWhere3, Concatinator.And, Concatinator.Or));
+                dbOpWhere2.Add(new IDOpNestCollection(dbOpWhere3, Concatinator.Or, Concatinator.And));
             }
 
             dbOpWhere2.Add(new IDOperativeByCommonID("WorkManagement", "ActivityAssetType.AssetFeature", ComparisonOperator.Equal, AssetFeature));

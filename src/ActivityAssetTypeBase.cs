@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 
@@ -41,6 +40,13 @@ namespace Welririx.WorkManagement
 			] 
 			public ActivityAssetTypeBaseData() : base(10)  
 			{
+			}
+			/// <summary>The column names the collection base reads.</summary>
+			public static class Columns
+			{
+				public const string ACTCOMPKEY = "ACTCOMPKEY";
+				public const string ACTKEY = "ACTKEY";
+				public const string COMPTYPE = "COMPTYPE";
 			}
 			[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0"),
 			] 

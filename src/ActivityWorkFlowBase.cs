@@ -25,14 +25,14 @@ namespace Welririx.WorkManagement {
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Software - Civic Suite Rev 8.4.0.0", "8.4.0.0")]
 			public class ActivityWorkFlowBaseData :ComponentData<ActivityWorkFlowBaseData>
 			{
-				/// <summary/> public string ADDBY;
-				/// <summary/> public System.DateTime ADDDTTM;
-				/// <summary/> public string CREATEOPTION;
-				/// <summary/> public string EDITOPTION;
-				/// <summary/> public int MILESTONE;
-				/// <summary/> public string MODBY;
-				/// <summary/> public System.DateTime MODDTTM;
-				/// <summary/> public string WORKFLOWITEM;
+				public string ADDBY;
+				public System.DateTime ADDDTTM;
+				public string CREATEOPTION;
+				public string EDITOPTION;
+				public int MILESTONE;
+				public string MODBY;
+				public System.DateTime MODDTTM;
+				public string WORKFLOWITEM;
 
 				public ActivityWorkFlowBaseData() : base(8) {}
 

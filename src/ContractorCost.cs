@@ -12,7 +12,7 @@ using Resources=Welririx.Resources;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="ContractorCost"/> that its callers use.</summary>
-	public interface IContractorCost : IContractorCostBase
+	public interface IContractorCost : IContractorCostBase, IWorkOrderCost
 	{
 	}
 

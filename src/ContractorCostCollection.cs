@@ -10,7 +10,7 @@ using Welririx.WorkManagement;
 namespace Welririx.WorkManagement
 {
     /// <summary>The members of <see cref="ContractorCostCollection"/> that its callers use.</summary>
-    public interface IContractorCostCollection : IContractorCostCollectionBase
+    public interface IContractorCostCollection : IContractorCostCollectionBase, IWorkOrderCostCollection
     {
     }
 

@@ -9,6 +9,8 @@ namespace Welririx.WorkManagement {
     /// <summary>The members of <see cref="EstimatedContractor"/> that its callers use.</summary>
     public interface IEstimatedContractor : IEstimatedContractorBase
     {
+        Result Add(bool bUpdateEstCosts);
+        Result Delete(bool bUpdateEstCosts);
     }
 
     /// <summary>

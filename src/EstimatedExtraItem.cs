@@ -13,6 +13,8 @@ namespace Welririx.WorkManagement
   /// <summary>The members of <see cref="EstimatedExtraItem"/> that its callers use.</summary>
   public interface IEstimatedExtraItem : IEstimatedExtraItemBase
   {
+    Result Add(bool bUpdateEstCosts);
+    Result Delete(bool bUpdateEstCosts);
   }
 
   /// <summary>

@@ -10,6 +10,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedFleetEquipment"/> that its callers use.</summary>
 	public interface IEstimatedFleetEquipment : IEstimatedFleetEquipmentBase
 	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
 	}
 
 	/// <summary>

@@ -16,6 +16,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedLabor"/> that its callers use.</summary>
 	public interface IEstimatedLabor : IEstimatedLaborBase
 	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
 	}
 
 	/// <summary>The members of <see cref="EstimatedLaborCollection"/> that its callers use.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Data.SqlClient;
+using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 namespace Welririx.WorkManagement 

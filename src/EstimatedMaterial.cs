@@ -10,6 +10,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedMaterial"/> that its callers use.</summary>
 	public interface IEstimatedMaterial : IEstimatedMaterialBase
 	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
 	}
 
 	/// <summary>

@@ -7,11 +7,18 @@ namespace Welririx.WorkManagement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
+	/// <summary>The members of <see cref="EstimatedPlantEquipment"/> that its callers use.</summary>
+	public interface IEstimatedPlantEquipment : IEstimatedPlantEquipmentBase
+	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
+	}
+
 	/// <summary>
 	///		Class <b>EstimatedPlantEquipment</b>.
 	/// </summary>
 	[Serializable()]
-	public class EstimatedPlantEquipment : EstimatedPlantEquipmentBase
+	public class EstimatedPlantEquipment : EstimatedPlantEquipmentBase, IEstimatedPlantEquipment
 	{
 		#region Constructors
 

@@ -12,6 +12,11 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedPlantEquipmentBase"/> that its callers use.</summary>
 	public interface IEstimatedPlantEquipmentBase : Welririx.Core.Business.IComponent
 	{
+		Welririx.AssetManagement.Plant.IPlantEquipmentType EquipmentType { get; set; }
+		int EstimatedPlantEquipmentKey { get; set; }
+		Welririx.WorkManagement.IEstimatedTask EstimatedTask { get; set; }
+		double EstimatedUsage { get; set; }
+		double QuantityRequired { get; set; }
 	}
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

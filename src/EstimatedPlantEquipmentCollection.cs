@@ -16,7 +16,7 @@ namespace Welririx.WorkManagement
 	///		Collection of EstimatedPlantEquipment objects.
 	/// </summary>
 	[Serializable()]
-	public class EstimatedPlantEquipmentCollection : EstimatedPlantEquipmentCollectionBase
+	public class EstimatedPlantEquipmentCollection : EstimatedPlantEquipmentCollectionBase, IEstimatedPlantEquipmentCollection
 	{
 		/// <summary>
 		///		Constructor.

@@ -1,7 +1,6 @@
 namespace Welririx.WorkManagement
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;

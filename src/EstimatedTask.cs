@@ -21,6 +21,7 @@ namespace Welririx.WorkManagement
     public interface IEstimatedTask : IEstimatedTaskBase
     {
         Result AddEstimatedResources(double dblPlannedQuantity);
+        Result AddEstimatedResources(int iTaskDefKey, double dblPlannedQuantity);
         Result CalTotalEstResourcesCost(out double dblTotalEstCost);
         Result DeleteEstimatedResources();
     }
@@ -47,7 +48,7 @@ namespace Welririx.WorkManagement
     /// <seealso cref="IWorkOrder.Tasks"/>
     /// <seealso cref="ITaskDefinition"/>
     [Serializable]
-    public class EstimatedTask : EstimatedTaskBase
+    public class EstimatedTask : EstimatedTaskBase, IEstimatedTask
     {
         #region Constructors
         /// <summary>

@@ -15,6 +15,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedTool"/> that its callers use.</summary>
 	public interface IEstimatedTool : IEstimatedToolBase
 	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
 	}
 
 	/// <summary>

@@ -8,6 +8,8 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="EstimatedVehicleUsage"/> that its callers use.</summary>
 	public interface IEstimatedVehicleUsage : IEstimatedVehicleUsageBase
 	{
+		Result Add(bool bUpdateEstCosts);
+		Result Delete(bool bUpdateEstCosts);
 	}
 
 	/// <summary>

@@ -10,7 +10,7 @@ using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
     /// <summary>The members of <see cref="ExtraItemCostCollection"/> that its callers use.</summary>
-    public interface IExtraItemCostCollection : IExtraItemCostCollectionBase
+    public interface IExtraItemCostCollection : IExtraItemCostCollectionBase, IWorkOrderCostCollection
     {
     }
 

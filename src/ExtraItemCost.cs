@@ -7,7 +7,7 @@ using Welririx.Resources;
 namespace Welririx.WorkManagement
 {
     /// <summary>The members of <see cref="ExtraItemCost"/> that its callers use.</summary>
-    public interface IExtraItemCost : IExtraItemCostBase
+    public interface IExtraItemCost : IExtraItemCostBase, IWorkOrderCost
     {
     }
 
@@ -55,7 +55,7 @@ namespace Welririx.WorkManagement
 
                         // The total is set before AddInternal so that the saved record and the
                         // journal amount are the same. Example: rate 12.5 and quantity 4 give 50.
-                        TotalCost = Convert.ToDecimal(Rate * QuantityUsed);
+                        TotalCost = Convert.ToDecimal((double)Rate * QuantityUsed);
 
                         // Add this extra item cost record
                         result = base.AddInternal();
@@ -111,7 +111,7 @@ namespace Welririx.WorkManagement
                 // TotalCost is recalculated before the old record is compared, so a change in rate
                 // or quantity is picked up as a change in total. Example: rate 12.5 and quantity 4
                 // give 50.
-                TotalCost = Convert.ToDecimal(Rate * QuantityUsed);
+                TotalCost = Convert.ToDecimal((double)Rate * QuantityUsed);
 
                 #region Instantiate old transaction
 

@@ -3,11 +3,16 @@ using System.Runtime.Serialization;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="FleetEquipmentCost"/> that its callers use.</summary>
+    public interface IFleetEquipmentCost : IFleetEquipmentCostBase, IWorkOrderCost
+    {
+    }
+
     /// <summary>
     /// Provides functionality to add, update and delete fleet equipment cost information, posting the related budget journals.
     /// </summary>
     [Serializable()]
-    public class FleetEquipmentCost : FleetEquipmentCostBase
+    public class FleetEquipmentCost : FleetEquipmentCostBase, IFleetEquipmentCost
     {
         #region Constructor(s)
         /// <summary>

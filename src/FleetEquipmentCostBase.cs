@@ -14,6 +14,19 @@ namespace Welririx.WorkManagement {
     /// <summary>The members of <see cref="FleetEquipmentCostBase"/> that its callers use.</summary>
     public interface IFleetEquipmentCostBase : Welririx.Core.Business.IComponent
     {
+        System.DateTime ChargeDateTime { get; set; }
+        System.DateTime ChargeDateTimeEnd { get; set; }
+        string Comments { get; set; }
+        IBudgetNumber DestinationBudgetKey { get; set; }
+        IFleetEquipmentType EquipmentType { get; set; }
+        IAsset EquipmentUnit { get; set; }
+        IEmployee Operator { get; set; }
+        double QuantityUsed { get; set; }
+        decimal Rate { get; set; }
+        string Source { get; set; }
+        IBudgetNumber SourceBudgetKey { get; set; }
+        decimal TotalCost { get; set; }
+        IWorkOrder WorkOrder { get; set; }
     }
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -9,7 +9,7 @@ using System.Runtime.Serialization;
 namespace Welririx.WorkManagement
 {
     /// <summary>The members of <see cref="FleetEquipmentCostCollection"/> that its callers use.</summary>
-    public interface IFleetEquipmentCostCollection : IFleetEquipmentCostCollectionBase
+    public interface IFleetEquipmentCostCollection : IFleetEquipmentCostCollectionBase, IWorkOrderCostCollection
     {
     }
 

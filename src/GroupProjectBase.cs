@@ -21,6 +21,9 @@ namespace Welririx.WorkManagement
 	[System.CodeDom.Compiler.GeneratedCode("Example Code Generator Rev 8.4.0.0","8.4.0.0")]
 	public abstract class GroupProjectBase : Component, IGroupProjectBase
 	{
+		/// <summary>The GRPPROJ table and its key column, as the work order collection reads them.</summary>
+		public const string TABLENAME = "GRPPROJ";
+		public const string COLUMN_GROUPPROJECT_KEY = "GRPPROJKEY";
 		protected static SchemaTable m_SchemaTable;
 		private GroupProjectBaseData _groupProjectBaseData = new GroupProjectBaseData();
 

@@ -73,7 +73,7 @@ namespace Welririx.WorkManagement
                     {
                         // The total is recomputed on every save and is not taken from the caller;
                         // for example a rate of 12.5 and quantity 4 give 50.
-                        this.TotalCost = Convert.ToDecimal(this.Rate * this.QuantityUsed);
+                        this.TotalCost = Convert.ToDecimal(this.Rate * (decimal)this.QuantityUsed);
 
                         objResult = base.AddInternal();
 
@@ -132,7 +132,7 @@ namespace Welririx.WorkManagement
             }
             else
             {
-                this.TotalCost = Convert.ToDecimal(this.Rate * this.QuantityUsed);
+                this.TotalCost = Convert.ToDecimal(this.Rate * (decimal)this.QuantityUsed);
 
                 // original value
                 IGroupProjectFleetEquipmentCost objOldTrans = (IGroupProjectFleetEquipmentCost)ServerApplication.NewComponent("Welririx.WorkManagement.GroupProjectFleetEquipmentCost", null, this.UserInfo);

@@ -4,6 +4,7 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.Resources;
 
 namespace Welririx.WorkManagement
@@ -66,7 +67,7 @@ namespace Welririx.WorkManagement
                         // Total is rate times quantity, for example 42.50 × 3 = 127.50. It is
                         // computed inside the transaction so the stored row and the journal amount
                         // always agree.
-                        this.TotalCost = Convert.ToDecimal(this.Rate * this.QuantityUsed);
+                        this.TotalCost = Convert.ToDecimal(this.Rate * (decimal)this.QuantityUsed);
                         res = this.AddInternal();
 
 						// A journal is posted only when both budgets have a code and a positive
@@ -120,7 +121,7 @@ namespace Welririx.WorkManagement
 			{
                 // Recomputed before oldTrans is loaded, so the comparison below checks the new
                 // total against the stored one.
-                this.TotalCost = Convert.ToDecimal(this.Rate * this.QuantityUsed);
+                this.TotalCost = Convert.ToDecimal(this.Rate * (decimal)this.QuantityUsed);
 
                 // Loaded before the transaction starts and before UpdateInternal runs, so it holds
                 // the stored values that the reversing journal has to undo.

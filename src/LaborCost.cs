@@ -10,6 +10,11 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="LaborCost"/> that its callers use.</summary>
+	public interface ILaborCost : ILaborCostBase, IWorkOrderCost
+	{
+	}
+
 	/// <summary>
 	/// Business entity layer. To use this component for your own method, make sure
 	/// derive a class called 'xxxzzz', the top most parent must be 'Welririx.Core.Component',
@@ -17,7 +22,7 @@ namespace Welririx.WorkManagement
 	/// </summary>
 	
 	[Serializable]
-	public class LaborCost : LaborCostBase
+	public class LaborCost : LaborCostBase, ILaborCost
 	{
 		#region constructor, destructor
 		/// <summary>
@@ -541,7 +546,7 @@ namespace Welririx.WorkManagement
 					ComparisonOperator.LessThanOrEqual, dtChargeDateTo));
                 opChargeToDate.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTimeEnd",
                     ComparisonOperator.Is, "null"));
-                opc.Add(new IDOpNestCollection(opChargeToDate, Concatinator.And, Concatinator.None));
+                opc.Add(new IDOpNestCollection(opChargeToDate, Concatinator.Or, Concatinator.None));
                 // The start date must also fall on or before the upper bound, so records that
                 // begin after the range are left out.
                 opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTime",

@@ -9,6 +9,20 @@ namespace Welririx.WorkManagement {
     /// <summary>The members of <see cref="LaborCostBase"/> that its callers use.</summary>
     public interface ILaborCostBase : Welririx.Core.Business.IComponent
     {
+        decimal BenefitRate { get; set; }
+        System.DateTime ChargeDateTime { get; set; }
+        System.DateTime ChargeDateTimeEnd { get; set; }
+        string Comments { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.Resources.IEmployee Employee { get; set; }
+        double HoursWorked { get; set; }
+        Welririx.Resources.IJobClass JobClassification { get; set; }
+        Welririx.Resources.IPayType PayType { get; set; }
+        decimal Rate { get; set; }
+        string Source { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        decimal TotalCost { get; set; }
+        IWorkOrder WorkOrder { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -3,7 +3,7 @@ namespace Welririx.WorkManagement
     using System;
 
     /// <summary>The members of <see cref="LaborCostCollection"/> that its callers use.</summary>
-    public interface ILaborCostCollection : ILaborCostCollectionBase
+    public interface ILaborCostCollection : ILaborCostCollectionBase, IWorkOrderCostCollection
     {
     }
 

@@ -9,7 +9,7 @@ using Welririx.Resources;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="MaterialCost"/> that its callers use.</summary>
-	public interface IMaterialCost : IMaterialCostBase
+	public interface IMaterialCost : IMaterialCostBase, IWorkOrderCost
 	{
 	}
 

@@ -7,7 +7,7 @@ namespace Welririx.WorkManagement
     using Welririx.Core.Data;
 
     /// <summary>The members of <see cref="MaterialCostCollection"/> that its callers use.</summary>
-    public interface IMaterialCostCollection : IMaterialCostCollectionBase
+    public interface IMaterialCostCollection : IMaterialCostCollectionBase, IWorkOrderCostCollection
     {
     }
 

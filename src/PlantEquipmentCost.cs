@@ -11,11 +11,16 @@ namespace Welririx.WorkManagement
 	
 	#endregion Namespaces
 
+	/// <summary>The members of <see cref="PlantEquipmentCost"/> that its callers use.</summary>
+	public interface IPlantEquipmentCost : IPlantEquipmentCostBase, IWorkOrderCost
+	{
+	}
+
 	/// <summary>
 	/// Provides a component that represents Work Management Plant Equipment costs.
 	/// </summary>
 	[Serializable]
-	public class PlantEquipmentCost : PlantEquipmentCostBase
+	public class PlantEquipmentCost : PlantEquipmentCostBase, IPlantEquipmentCost
 	{
 		#region Constructors
 
@@ -201,7 +206,7 @@ namespace Welririx.WorkManagement
 						oldCost.DestinationBudgetKey.Code.Trim() != "" &&
 						oldCost.SourceBudgetKey.Code.Trim() != "")
 					{
-						this.AddJournal(oldCost, true);
+						res += this.AddJournal(oldCost, true);
 					}
 
 					if (res.IsSuccess)

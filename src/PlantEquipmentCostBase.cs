@@ -12,6 +12,19 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="PlantEquipmentCostBase"/> that its callers use.</summary>
 	public interface IPlantEquipmentCostBase : Welririx.Core.Business.IComponent
 	{
+		DateTime ChargeDateTime { get; set; }
+		DateTime ChargeDateTimeEnd { get; set; }
+		string Comments { get; set; }
+		Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+		Welririx.AssetManagement.Plant.IPlantEquipmentType EquipmentType { get; set; }
+		Welririx.AssetManagement.IAsset EquipmentUnit { get; set; }
+		Welririx.Resources.IEmployee Operator { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		string Source { get; set; }
+		Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+		decimal TotalCost { get; set; }
+		IWorkOrder WorkOrder { get; set; }
 	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

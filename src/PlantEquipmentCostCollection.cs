@@ -8,7 +8,7 @@ using Welririx.WorkManagement;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="PlantEquipmentCostCollection"/> that its callers use.</summary>
-	public interface IPlantEquipmentCostCollection : IPlantEquipmentCostCollectionBase
+	public interface IPlantEquipmentCostCollection : IPlantEquipmentCostCollectionBase, IWorkOrderCostCollection
 	{
 	}
 

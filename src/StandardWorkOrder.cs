@@ -90,7 +90,7 @@ namespace Welririx.WorkManagement
                     }
                     else
                     {
-                        retVal += retVal.Add(this.RollBackTransaction(AddSavePoint));
+                        retVal = retVal.Add(this.RollBackTransaction(AddSavePoint));
                     }
                 }
                 catch (Exception e)
@@ -132,7 +132,7 @@ namespace Welririx.WorkManagement
                     }
                     else
                     {
-                        retVal += retVal.Add(this.RollBackTransaction(UpdateSavePoint));
+                        retVal = retVal.Add(this.RollBackTransaction(UpdateSavePoint));
                     }
                 }
                 catch (Exception e)
@@ -230,7 +230,7 @@ namespace Welririx.WorkManagement
             IActivityDefinition retrievedActivityDefinition = (IActivityDefinition)ServerApplication.NewComponent("Welririx.WorkManagement.ActivityDefinition", this.UserInfo);
 
             retrievedActivityDefinition.ActivityDefinitionKey = activityDefinitionKey;
-            retVal = retrievedActivityDefinition.LoadByID();
+            retVal = retrievedActivityDefinition.LoadByKey();
             if (retVal.IsSuccess && !retVal.IsNoDataFound)
             {
                 isValid = ValidActivity(retrievedActivityDefinition);

@@ -940,7 +940,7 @@ namespace Welririx.WorkManagement
       get
       {
         // The store is exposed only at the Services visibility level set by the attribute above.
-        return (global::Welririx.WorkManagement.StandardWorkOrderBaseData) _standardWorkOrderBaseData;
+        return (global::Welririx.WorkManagement.StandardWorkOrderBase.StandardWorkOrderBaseData) _standardWorkOrderBaseData;
       }
     }
 

@@ -4,6 +4,7 @@ namespace Welririx.WorkManagement
 	public interface IStandardWorkOrderBase : Welririx.Core.Business.IComponent
 	{
 		string Name { get; set; }
+		global::System.Int32 StandardWorkOrderKey { get; set; }
 	}
 
 	/// <summary>

@@ -19,7 +19,7 @@ namespace Welririx.WorkManagement
 	}
 
 	[Serializable()]
-	public class TaskDefinition : TaskDefinitionBase
+	public class TaskDefinition : TaskDefinitionBase, ITaskDefinition
 	{
 		#region Constructors
 
@@ -84,7 +84,7 @@ namespace Welririx.WorkManagement
 				oRow["gcOrdinal"] = "C" + oTaskContractor.TaskContractorKey;
 				oRow["gcTaskKey"] = oTaskContractor.TaskContractorKey;
 				oRow["gcUsageType"] = "Contracted";
-				oRow["gcType"] = oTaskContractor.ContractorType;
+				oRow["gcType"] = oTaskContractor.ContractorType.Code;
 				oRow["gcDescription"] = "";
 				// Contractors carry no standard hours, so usage is fixed at zero rather than left
 				// null; code that totals gcUsage then needs no null check.

@@ -17,7 +17,7 @@ namespace Welririx.WorkManagement
 	}
 
 	[Serializable()]
-	public class TaskDefinitionCollection : TaskDefinitionCollectionBase
+	public class TaskDefinitionCollection : TaskDefinitionCollectionBase, ITaskDefinitionCollection
 	{
 		#region Constructors
 

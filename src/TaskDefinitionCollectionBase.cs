@@ -278,8 +278,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error);
-						result += this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)});
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 	
@@ -308,8 +307,7 @@ namespace Welririx.WorkManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error);
-						result += this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)});
+						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 	

@@ -10,8 +10,13 @@ using Welririx.Core.Data;
 
 namespace Welririx.WorkManagement
 {
+    /// <summary>The members of <see cref="TaskLabor"/> that its callers use.</summary>
+    public interface ITaskLabor : ITaskLaborBase
+    {
+    }
+
     [Serializable]
-    public class TaskLabor : TaskLaborBase
+    public class TaskLabor : TaskLaborBase, ITaskLabor
     {
         public TaskLabor() : base() { }
         public TaskLabor(SerializationInfo info, StreamingContext context) : base(info, context) { }

@@ -15,6 +15,12 @@ namespace Welririx.WorkManagement
     /// <summary>The members of <see cref="TaskLaborBase"/> that its callers use.</summary>
     public interface ITaskLaborBase : Welririx.Core.Business.IComponent
     {
+        ICrewType CrewType { get; set; }
+        IJobClass JobClassification { get; set; }
+        double RequiredQuantity { get; set; }
+        double StandardCompletionHours { get; set; }
+        ITaskDefinition Task { get; set; }
+        Int32 TaskLaborKey { get; set; }
     }
 
     /// <summary>

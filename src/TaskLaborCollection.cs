@@ -20,7 +20,7 @@ namespace Welririx.WorkManagement
     /// belongs.
     /// </summary>
     [Serializable]
-    public class TaskLaborCollection : TaskLaborCollectionBase
+    public class TaskLaborCollection : TaskLaborCollectionBase, ITaskLaborCollection
     {
         public TaskLaborCollection() : base() { }
         /// <summary>

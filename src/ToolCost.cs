@@ -13,12 +13,17 @@ using Welririx.Resources;
 
 namespace Welririx.WorkManagement
 {
+	/// <summary>The members of <see cref="ToolCost"/> that its callers use.</summary>
+	public interface IToolCost : IToolCostBase, IWorkOrderCost
+	{
+	}
+
  	/// <summary>
 	/// This is the extended class file for ToolCost component.
 	/// The methods, which are customizable are Add, Update and Delete
 	/// </summary>
 	[Serializable]
-	public class ToolCost : ToolCostBase
+	public class ToolCost : ToolCostBase, IToolCost
 	{
 		/// <summary>
 		/// Constructor of the class

@@ -13,6 +13,16 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ToolCostBase"/> that its callers use.</summary>
 	public interface IToolCostBase : Welririx.Core.Business.IComponent
 	{
+		DateTime ChargeDateTime { get; set; }
+		string Comments { get; set; }
+		IBudgetNumber DestinationBudgetKey { get; set; }
+		double QuantityUsed { get; set; }
+		decimal Rate { get; set; }
+		string Source { get; set; }
+		IBudgetNumber SourceBudgetKey { get; set; }
+		ITool Tool { get; set; }
+		decimal TotalCost { get; set; }
+		IWorkOrder WorkOrder { get; set; }
 	}
 
 	/// <summary>

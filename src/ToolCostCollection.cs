@@ -3,7 +3,7 @@ using System;
 namespace Welririx.WorkManagement 
 {
 	/// <summary>The members of <see cref="ToolCostCollection"/> that its callers use.</summary>
-	public interface IToolCostCollection : IToolCostCollectionBase
+	public interface IToolCostCollection : IToolCostCollectionBase, IWorkOrderCostCollection
 	{
 	}
 

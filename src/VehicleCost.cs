@@ -8,7 +8,7 @@ using Welririx.Resources;
 namespace Welririx.WorkManagement
 {
 	/// <summary>The members of <see cref="VehicleCost"/> that its callers use.</summary>
-	public interface IVehicleCost : IVehicleCostBase
+	public interface IVehicleCost : IVehicleCostBase, IWorkOrderCost
 	{
 	}
 

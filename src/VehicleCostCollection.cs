@@ -18,7 +18,7 @@ using Welririx.Core.Data.Paging;
 
 namespace Welririx.WorkManagement {
 /// <summary>The members of <see cref="VehicleCostCollection"/> that its callers use.</summary>
-public interface IVehicleCostCollection : IVehicleCostCollectionBase
+public interface IVehicleCostCollection : IVehicleCostCollectionBase, IWorkOrderCostCollection
 {
 }
 

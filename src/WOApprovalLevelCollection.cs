@@ -9,6 +9,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WOApprovalLevelCollection"/> that its callers use.</summary>
 	public interface IWOApprovalLevelCollection : IWOApprovalLevelCollectionBase
 	{
+		Result Load(DBOperativeCollection where);
 	}
 
 	/// <summary>

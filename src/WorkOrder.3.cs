@@ -530,7 +530,7 @@ namespace Welririx.WorkManagement
 
                         // Matches the Service Request's flag values to the Work Order flag values
                         if (result.IsSuccess)
-                            result += WorkOrder.ManageServiceRequestFlags(WorkOrder.ManageServiceRequestFlagsMode.Update, woClone.ServiceRequest.ServiceRequestNumber);
+                            result += this.ManageServiceRequestFlags(WorkOrder.ManageServiceRequestFlagsMode.Update, woClone.ServiceRequest.ServiceRequestNumber);
 
                         if (result.IsSuccess)
                            result += this.RunWorkOrderCalcIndex(false);

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;

@@ -77,15 +77,15 @@ namespace Welririx.WorkManagement
 
 		#region Save/load properties
 		/// <summary>
-		/// Builds the base schema first and adds the parent class columns only if that succeeded,
-		/// so a failed base result is returned unchanged.
+		/// Builds the class's own schema first and adds the parent class columns only if that succeeded,
+		/// so a failed schema result is returned unchanged.
 		/// </summary>
 		protected override Welririx.Core.Result	GetTheSchemaTable(out SchemaTable oTable)
 		{
 			Result lError = Result.Success;
-			// Assigned before the base call because an out parameter must be set on every path.
+			// Assigned before the schema call because an out parameter must be set on every path.
 			oTable = null;
-			lError = base.GetSchemaTable(out oTable);
+			lError = GetSchemaTable(out oTable);
 			if (lError.IsSuccess)
 				lError = AppendParentClassColumnsToSchema(ref oTable); 
 			return(lError);

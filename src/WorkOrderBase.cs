@@ -43,8 +43,11 @@ namespace Welririx.WorkManagement
 		Welririx.Resources.IEmployee InitiatedBy { get; set; }
 		System.DateTime InitiatedDateTime { get; set; }
 		bool IsAssetFailure { get; set; }
+		bool IsAssigned { get; set; }
 		bool IsCompleted { get; set; }
 		bool IsNextScheduleSet { get; set; }
+		bool IsScheduled { get; set; }
+		bool IsWorkStarted { get; set; }
 		double LinearFromFeet { get; set; }
 		double LinearFromMeters { get; set; }
 		double LinearToFeet { get; set; }
@@ -82,6 +85,42 @@ namespace Welririx.WorkManagement
     public abstract partial class WorkOrderBase : Component, IWorkOrderBase
     {
         #region Attributes
+
+        /// <summary>The HISTORY table and the columns its collection reads.</summary>
+        public const string TABLENAME = "HISTORY";
+        public const string COLUMN_WORKORDER_ACTIVITY_KEY = "ACTKEY";
+        public const string COLUMN_WORKORDER_ADDRESS_KEY = "ADDRKEY";
+        public const string COLUMN_WORKORDER_ASSET_KEY = "COMPKEY";
+        public const string COLUMN_WORKORDER_ASSET_TYPE = "COMPTYPE";
+        public const string COLUMN_WORKORDER_ASSIGNED_TO = "ASSIGNED";
+        public const string COLUMN_WORKORDER_AUTH_SOURCE = "AUTH";
+        public const string COLUMN_WORKORDER_BUDGET_KEY = "BUDGETKEY";
+        public const string COLUMN_WORKORDER_BUILDING_FLOOR = "BLDGFLOOR";
+        public const string COLUMN_WORKORDER_BUILDING_ROOM = "BLDGROOM";
+        public const string COLUMN_WORKORDER_COMPLETED_BY = "COMPBY";
+        public const string COLUMN_WORKORDER_CONDITION = "COND";
+        public const string COLUMN_WORKORDER_GROUPPROJECT_KEY = "GRPPROJKEY";
+        public const string COLUMN_WORKORDER_GROUP_MAINT_SCHEDL = "GRPMAINTSCHD";
+        public const string COLUMN_WORKORDER_INCIDENT = "INCIDENT";
+        public const string COLUMN_WORKORDER_INIT_BY = "INITBY";
+        public const string COLUMN_WORKORDER_LINK_KEY = "WOLINKKEY";
+        public const string COLUMN_WORKORDER_MAINT_SCHEDULE = "MAINTSCHED";
+        public const string COLUMN_WORKORDER_MAINT_TYPE = "MAINTTYPE";
+        public const string COLUMN_WORKORDER_MILESTONE = "MILESTONE";
+        public const string COLUMN_WORKORDER_MOBILE_EMPLOYEE = "MOBILEEMP";
+        public const string COLUMN_WORK_ORDER_OWNING_WORK_ORDER = "OWNKEY";
+        public const string COLUMN_WORKORDER_PARCEL_KEY = "PRCLKEY";
+        public const string COLUMN_WORKORDER_PLANKEY = "PLANKEY";
+        public const string COLUMN_WORKORDER_PRIORITY = "PRI";
+        public const string COLUMN_WORKORDER_PROBLEM = "PROB";
+        public const string COLUMN_WORKORDER_PROJECT = "PROJ";
+        public const string COLUMN_WORKORDER_RESPONSIBILITY = "RESPONSIBILITY";
+        public const string COLUMN_WORKORDER_RESPONSIBLE_PARTY = "RESP";
+        public const string COLUMN_WORKORDER_RESULT = "RES";
+        public const string COLUMN_WORKORDER_SERVICE_REQUEST = "CMPLKEY";
+        public const string COLUMN_WORKORDER_SOURCE = "SRC";
+        public const string COLUMN_WORKORDER_UNIT_OF_MEASURE = "UM";
+        public const string COLUMN_WORKORDER_WORK_ORDER_NUMBER = "HISTKEY";
 
         protected static SchemaTable m_SchemaTable;
         WorkOrderBaseData _workOrderBaseData = new WorkOrderBaseData();

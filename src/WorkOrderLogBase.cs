@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Resources;
 using System.Xml.Schema;
 using System.Xml.Serialization;

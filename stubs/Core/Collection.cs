@@ -59,14 +59,14 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>The equal-column filter made of the values set on the collection; the null record
-		/// (key 1) of a table that has one is never a member.</summary>
+		/// (key 1, or a blank code) of a table that has one is never a member.</summary>
 		private DBOperativeCollection Filter(SchemaTable table)
 		{
 			DBOperativeCollection filter = new DBOperativeCollection();
 			SchemaColumn key = table.KeyColumn;
-			if (table.HasNullRec && key != null && TypeOf(key) == typeof(int))
+			if (table.HasNullRec && key != null)
 			{
-				filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, key), ComparisonOperator.NotEquals, 1));
+				filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, key), ComparisonOperator.NotEquals, TypeOf(key) == typeof(int) ? (object)1 : " "));
 			}
 			foreach (SchemaColumn column in table.Columns)
 			{

@@ -103,8 +103,9 @@ namespace Welririx.Core.Business
 		Result CopyFrom(IComponent source);
 		bool IsDirty();
 		Result SetProperty(string name, object value);
-		Result LoadPersonalizedComponent(string moniker, ref IComponent component);
+		Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component);
 		object GetProperty(string name);
+		T GetProperty<T>(string name);
 		SchemaTable GetTheSchemaTable();
 		DatabaseProvider GetProvider();
 		Result Load();
@@ -113,12 +114,18 @@ namespace Welririx.Core.Business
 		Result RollBackTransaction(string name);
 	}
 
-	public interface IComponentCollection : IComponent, IEnumerable
+	/// <summary>A component that can be addressed by property name and loaded for a parent (every component here).</summary>
+	public interface IEnhancedComponent : IComponent { }
+	public interface IEnhancedComponentCollection : IEnhancedComponent { }
+
+	public interface IComponentCollection : IComponent, IEnumerable, IEnhancedComponentCollection
 	{
 		int Count { get; }
 		bool IsLicensed { get; }
 		string TablesProductFamily { get; }
 		IComponent NewChild();
+		Result Add(IComponent component);
+		IComponent this[int index] { get; }
 		Result RemoveByKey(object key);
 		void SetOrderBy(string property, OrderByDirection direction);
 		Result GetDatabaseCount(ref int count);
@@ -133,6 +140,15 @@ namespace Welririx.Core.Business
 		}
 	}
 
+	/// <summary>Parts of a moniker ("Welririx.Family.Component").</summary>
+	public static class Moniker
+	{
+		public static string GetCompName(string moniker)
+		{
+			return moniker == null ? null : moniker.Substring(moniker.LastIndexOf('.') + 1);
+		}
+	}
+
 	public static class NullDefault
 	{
 		public const int IntDefault = 0;
@@ -143,10 +159,13 @@ namespace Welririx.Core.Business
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
 	}
 
+	/// <summary>The stand-in for a missing child; AppendNullObjectToIComponent hands back the component itself, so no child is one.</summary>
+	public class NullComponentObject { }
+
 	/// <summary>What components, collections and code lists share: the host's user, the table, the
 	/// key, the children and the named transactions.</summary>
 	[Serializable]
-	public abstract class ComponentBase : IComponent, IDisposable, IXmlSerializable
+	public abstract class ComponentBase : IEnhancedComponent, IDisposable, IXmlSerializable
 	{
 		[NonSerialized] private UserInfo _userInfo;
 		protected string m_sTableName;
@@ -197,9 +216,10 @@ namespace Welririx.Core.Business
 			get { return GetType().FullName; }
 		}
 
+		/// <summary>The child components fetched so far (a copy: reading a child's property may fetch more).</summary>
 		public IDictionary Children
 		{
-			get { return _children; }
+			get { return new Hashtable(_children, StringComparer.OrdinalIgnoreCase); }
 		}
 
 		public abstract IComponentData UnderlyingDataStore { get; }
@@ -324,12 +344,28 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Gets a property by name, or by "Table.Property" common ID, or a column by name.</summary>
+		/// <summary>Gets a property by name, or by "Table.Property" common ID (of this table or of a child
+		/// fetched for this component), or a column by name.</summary>
 		public object GetProperty(string name)
 		{
-			if (name != null && name.IndexOf('.') > 0) name = name.Substring(name.LastIndexOf('.') + 1);
+			if (name != null && name.IndexOf('.') > 0)
+			{
+				string tableId = name.Substring(0, name.LastIndexOf('.'));
+				name = name.Substring(name.LastIndexOf('.') + 1);
+				SchemaTable own = GetTheSchemaTable();
+				if (own != null && !string.Equals(own.CommonID, tableId, StringComparison.OrdinalIgnoreCase))
+				{
+					ComponentBase child = _children.Values.OfType<ComponentBase>().FirstOrDefault(c => c.GetTheSchemaTable() != null && string.Equals(c.GetTheSchemaTable().CommonID, tableId, StringComparison.OrdinalIgnoreCase));
+					return child == null ? null : child.GetProperty(name);
+				}
+			}
 			PropertyInfo property = FindProperty(name);
 			return property != null && property.CanRead ? property.GetValue(this) : GetDataValue(name);
+		}
+
+		public T GetProperty<T>(string name)
+		{
+			return (T)ConvertTo(GetProperty(name), typeof(T));
 		}
 
 		private PropertyInfo FindProperty(string name)
@@ -501,7 +537,7 @@ namespace Welririx.Core.Business
 				case "I": return typeof(int);
 				case "T": return typeof(DateTime);
 				case "N": case "D": case "F": return typeof(double);
-				case "M": return typeof(decimal);
+				case "M": case "C": return typeof(decimal);
 				default: return typeof(string);
 			}
 		}
@@ -672,9 +708,9 @@ namespace Welririx.Core.Business
 
 		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
 		/// whose link column holds this component's key.</summary>
-		public Result LoadPersonalizedComponent(string moniker, ref IComponent component)
+		public Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component)
 		{
-			component = ServerApplication.NewComponent(moniker, this, UserInfo);
+			component = ServerApplication.NewComponent(moniker, this, UserInfo) as IEnhancedComponent;
 			if (component == null) return new Result(31, ResultSeverity.Error, "No component " + moniker);
 			if (moniker == MonikerName)
 			{

@@ -188,8 +188,8 @@ namespace Welririx.Core.Data
 		{
 			switch ((column.DataType ?? "V").ToUpperInvariant())
 			{
-				case "I": case "S": case "L": case "B": return "INTEGER";
-				case "N": case "D": case "F": case "M": case "R": return "NUMERIC";
+				case "I": case "S": case "B": return "INTEGER";
+				case "N": case "D": case "F": case "M": case "C": case "R": return "NUMERIC";
 				default: return "TEXT";
 			}
 		}
@@ -203,9 +203,9 @@ namespace Welririx.Core.Data
 			if (key != null) sql.Append(", PRIMARY KEY (" + Quote(key.Name) + ")");
 			sql.Append(")");
 			Execute(sql.ToString());
-			if (table.HasNullRec && key != null && SqlType(key) == "INTEGER")
+			if (table.HasNullRec && key != null)
 			{
-				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + Quote(key.Name) + ") VALUES (1)");
+				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + Quote(key.Name) + ") VALUES (" + (SqlType(key) == "INTEGER" ? "1" : "' '") + ")");
 			}
 		}
 

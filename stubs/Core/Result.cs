@@ -184,6 +184,16 @@ namespace Welririx.Core
 		ComponentStringRequired = 28012
 	}
 
+	/// <summary>The result of a value a property refuses: the message and its arguments.</summary>
+	[Serializable]
+	public class InvalidValueResult : Result
+	{
+		public InvalidValueResult(long system, string key, string text, string[] args)
+			: base(28011, ResultSeverity.Error, text + " " + string.Join(" ", args ?? new string[0]))
+		{
+		}
+	}
+
 	public static class SystemCodes
 	{
 		public const long CoreObjects = 28000;

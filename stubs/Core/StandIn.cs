@@ -33,7 +33,7 @@ namespace Welririx.Core.StandIn
 				case "I": return typeof(int);
 				case "T": return typeof(DateTime);
 				case "N": return typeof(double);
-				case "M": return typeof(decimal);
+				case "M": case "C": return typeof(decimal);
 				default: return typeof(string);
 			}
 		}

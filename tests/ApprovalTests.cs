@@ -1,0 +1,165 @@
+using System;
+using System.Data;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
+using Xunit;
+
+namespace Welririx.WorkManagement.Tests
+{
+	/// <summary>J10: approve work orders.</summary>
+	public class ApprovalTests : HostTest
+	{
+		private const string LevelPath = "Work Management/Setup/Work Order Approval Types/Approval Types/";
+
+		private WOApprovalType NewType(string name)
+		{
+			WOApprovalType type = New<WOApprovalType>("WOApprovalType");
+			type.Name = name;
+			Ok(type.Add());
+			return type;
+		}
+
+		private WOApprovalLevel NewLevel(WOApprovalType type, string name, decimal amount)
+		{
+			WOApprovalLevel level = New<WOApprovalLevel>("WOApprovalLevel");
+			level.ApprovalType = type;
+			level.Name = name;
+			level.Amount = amount;
+			Ok(level.Add());
+			return level;
+		}
+
+		/// <summary>A work order assigned to the employee <paramref name="employeeId"/>.</summary>
+		private WorkOrder NewWorkOrder(string employeeId)
+		{
+			IComponent employee = ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+			employee.SetProperty("EmployeeID", employeeId);
+			Ok(employee.Add());
+			ActivityDefinition activity = New<ActivityDefinition>("ActivityDefinition");
+			activity.ActivityCode = "A" + employeeId;
+			Ok(activity.Add());
+
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+			workOrder.AssignedTo = (Welririx.Resources.IEmployee)employee;
+			Ok(workOrder.ValidateAndAdd());
+			return workOrder;
+		}
+
+		private WOApprovalLog NewLog(WorkOrder workOrder, WOApprovalLevel level, WOApprovalStatus status)
+		{
+			WOApprovalLog log = New<WOApprovalLog>("WOApprovalLog");
+			log.WorkOrder = workOrder;
+			log.ApprovalType = level.ApprovalType;
+			log.ApprovalLevel = level;
+			log.Status = status;
+			log.SubmittedDateTime = ServerApplication.GetDateNow();
+			log.Acknowledged = false;
+			Ok(log.AddWOApprovalLog());
+			return log;
+		}
+
+		private static int[] Keys(DataTable table)
+		{
+			return table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["WOAPPROVALLOGKEY"])).ToArray();
+		}
+
+		[Fact]
+		public void KeepsApprovalLevelsAndLogsAndListsThePendingOnes()
+		{
+			WOApprovalType type = NewType("Cost");
+			WOApprovalLevel level = New<WOApprovalLevel>("WOApprovalLevel");
+			level.ApprovalType = type;
+			level.Name = "Supervisor";
+			level.Amount = 1000m;
+			Ok(level.AddWOApprovalLevel());
+
+			level.Description = "Up to a thousand";
+			Ok(level.UpdateWOApprovalLevel());
+			WOApprovalLevel loaded = New<WOApprovalLevel>("WOApprovalLevel");
+			loaded.WOApprovalLevelKey = level.WOApprovalLevelKey;
+			Ok(loaded.LoadByKey());
+			Assert.Equal("Up to a thousand", loaded.Description);
+			Assert.Equal(type.WOApprovalTypeKey, loaded.ApprovalType.WOApprovalTypeKey);
+
+			WOApprovalLog log = NewLog(NewWorkOrder("E1"), level, WOApprovalStatus.Pending);
+			DataTablePager pending;
+			Ok(log.LoadPendingApprovalsDataTable("E1", false, out pending));
+			Assert.Equal(new[] { log.WOApprovalLogKey }, Keys(pending));
+
+			log.Status = WOApprovalStatus.Approved;
+			Ok(log.UpdateWOApprovalLog());
+			Ok(log.LoadPendingApprovalsDataTable("E1", false, out pending));
+			Assert.Empty(Keys(pending));
+
+			Ok(log.DeleteWOApprovalLog());
+			Ok(level.DeleteWOApprovalLevel());
+			Assert.True(loaded.LoadByKey().IsNoDataFound);
+		}
+
+		[Fact]
+		public void ALevelIsPermittedByARightOnItOrOnALowerLevelOfItsType()
+		{
+			WOApprovalType type = NewType("Cost");
+			WOApprovalLevel low = NewLevel(type, "L1000", 1000m);
+			WOApprovalLevel mid = NewLevel(type, "L5000", 5000m);
+			WOApprovalLevel high = NewLevel(type, "L9000", 9000m);
+			WOApprovalLevel otherType = NewLevel(NewType("Safety"), "L1000", 1000m);
+
+			Assert.False(mid.CheckApprovalLevelPermission());
+
+			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L9000");
+			Assert.False(mid.CheckApprovalLevelPermission());
+			User.AccessRights.Add(LevelPath + "Safety/Approval Levels/L1000");
+			Assert.False(mid.CheckApprovalLevelPermission());
+
+			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L1000");
+			Assert.True(mid.CheckApprovalLevelPermission());
+			Assert.True(high.CheckApprovalLevelPermission());
+
+			User.AccessRights.Clear();
+			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L5000");
+			Assert.True(mid.CheckApprovalLevelPermission());
+			Assert.False(low.CheckApprovalLevelPermission());
+		}
+
+		[Fact]
+		public void ThePendingReviewedAndForReviewListsTakeTheRowsTheyFilterOn()
+		{
+			WOApprovalType type = NewType("Cost");
+			WOApprovalLevel level = NewLevel(type, "L1000", 1000m);
+			WOApprovalLevel other = NewLevel(type, "L5000", 5000m);
+			WorkOrder mine = NewWorkOrder("E1");
+			WorkOrder theirs = NewWorkOrder("E2");
+			WOApprovalLog pending = NewLog(mine, level, WOApprovalStatus.Pending);
+			WOApprovalLog theirPending = NewLog(theirs, level, WOApprovalStatus.Pending);
+			WOApprovalLog approved = NewLog(mine, level, WOApprovalStatus.Approved);
+			approved.ReviewDate = ServerApplication.GetDateNow();
+			Ok(approved.Update());
+			WOApprovalLog rejected = NewLog(mine, other, WOApprovalStatus.Rejected);
+			rejected.ReviewDate = ServerApplication.GetDateNow();
+			Ok(rejected.Update());
+			WOApprovalLog acknowledged = NewLog(mine, level, WOApprovalStatus.Approved);
+			acknowledged.ReviewDate = ServerApplication.GetDateNow();
+			acknowledged.Acknowledged = true;
+			Ok(acknowledged.Update());
+			NewLog(mine, other, WOApprovalStatus.Approved);   // never reviewed
+
+			DataTablePager table;
+			Ok(pending.LoadPendingApprovalsDataTable("E1", false, out table));
+			Assert.Equal(new[] { pending.WOApprovalLogKey }, Keys(table));
+
+			Ok(pending.LoadReviewedApprovalsDataTable("E1", false, out table));
+			Assert.Equal(new[] { approved.WOApprovalLogKey, rejected.WOApprovalLogKey }, Keys(table).OrderBy(k => k).ToArray());
+			Assert.Equal("StatusApproved", table.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["WOAPPROVALLOGKEY"]) == approved.WOApprovalLogKey)["STATUS"]);
+			Assert.Equal("StatusRejected", table.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["WOAPPROVALLOGKEY"]) == rejected.WOApprovalLogKey)["STATUS"]);
+
+			Ok(pending.LoadApprovalsForReviewDataTable(level.WOApprovalLevelKey + ";;", out table));
+			Assert.Equal(new[] { pending.WOApprovalLogKey, theirPending.WOApprovalLogKey }, Keys(table).OrderBy(k => k).ToArray());
+			Ok(pending.LoadApprovalsForReviewDataTable(other.WOApprovalLevelKey + ";", out table));
+			Assert.Empty(Keys(table));
+		}
+	}
+}
