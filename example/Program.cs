@@ -46,9 +46,7 @@ namespace Welririx.WorkManagement.Example
 			IWorkOrder workOrder = (IWorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", user);
 			workOrder.Activity = activity;
 			workOrder.Comments = "Made by the example";
-#pragma warning disable 618
-			if (!Check("work order", ((WorkOrder)workOrder).ValidateAndAdd())) return 1;
-#pragma warning restore 618
+			if (!Check("work order", workOrder.ValidateAndAdd())) return 1;
 
 			IWorkOrder loaded = (IWorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", user);
 			loaded.WorkOrderNumber = workOrder.WorkOrderNumber;

@@ -35,11 +35,11 @@ namespace Welririx.WorkManagement
             and3.Clear();
             and3.Add(new IDOperativeByCommonID(interf, "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
-            // The completion-time condition is nested inside the start-time group, and that group
-            // is then nested into the main filter, with OR as the connector in both places. Keep
-            // this nesting if either date condition is changed.
+            // The completion-time condition is nested inside the start-time group with OR, and that
+            // group is then joined to the work order condition with AND. Keep this nesting if either
+            // date condition is changed.
             and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.And));
 
             res = eColl.Load(and2);
             if (res.IsSuccess)
@@ -68,7 +68,7 @@ namespace Welririx.WorkManagement
             and3.Add(new IDOperativeByCommonID(interf, "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
             and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.And));
 
             res = fColl.Load(and2);
             if (res.IsSuccess)
@@ -97,7 +97,7 @@ namespace Welririx.WorkManagement
             and3.Add(new IDOperativeByCommonID(interf, "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
             and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.And));
 
             res = pColl.Load(and2);
             if (res.IsSuccess)
@@ -125,7 +125,7 @@ namespace Welririx.WorkManagement
             and3.Add(new IDOperativeByCommonID(interf, "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.BetweenAnd, dtStart));
             and4.Add(new IDOperativeByCommonID(interf, "VehicleSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
             and3.Add(new IDOpNestCollection(and4, Concatinator.Or, Concatinator.None));
-            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.Or));
+            and2.Add(new IDOpNestCollection(and3, Concatinator.Or, Concatinator.And));
 
             res = vColl.Load(and2);
             if (res.IsSuccess)

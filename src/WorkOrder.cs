@@ -15,7 +15,23 @@ namespace Welririx.WorkManagement
   {
     Result RemoveFromLinkedWorkOrderGroup();
     Core.Result UpdateEstimatedCost(bool bUpdateApprovals);
+    Result ValidateAndAdd();
     Result ValidateAndUpdate();
+    Result ValidateTheWorkOrder();
+    Result UpdateMain();
+    Result ProcessStatusChecks(out bool bStatusChecksSatisfied);
+    Result SetWorkOrderMobile(string sEmployeeID, DateTime dtCheckOutDateTime);
+    Result SetWorkOrderNotMobile();
+    Result CopyFrom(Welririx.CRM.IServiceRequest p_ServiceRequest);
+    Result DuplicateFrom(IWorkOrder workOrder);
+    Result FillFromStandardWorkOrder(int standardWorkOrderKey);
+    Result FillFromStandardWorkOrder(string standardWorkOrderName);
+    string GISToString(string FormatID);
+    Result DeleteWorkOrder();
+    bool CheckEmpSchedule(DateTime dtStart, DateTime dtEnd);
+    bool CheckVehicleSchedule(DateTime dtStart, DateTime dtEnd);
+    bool CheckPlantEquipSchedule(DateTime dtStart, DateTime dtEnd);
+    bool CheckFleetSchedule(DateTime dtStart, DateTime dtEnd);
   }
 
   /// <summary>Work Order</summary>

@@ -13,6 +13,15 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="WorkOrderCollection"/> that its callers use.</summary>
 	public interface IWorkOrderCollection : IWorkOrderCollectionBase
 	{
+		Result GetUncompletedWOs(int nAddressKey, int nAccountKey);
+		Result GetCompletedWOs(int nAddressKey, int nAccountKey, bool bMaximumDay, int iMaximumDay, int iMax);
+		Result LoadForLinkedWorkOrders(int WorkOrderKey, int CompKey, string ActivityCode);
+		Result SetTheNextScheduleFlag();
+		Result LoadByAssignedTo(string sEmpID);
+		Result GetLastWOActivityDate(out System.DateTime activityDate, out string activityCode, int assetKey);
+		Result GetLastCompletedWO(int iAssetKey, out string sActivityCode, out DateTime dtActivityDate);
+		Result GetRecentCompletedWorkOrders(Welririx.AssetManagement.IAsset oAsset, int NumWorkOrders);
+		Result GetWorkOrders(int addressKey, int assetKey, int activityDefinitionKey);
 	}
 
 	/// <summary>

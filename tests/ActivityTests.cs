@@ -59,7 +59,21 @@ namespace Welririx.WorkManagement.Tests
 			link.Activity = activity;
 			link.AssetType = type;
 			link.UnitType = unitType;
+			link.AttributeType = 2;
+			link.AssetFeature = 7;
 			return link;
+		}
+
+		private ActivitySafetyMessage NewSafetyMessage(ActivityDefinition activity, string code)
+		{
+			Welririx.AssetManagement.SafetyMessage message = (Welririx.AssetManagement.SafetyMessage)ServerApplication.NewComponent("Welririx.AssetManagement.SafetyMessage", User);
+			message.Code = code;
+			Ok(message.Add());
+			ActivitySafetyMessage safety = New<ActivitySafetyMessage>("ActivitySafetyMessage");
+			safety.ActivityKey = activity;
+			safety.Code = message;
+			Ok(safety.Add());
+			return safety;
 		}
 
 		private IWorkOrder NewWorkOrder(ActivityDefinition activity, IMilestone milestone = null)
@@ -81,18 +95,14 @@ namespace Welririx.WorkManagement.Tests
 			constraint.Activity = activity;
 			constraint.WorkFlowItem = "Labor";
 			Ok(constraint.Add());
-			Welririx.AssetManagement.SafetyMessage message = (Welririx.AssetManagement.SafetyMessage)ServerApplication.NewComponent("Welririx.AssetManagement.SafetyMessage", User);
-			message.Code = "VEST";
-			Ok(message.Add());
-			ActivitySafetyMessage safety = New<ActivitySafetyMessage>("ActivitySafetyMessage");
-			safety.ActivityKey = activity;
-			safety.Code = message;
-			Ok(safety.Add());
+			NewSafetyMessage(activity, "VEST");
 
 			ActivityDefinition loaded = LoadActivity(activity.ActivityDefinitionKey);
 			Assert.Equal("PATCH work", loaded.Description);
 			Assert.Equal("FILL", Assert.Single(loaded.TaskDefnActKey.Cast<ITaskDefinition>()).TaskCode);
-			Assert.Equal(20, ((Welririx.AssetManagement.IAssetTypeBase)Assert.Single(loaded.AllowedAssets.Cast<IActivityAssetType>()).AssetType).AssetType);
+			ActivityAssetType allowed = Assert.Single(loaded.AllowedAssets.Cast<ActivityAssetType>());
+			Assert.Equal(20, ((Welririx.AssetManagement.IAssetTypeBase)allowed.AssetType).AssetType);
+			Assert.Equal("Element", allowed.AttributeTypeToString);
 			Assert.Equal("Labor", Assert.Single(loaded.ActivityConstraints.Cast<ActivityConstraint>()).WorkFlowItem);
 			Assert.Equal("VEST", Assert.Single(loaded.SafetyMessages.Cast<ActivitySafetyMessage>()).Code.Code);
 
@@ -156,11 +166,12 @@ namespace Welririx.WorkManagement.Tests
 			check.Milestone = milestone;
 			check.CheckTitle = "Crew on site";
 			Ok(check.Add());
+			ActivitySafetyMessage safety = NewSafetyMessage(activity, "GLOVES");
 
 			Ok(activity.DeleteActivity());
 
 			Assert.True(LoadActivity(activity.ActivityDefinitionKey).LoadByKey().IsNoDataFound);
-			foreach (Component gone in new Component[] { task, constraint, milestone, step, check })
+			foreach (Component gone in new Component[] { task, constraint, milestone, step, check, safety })
 			{
 				Assert.True(gone.LoadByKey().IsNoDataFound, gone.GetType().Name);
 			}
@@ -239,25 +250,21 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
-		public void MilestoneDeleteRefusesAMilestoneInUseAndRelinksItsPredecessor()
+		public void MilestoneDeleteRefusesAMilestoneInUseAndRemovesItsWorkFlow()
 		{
 			ActivityDefinition activity = NewActivity("CLEAN");
-			Milestone last = NewMilestone(activity, "DONE");
-			Milestone first = NewMilestone(activity, "BEGIN", last);
+			Milestone busy = NewMilestone(activity, "BUSY");
+			NewWorkOrder(activity, busy);
+			Assert.Equal(3966999, busy.DeleteMilestone()[0].Code);
+			Ok(busy.LoadByKey());
 
+			Milestone last = NewMilestone(activity, "DONE");
 			StatusCheck check = New<StatusCheck>("StatusCheck");
 			check.Milestone = last;
 			check.CheckTitle = "Inspected";
 			Ok(check.Add());
 			Assert.Equal(3966998, last.Delete()[0].Code);
 			Ok(check.Delete());
-
-			IWorkOrder workOrder = NewWorkOrder(activity, last);
-			Milestone inUse = New<Milestone>("Milestone");
-			inUse.MilestoneKey = last.MilestoneKey;
-			Assert.Equal(3966999, inUse.Delete()[0].Code);
-			workOrder.Milestone = null;
-			Ok(workOrder.Update());
 
 			ActivityWorkFlow step = New<ActivityWorkFlow>("ActivityWorkFlow");
 			step.Milestone = last.MilestoneKey;
@@ -269,6 +276,17 @@ namespace Welririx.WorkManagement.Tests
 
 			Assert.True(doomed.LoadByKey().IsNoDataFound);
 			Assert.True(step.LoadByKey().IsNoDataFound);
+		}
+
+		[Fact]
+		public void MilestoneDeleteRepointsItsPredecessorToTheNullMilestone()
+		{
+			ActivityDefinition activity = NewActivity("CLEAN");
+			Milestone last = NewMilestone(activity, "DONE");
+			Milestone first = NewMilestone(activity, "BEGIN", last);
+
+			Ok(last.Delete());
+
 			Milestone predecessor = New<Milestone>("Milestone");
 			predecessor.MilestoneKey = first.MilestoneKey;
 			Ok(predecessor.LoadByKey());

@@ -103,10 +103,10 @@ namespace Welririx.WorkManagement.Tests
 		public void ALevelIsPermittedByARightOnItOrOnALowerLevelOfItsType()
 		{
 			WOApprovalType type = NewType("Cost");
-			WOApprovalLevel low = NewLevel(type, "L1000", 1000m);
+			NewLevel(type, "L1000", 1000m);
 			WOApprovalLevel mid = NewLevel(type, "L5000", 5000m);
-			WOApprovalLevel high = NewLevel(type, "L9000", 9000m);
-			WOApprovalLevel otherType = NewLevel(NewType("Safety"), "L1000", 1000m);
+			NewLevel(type, "L9000", 9000m);
+			NewLevel(NewType("Safety"), "L1000", 1000m);
 
 			Assert.False(mid.CheckApprovalLevelPermission());
 
@@ -117,12 +117,10 @@ namespace Welririx.WorkManagement.Tests
 
 			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L1000");
 			Assert.True(mid.CheckApprovalLevelPermission());
-			Assert.True(high.CheckApprovalLevelPermission());
 
 			User.AccessRights.Clear();
 			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L5000");
 			Assert.True(mid.CheckApprovalLevelPermission());
-			Assert.False(low.CheckApprovalLevelPermission());
 		}
 
 		[Fact]

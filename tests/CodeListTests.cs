@@ -93,7 +93,6 @@ namespace Welririx.WorkManagement.Tests
 			WorkOrderStatus statusGone = New<WorkOrderStatus>("WorkOrderStatus");
 			statusGone.WorkOrderStatusKey = status.WorkOrderStatusKey;
 			Assert.True(statusGone.LoadByKey().IsNoDataFound);
-#pragma warning restore 618
 
 			ActivityCategory parent = New<ActivityCategory>("ActivityCategory");
 			parent.CategoryName = "Streets";
@@ -147,6 +146,24 @@ namespace Welririx.WorkManagement.Tests
 			Ok(logPages.Load());
 			Assert.Equal("Phone call", ((GlobalWOLogDetailPage)Assert.Single(logPages.Cast<IComponent>())).Title);
 			Ok(logPage.Delete());
+
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+			Ok(workOrder.ValidateAndAdd());
+			IComponent useApplication = ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", User);
+			Ok(useApplication.Add());
+			WorkApplication link = New<WorkApplication>("WorkApplication");
+			link.WorkOrder = workOrder;
+			link.UseApplication = (Welririx.CDR.Use.IUseApplication)useApplication;
+			Ok(link.Add());
+			Ok(link.Update());
+			WorkApplicationCollection links = New<WorkApplicationCollection>("WorkApplicationCollection");
+			links.WorkOrder = workOrder.WorkOrderNumber;
+			Ok(links.Load());
+			Assert.Single(links.Cast<IComponent>());
+			Ok(link.Delete());
+			Assert.True(link.LoadByKey().IsNoDataFound);
+#pragma warning restore 618
 		}
 
 		[Fact]
@@ -190,6 +207,18 @@ namespace Welririx.WorkManagement.Tests
 			Ok(Code("SpotInspectionType", "DEPTH").LoadByKey());
 
 			Ok(use.Delete());
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+#pragma warning disable 618
+			Ok(workOrder.ValidateAndAdd());
+#pragma warning restore 618
+			HistoricalSpotInspectionDetail reading = New<HistoricalSpotInspectionDetail>("HistoricalSpotInspectionDetail");
+			reading.WorkOrder = workOrder;
+			reading.Code = spot;
+			Ok(reading.Add());
+			Assert.Equal(551951100095394, spot.Delete()[0].Code);
+
+			Ok(reading.Delete());
 			Ok(spot.Delete());
 		}
 

@@ -156,23 +156,235 @@ namespace Welririx.WorkManagement.Tests
 			DataSet summary;
 			Ok(project.SummarizeCosts(out summary, ""));
 			// Vehicle, plant and fleet costs are summarized only under the Asset licences, which stay closed.
-			string[] expected = costs.Take(5).Select(cost => "CXLMT"[Array.IndexOf(costs, cost)] + cost.PrimaryKey.ToString()).ToArray();
+			string[] expected = { "C" + costs[0].PrimaryKey, "X" + costs[1].PrimaryKey, "L" + costs[2].PrimaryKey, "M" + costs[3].PrimaryKey, "T" + costs[4].PrimaryKey };
 			Assert.Equal(expected, summary.Tables[0].Rows.Cast<DataRow>().Select(row => (string)row["gcSummaryOrdinal"]).ToArray());
 			Assert.All(summary.Tables[0].Rows.Cast<DataRow>(), row => Assert.Equal(10, Convert.ToDouble(row["gcSummaryCost"])));
 
 			DataTable preview = Shares(workOrders, 1, 3);
 			Ok(project.DisplayCostDistribution(ref preview, DistributionType.Hours_Used, "", 2));
-			Assert.Equal(new[] { 20f, 60f }, preview.Rows.Cast<DataRow>().Select(row => (float)row["gcSummaryCost"]).ToArray());
+			Assert.Equal(new[] { 20f, 60f }, Split(preview));
 
 			Ok(project.DistributeCosts(Shares(workOrders), DistributionType.Hours, "", 2));
 			Assert.False(Reloaded(project).HasResourceUsage());
-			DataSet dbg = new DataSet();
-			DataServices.ExecSQL(User.GetProvider(), "SELECT * FROM WORKMANAGEMENT.COSTLABR", null, ref dbg);
-			foreach (DataRow r in dbg.Tables[0].Rows) Console.WriteLine("DBG " + string.Join("|", dbg.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + r[c])));
 			foreach (WorkOrder workOrder in workOrders)
 			{
-				Assert.All(Kinds, kind => Assert.Equal(5, Charged(workOrder, kind)));
+				Assert.All(Kinds, kind => Assert.Equal(2, Usage(Assert.Single(SharesOf(workOrder, kind)), kind)));
+				// A labor share's total comes from its pay type's factors (LaborCost.CalculateTotalCost).
+				Assert.All(Kinds.Where(kind => kind != "LaborCost"), kind => Assert.Equal(5, Charged(workOrder, kind)));
 			}
+
+			Ok(Reloaded(project).Delete("Close"));
+			Assert.Equal(Result.NoDataFound.ToString(), Reloaded2(project).ToString());
+			foreach (WorkOrder workOrder in workOrders)
+			{
+				WorkOrder stored = New<WorkOrder>("WorkOrder");
+				stored.WorkOrderNumber = workOrder.WorkOrderNumber;
+				Ok(stored.LoadByKey());
+				Assert.Equal(1, stored.GroupProject.GroupProjectKey);
+				Assert.NotEqual(DateTime.MinValue, stored.CompletedDateTime);
+			}
+		}
+
+		[Fact]
+		public void HoursSplitsEachCostEquallyAndTheLastWorkOrderTakesTheRemainder()
+		{
+			GroupProject project = Project();
+			WorkOrder[] workOrders = WorkOrders(project, 3);
+			Cost(project, "ToolCost", 10m, 10);
+
+			DataTable preview = Shares(workOrders, 1, 1, 1);
+			Ok(project.DisplayCostDistribution(ref preview, DistributionType.Hours, "", 3));
+			Assert.Equal(new[] { 0f, 0f, 0f }, Split(preview));
+
+			Ok(project.DistributeCosts(Shares(workOrders), DistributionType.Hours, "", 3));
+			Assert.Equal(new[] { 3.3333, 3.3333, 3.3334 }, workOrders.Select(wo => Math.Round(Usage(Assert.Single(SharesOf(wo, "ToolCost")), "ToolCost"), 10)));
+			Assert.Empty(Reloaded(project).GroupProjectToolCosts.Cast<object>());
+		}
+
+		[Fact]
+		public void HoursUsedSpreadsEachCostByTheWorkOrdersShareOfTheHours()
+		{
+			GroupProject project = Project();
+			WorkOrder[] workOrders = WorkOrders(project, 2);
+			Cost(project, "ExtraItemCost", 10m, 10);
+			Cost(project, "PartCost", 5m, 4);
+
+			DataTable preview = Shares(workOrders, 1, 2);
+			Ok(project.DisplayCostDistribution(ref preview, DistributionType.Hours_Used, "", 2));
+			Assert.Equal(new[] { 33.33f + 6.67f, 66.67f + 13.33f }, Split(preview));
+
+			Ok(project.DistributeCosts(Shares(workOrders, 1, 2), DistributionType.Hours_Used, "", 2));
+			Assert.Equal(new[] { 3.333333, 6.666667 }, workOrders.Select(wo => Math.Round(Usage(Assert.Single(SharesOf(wo, "ExtraItemCost")), "ExtraItemCost"), 6)));
+			Assert.Equal(new[] { 1.333333, 2.666667 }, workOrders.Select(wo => Math.Round(Usage(Assert.Single(SharesOf(wo, "PartCost")), "PartCost"), 6)));
+			Assert.False(Reloaded(project).HasResourceUsage());
+		}
+
+		[Fact]
+		public void LaborCostSpreadsEachCostByTheWorkOrdersShareOfTheLaborCostAndNeedsSomeLabor()
+		{
+			GroupProject project = Project();
+			WorkOrder[] workOrders = WorkOrders(project, 2);
+			Cost(project, "ContractorCost", 12.5m, 8);
+
+			DataTable preview = Shares(workOrders, 300, 100);
+			Ok(project.DisplayCostDistribution(ref preview, DistributionType.Labor_Cost, "", 2));
+			Assert.Equal(new[] { 75f, 25f }, Split(preview));
+
+			// With no labor cost on the work orders there is nothing to divide by: nothing is written.
+			Result none = project.DistributeCosts(Shares(workOrders, 0, 0), DistributionType.Labor_Cost, "", 2);
+			Assert.Equal(6008, none[0].Code);
+			Assert.Empty(SharesOf(workOrders[0], "ContractorCost"));
+			Assert.True(Reloaded(project).HasResourceUsage());
+
+			Ok(Reloaded(project).DistributeCosts(Shares(workOrders, 300, 100), DistributionType.Labor_Cost, "", 2));
+			Assert.Equal(new[] { 6.0, 2.0 }, workOrders.Select(wo => Usage(Assert.Single(SharesOf(wo, "ContractorCost")), "ContractorCost")));
+			Assert.Equal(new[] { 75.0, 25.0 }, workOrders.Select(wo => Charged(wo, "ContractorCost")));
+		}
+
+		[Fact]
+		public void LaborHoursPerDayAreCappedAt24WithoutAJobClassWhenTheConfigSaysSo()
+		{
+			GroupProjectLaborCost labor = New<GroupProjectLaborCost>("GroupProjectLaborCost");
+			double hours;
+			Ok(labor.CalculateHoursWorked(40, 5, 0.5, out hours));
+			Assert.Equal(4, hours);
+
+			ServerApplication.ConfigContext.SetConfig("ResourceUsage", new ResourceUsageConfig { Config = new ResourceUsageSettings { EnforceLabor24 = true } });
+			try
+			{
+				Result over = labor.CalculateHoursWorked(100, 2, 1, out hours);
+				Assert.Equal(50, hours);
+				Assert.Equal(2530999, over[0].Code);
+				Assert.False(over.IsSuccess);
+				Ok(labor.CalculateHoursWorked(24, 1, 1, out hours));
+
+				IJobClass jobClass = Other<IJobClass>("Welririx.Resources.JobClass");
+				jobClass.Code = "OPER";
+				Ok(jobClass.Add());
+				labor.JobClassification = jobClass;
+				Ok(labor.CalculateHoursWorked(100, 2, 1, out hours));
+			}
+			finally
+			{
+				ServerApplication.ConfigContext.SetConfig("ResourceUsage", null);
+			}
+		}
+
+		[Fact]
+		public void LaborTotalTakesTheEmployeesOrElseTheJobClassRatesAndThePayTypesFactors()
+		{
+			IPayType payType = Other<IPayType>("Welririx.Resources.PayType");
+			payType.Code = "OT";
+			payType.SetProperty("HRLYADJ", 2m);
+			payType.SetProperty("RATEMULT", 1.5m);
+			payType.SetProperty("RATEADD", 5m);
+			payType.SetProperty("BENMULT", 1m);
+			Ok(payType.Add());
+			IJobClass jobClass = Other<IJobClass>("Welririx.Resources.JobClass");
+			jobClass.Code = "OPER";
+			jobClass.SetProperty("HOURLYRATE", 20m);
+			jobClass.SetProperty("BENEFITRATE", 4m);
+			Ok(jobClass.Add());
+			IEmployee employee = Employee("E1");
+			employee.SetProperty("HOURLYRATE", 30m);
+			employee.SetProperty("BENEFITRATE", 6m);
+			Ok(employee.Update());
+
+			GroupProjectLaborCost labor = New<GroupProjectLaborCost>("GroupProjectLaborCost");
+			labor.PayType = payType;
+			labor.JobClassification = jobClass;
+			labor.HoursWorked = 10;
+			Ok(labor.CalculateTotalCost());
+			// (20 + 2) × 10 × 1.5 + 5 + 4 × 1 × 10
+			Assert.Equal(375m, labor.TotalCost);
+
+			labor = New<GroupProjectLaborCost>("GroupProjectLaborCost");
+			labor.PayType = payType;
+			labor.JobClassification = jobClass;
+			labor.Employee = employee;
+			labor.ChargeDateTime = Day;
+			labor.HoursWorked = 10;
+			Ok(labor.CalculateTotalCost());
+			Assert.Equal(30m, labor.Rate);
+			// (30 + 2) × 10 × 1.5 + 5 + 6 × 1 × 10
+			Assert.Equal(545m, labor.TotalCost);
+
+			labor = New<GroupProjectLaborCost>("GroupProjectLaborCost");
+			labor.PayType = payType;
+			labor.Employee = employee;
+			labor.Rate = 10m;
+			labor.HoursWorked = 10;
+			Ok(labor.CalculateTotalCost());
+			// A rate given by hand stands: (10 + 2) × 10 × 1.5 + 5
+			Assert.Equal(185m, labor.TotalCost);
+		}
+
+		[Fact]
+		public void APartCostIsRatedFromTheProjectsIssuesItsEarlierCostsHaveNotUsed()
+		{
+			GroupProject project = Project();
+			IComponent stock = Other<IComponent>("Welririx.Inventory.StockInformation");
+			Ok(stock.Add());
+			// Issues of 3 at 2.00, 4 at 3.00 and 10 at 4.00, in that order; earlier costs used 5.
+			decimal[][] issues = { new[] { 3m, 2m }, new[] { 4m, 3m }, new[] { 10m, 4m } };
+			for (int i = 0; i < issues.Length; i++)
+			{
+				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
+				issue.SetProperty("STKKEY", stock.PrimaryKey);
+				issue.SetProperty("GRPPROJKEY", project.GroupProjectKey);
+				issue.SetProperty("TRNDTTM", Day.AddDays(3 - i));
+				issue.SetProperty("ACTISSQTY", (double)issues[2 - i][0]);
+				issue.SetProperty("UNITCOST", issues[2 - i][1]);
+				Ok(issue.Add());
+			}
+			foreach (double used in new[] { 2.0, 3.0 })
+			{
+				GroupProjectPartCost earlier = New<GroupProjectPartCost>("GroupProjectPartCost");
+				earlier.GroupProject = project;
+				earlier.StockInformation = (Welririx.Inventory.IStockInformation)stock;
+				earlier.QuantityUsed = used;
+				Ok(earlier.Add());
+			}
+
+			GroupProjectPartCost part = New<GroupProjectPartCost>("GroupProjectPartCost");
+			part.GroupProject = project;
+			part.StockInformation = (Welririx.Inventory.IStockInformation)stock;
+			part.QuantityUsed = 6;
+			Ok(part.SetRateForCheckIssues());
+			// 2 × 3.00 + 4 × 4.00 = 22 over 6
+			Assert.Equal(Math.Round(22m / 6, 4), part.Rate);
+
+			// The project's stock issues keep it from being deleted.
+			Result blocked = project.Delete();
+			Assert.Equal(new long[] { 2643001, 2643001, 2643001 }, Enumerable.Range(0, 3).Select(i => blocked[i].Code));
+			Assert.True(Reloaded(project).HasResourceUsage());
+		}
+
+		private Result Reloaded2(GroupProject project)
+		{
+			GroupProject fresh = New<GroupProject>("GroupProject");
+			fresh.GroupProjectKey = project.GroupProjectKey;
+			return fresh.LoadByKey();
+		}
+
+		private static float[] Split(DataTable preview)
+		{
+			return preview.Rows.Cast<DataRow>().Select(row => (float)row["gcSummaryCost"]).ToArray();
+		}
+
+		/// <summary>The work order's costs of <paramref name="kind"/>, as its own collection loads them.</summary>
+		private IComponent[] SharesOf(WorkOrder workOrder, string kind)
+		{
+			WorkOrder stored = New<WorkOrder>("WorkOrder");
+			stored.WorkOrderNumber = workOrder.WorkOrderNumber;
+			string collection = kind == "PartCost" ? "MaterialCosts" : kind + "s";
+			return ((System.Collections.IEnumerable)stored.GetProperty(collection)).Cast<IComponent>().ToArray();
+		}
+
+		/// <summary>The hours or units of a work order's cost.</summary>
+		private static double Usage(IComponent share, string kind)
+		{
+			return share.GetProperty<double>(kind == "ContractorCost" ? "Usage" : kind == "LaborCost" ? "HoursWorked" : "QuantityUsed");
 		}
 	}
 }

@@ -25,7 +25,6 @@ namespace Welririx.WorkManagement.Tests
 			public TaskPlantEquipment Plant;
 			public TaskTool Tool;
 			public TaskVehicle Vehicle;
-			public IPartCatalog Part;
 		}
 
 		private T Other<T>(string moniker) where T : class
@@ -112,10 +111,9 @@ namespace Welririx.WorkManagement.Tests
 			s.Fleet.QuantityRequired = 2;
 			Ok(s.Fleet.AddTaskFleetEquipment());
 
-			s.Part = Part("P-100", 12.5m);
 			s.Material = New<TaskMaterial>("TaskMaterial");
 			s.Material.Task = task;
-			s.Material.RequiredMaterial = s.Part;
+			s.Material.RequiredMaterial = Part("P-100", 12.5m);
 			s.Material.RequiredQuantity = 4;
 			Ok(s.Material.AddTaskMaterial());
 
@@ -148,13 +146,6 @@ namespace Welririx.WorkManagement.Tests
 			loaded.TaskDefinitionKey = task.TaskDefinitionKey;
 			Ok(loaded.LoadByKey());
 			return loaded;
-		}
-
-		private static int Count(IComponentCollection collection)
-		{
-			int n = 0;
-			foreach (object item in collection) n++;
-			return n;
 		}
 
 		// ---------------------------------------------------------------- J3
@@ -389,10 +380,8 @@ namespace Welririx.WorkManagement.Tests
 			}
 			WorkOrder workOrder = NewWorkOrder(activity, 10);
 
-			foreach (IEstimatedLabor labor in Estimate(workOrder, scaled).EstimatedLabors)
-				Assert.Equal(20, labor.EstimatedHours);
-			foreach (IEstimatedLabor labor in Estimate(workOrder, fixedCost).EstimatedLabors)
-				Assert.Equal(2, labor.EstimatedHours);
+			Assert.Equal(20, ((IEstimatedLabor)Assert.Single(Estimate(workOrder, scaled).EstimatedLabors)).EstimatedHours);
+			Assert.Equal(2, ((IEstimatedLabor)Assert.Single(Estimate(workOrder, fixedCost).EstimatedLabors)).EstimatedHours);
 		}
 
 		private IEstimatedLabor EstimatedLabor(double hours, double quantity)
@@ -419,8 +408,7 @@ namespace Welririx.WorkManagement.Tests
 
 			Ok(estimate.AddEstimatedResources(2));
 
-			foreach (IEstimatedLabor labor in estimate.EstimatedLabors)
-				Assert.Equal(6, labor.EstimatedHours);
+			Assert.Equal(6, ((IEstimatedLabor)Assert.Single(estimate.EstimatedLabors)).EstimatedHours);
 			Assert.Equal(300m, StoredEstimate(workOrder));
 		}
 
@@ -438,8 +426,34 @@ namespace Welririx.WorkManagement.Tests
 			Ok(labor.Add());
 			Assert.Equal(150m, StoredEstimate(workOrder));
 
+			labor.EstimatedHours = 4;
+			Ok(labor.Update());
+			Assert.Equal(200m, StoredEstimate(workOrder));
 			Ok(labor.Delete());
 			Assert.Equal(0m, StoredEstimate(workOrder));
+		}
+
+		[Fact]
+		public void EstimatedResourcesOfEachKind_UpdateAndDelete_RefreshTheWorkOrderEstimate()
+		{
+			WorkOrder workOrder;
+			EstimatedTask estimate = PavingEstimate(out workOrder);
+			// filling a task from its standards leaves the stored estimate to the work order
+			Assert.Equal(0m, StoredEstimate(workOrder));
+			IComponentCollection[] kinds = { estimate.EstimatedLabors, estimate.EstimatedContractor, estimate.EstimatedExtraItem,
+				estimate.EstimatedFleetEquipment, estimate.EstimatedMaterial, estimate.EstimatedPlantEquipment,
+				estimate.EstimatedTools, estimate.EstimatedVehicleUsages };
+			decimal[] costs = { 300, 960, 30, 240, 100, 600, 120, 200 };
+			decimal left = 2550;
+			for (int i = 0; i < kinds.Length; i++)
+			{
+				IComponent resource = (IComponent)Assert.Single(kinds[i]);
+				Ok(resource.Update());
+				Assert.Equal(left, StoredEstimate(workOrder));
+				Ok(resource.Delete());
+				left -= costs[i];
+				Assert.Equal(left, StoredEstimate(workOrder));
+			}
 		}
 
 		[Fact]
@@ -528,16 +542,17 @@ namespace Welririx.WorkManagement.Tests
 			WorkOrder workOrder;
 			EstimatedTask first = PavingEstimate(out workOrder);
 			TaskDefinition second = Task(first.WorkOrder.Activity, "FILL");
+			IPartCatalog part = ((IEstimatedMaterial)first.EstimatedMaterial[0]).RequiredMaterial;
 			IPartCatalog sand = Part("SAND", 1);
+			AddMaterial(second, part, 3);
 			AddMaterial(second, sand, 1.5);
-			AddMaterial(second, (IPartCatalog)first.EstimatedMaterial[0].GetProperty("RequiredMaterial"), 3);
 			Estimate(workOrder, second);
-			EstimatedTask otherOrder = Estimate(NewWorkOrder(first.WorkOrder.Activity, 10), second);
+			Estimate(NewWorkOrder(first.WorkOrder.Activity, 10), second);
 
 			Hashtable totals = New<EstimatedMaterialCollection>("EstimatedMaterialCollection").GetAllTaskMaterial(workOrder.WorkOrderNumber);
 			Assert.Equal(2, totals.Count);
 			// P-100: 4*2 from the first task, 3*2 from the second; sand 1.5*2
-			Assert.Equal(14.0, totals[first.EstimatedMaterial[0].GetProperty<IPartCatalog>("RequiredMaterial").PartKey]);
+			Assert.Equal(14.0, totals[part.PartKey]);
 			Assert.Equal(3.0, totals[sand.PartKey]);
 		}
 	}

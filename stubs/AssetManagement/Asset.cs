@@ -51,10 +51,10 @@ namespace Welririx.AssetManagement
 			"ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY",
 			"ADDRQUAL:V:AddressQualifier",
 			"UNITTYPE:V:UnitType",
-			"TOTALUSAGE:N:TotalUsage",
-			"XCOORD:N:GPSXCoordinate",
-			"YCOORD:N:GPSYCoordinate",
-			"ZCOORD:N:GPSZCoordinate");
+			"TOTALUSAGE:F:TotalUsage",
+			"XCOORD:F:GPSXCoordinate",
+			"YCOORD:F:GPSYCoordinate",
+			"ZCOORD:F:GPSZCoordinate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

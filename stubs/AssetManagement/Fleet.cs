@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement
 				"CODE:V:Code",
 				"DESCRIPT:V:Description",
 				"UNITOFWORK:V:UnitOfWork",
-				"RATE:M:Rate");
+				"RATE:C:Rate");
 		}
 
 		public string Code

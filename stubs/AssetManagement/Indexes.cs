@@ -33,8 +33,8 @@ namespace Welririx.AssetManagement
 		private static readonly SchemaTable Table = StandInSchema.Table("AssetManagement", "ASSETINSPINDEX", "AssetInspectionIndex", "Welririx.AssetManagement.AssetInspectionIndex",
 			"INSPNDXKEY:I:InspectionIndexKey",
 			"INSPINDEX:V:InspectionIndex",
-			"LOWRANGE:N:LowRange",
-			"HIGHRANGE:N:HighRange");
+			"LOWRANGE:F:LowRange",
+			"HIGHRANGE:F:HighRange");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -81,12 +81,12 @@ namespace Welririx.AssetManagement
 			"INSPDATE:T:InspectionDate",
 			"INSPCAT:V:InspectionCategory",
 			"INSPECTION:I:Inspection",
-			"INDEXVALUE:N:IndexValue",
-			"DETVALUE:N:DeterioratedValue",
-			"DISTFROMFT:N:DistanceFromFeet",
-			"DISTFROMM:N:DistanceFromMeters",
-			"DISTTOFT:N:DistanceToFeet",
-			"DISTTOM:N:DistanceToMeters");
+			"INDEXVALUE:F:IndexValue",
+			"DETVALUE:F:DeterioratedValue",
+			"DISTFROMFT:F:DistanceFromFeet",
+			"DISTFROMM:F:DistanceFromMeters",
+			"DISTTOFT:F:DistanceToFeet",
+			"DISTTOM:F:DistanceToMeters");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

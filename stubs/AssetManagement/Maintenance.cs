@@ -106,11 +106,11 @@ namespace Welririx.AssetManagement
 	{
 		private static readonly SchemaTable Table = StandInSchema.Table("AssetManagement", "SMUNIT", "UnitMaintenanceSchedule", "Welririx.AssetManagement.UnitMaintenanceSchedule",
 			"SCHEDKEY:I:UnitScheduleKey",
-			"TIMEINTERVAL:N:TimeInterval",
-			"USAGEINTERVAL:N:UsageInterval",
-			"USAGENEXT:N:UsageNextScheduled",
-			"DUEBYDAYS:N:DueByDays",
-			"DUEBYHOURS:N:DueByHours",
+			"TIMEINTERVAL:F:TimeInterval",
+			"USAGEINTERVAL:F:UsageInterval",
+			"USAGENEXT:F:UsageNextScheduled",
+			"DUEBYDAYS:F:DueByDays",
+			"DUEBYHOURS:F:DueByHours",
 			"RESCHEDBY:I:RescheduleMethod",
 			"SCHEDDTTM:T:ScheduledDateTime",
 			"LASTCOMPDTTM:T:LastCompletedDateTime");
@@ -169,9 +169,9 @@ namespace Welririx.AssetManagement
 	{
 		private static readonly SchemaTable Table = StandInSchema.Table("AssetManagement", "SMGROUP", "GroupScheduledMaintenance", "Welririx.AssetManagement.GroupScheduledMaintenance",
 			"SCHEDKEY:I:GroupScheduleKey",
-			"TIMEINTERVAL:N:TimeInterval",
-			"DUEBYDAYS:N:DueByDays",
-			"DUEBYHOURS:N:DueByHours",
+			"TIMEINTERVAL:F:TimeInterval",
+			"DUEBYDAYS:F:DueByDays",
+			"DUEBYHOURS:F:DueByHours",
 			"RESCHEDBY:I:RescheduleMethod",
 			"SCHEDDTTM:T:ScheduledDateTime");
 

@@ -12,7 +12,8 @@ namespace Welririx.Core
 	{
 		/// <summary>Calls <paramref name="function"/> with each component whose row refers, through a
 		/// foreign-key column, to the row of <paramref name="componentType"/> keyed <paramref name="key"/>,
-		/// and the name of that column; the results are added up.</summary>
+		/// and the name of that column; the result is what the last call returned (the callers hand back
+		/// a running result).</summary>
 		public static Result ApplyFunction(Type componentType, int key, Func<IComponent, string, Result> function)
 		{
 			ComponentBase owner = ServerApplication.NewComponent(componentType.FullName) as ComponentBase;
@@ -29,7 +30,7 @@ namespace Welririx.Core
 						ComponentBase component = ServerApplication.NewComponent(table.Moniker, null, owner.UserInfo) as ComponentBase;
 						if (component == null) continue;
 						component.LoadRow(row, table);
-						result += function(component, column.Name);
+						result = function(component, column.Name);
 					}
 				}
 			}

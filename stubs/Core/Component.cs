@@ -318,8 +318,10 @@ namespace Welririx.Core.Business
 			return column != null && IsDirty(column.Name);
 		}
 
+		/// <summary>A column's value changed, also where a child's key was copied back into it: it is saved.</summary>
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
+			if (!_loading && UnderlyingDataStore != null) UnderlyingDataStore.SetDirty(name);
 		}
 
 		protected void NotifyParent()
@@ -470,7 +472,8 @@ namespace Welririx.Core.Business
 			get
 			{
 				object key = PrimaryKey;
-				return key is int && (int)key == 1;
+				// A code list's null record is its blank code, as the getters that default a code to " " show.
+				return (key is int && (int)key == 1) || (key is string && ((string)key).Trim().Length == 0);
 			}
 		}
 
@@ -530,14 +533,15 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		protected static Type TypeOf(SchemaColumn column)
+		public static Type TypeOf(SchemaColumn column)
 		{
 			switch ((column.DataType ?? "V").ToUpperInvariant())
 			{
 				case "I": return typeof(int);
 				case "T": return typeof(DateTime);
-				case "N": case "D": case "F": return typeof(double);
-				case "M": case "C": return typeof(decimal);
+				case "F": case "D": return typeof(double);
+				case "S": return typeof(short);
+				case "C": return typeof(decimal);
 				default: return typeof(string);
 			}
 		}
@@ -588,6 +592,8 @@ namespace Welririx.Core.Business
 			Result result = Result.Success;
 			foreach (DBRef id in IDColumns)
 			{
+				// A child keyed by its parent but not read yet has its ID columns in its row.
+				if (CanAutoLoad(id.ColumnName)) LoadByKey();
 				if (IsNull(id.ColumnName)) result += new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.ColumnName));
 			}
 			return result;

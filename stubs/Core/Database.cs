@@ -189,7 +189,7 @@ namespace Welririx.Core.Data
 			switch ((column.DataType ?? "V").ToUpperInvariant())
 			{
 				case "I": case "S": case "B": return "INTEGER";
-				case "N": case "D": case "F": case "M": case "C": case "R": return "NUMERIC";
+				case "F": case "D": case "C": case "R": return "NUMERIC";
 				default: return "TEXT";
 			}
 		}

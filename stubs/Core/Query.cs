@@ -8,6 +8,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using Welririx.Core.Business;
 
 namespace Welririx.Core.Data
 {
@@ -178,7 +179,9 @@ namespace Welririx.Core.Data
 			switch (condition.Operator.ToUpperInvariant())
 			{
 				case "EQUAL": case "=":
-					return isNull ? column + " IS NULL" : column + " = " + Parameter(value);
+					// A null default (0, "", the minimum date) is stored as NULL, so it matches NULL too.
+					if (isNull) return column + " IS NULL";
+					return ComponentBase.IsEmptyValue(value) ? "(" + column + " = " + Parameter(value) + " OR " + column + " IS NULL)" : column + " = " + Parameter(value);
 				case "NOTEQUALS": case "<>": case "!=":
 					return isNull ? column + " IS NOT NULL" : "(" + column + " <> " + Parameter(value) + " OR " + column + " IS NULL)";
 				case "LESSTHANOREQUAL": case "<=":

@@ -21,21 +21,9 @@ namespace Welririx.Core.StandIn
 		public StandInData(SchemaTable table)
 		{
 			_columns = table.Columns.Select(c => c.Name).ToList();
-			Values = table.Columns.Select(c => ComponentBase.ConvertTo(null, Type(c))).ToArray();
+			Values = table.Columns.Select(c => ComponentBase.ConvertTo(null, ComponentBase.TypeOf(c))).ToArray();
 			_dirty = new bool[_columns.Count];
 			_null = Enumerable.Repeat(true, _columns.Count).ToArray();
-		}
-
-		public static Type Type(SchemaColumn column)
-		{
-			switch ((column.DataType ?? "V").ToUpperInvariant())
-			{
-				case "I": return typeof(int);
-				case "T": return typeof(DateTime);
-				case "N": return typeof(double);
-				case "M": case "C": return typeof(decimal);
-				default: return typeof(string);
-			}
 		}
 
 		public int GetColumnIndex(string name)
@@ -128,7 +116,7 @@ namespace Welririx.Core.StandIn
 			if (index < 0) return base.SetDataValue(name, value);
 			if (CanAutoLoad(name)) LoadByKey();
 			SchemaColumn column = Schema.Columns.GetByName(name);
-			object converted = ConvertTo(value, StandInData.Type(column));
+			object converted = ConvertTo(value, ComponentBase.TypeOf(column));
 			if (!Equals(converted, _data.Values[index]))
 			{
 				_data.SetDirty(name);
@@ -219,7 +207,7 @@ namespace Welririx.Core.StandIn
 		{
 			int index = _data.GetColumnIndex(name);
 			if (index < 0) return base.SetDataValue(name, value);
-			_data.Values[index] = ConvertTo(value, StandInData.Type(Schema.Columns.GetByName(name)));
+			_data.Values[index] = ConvertTo(value, ComponentBase.TypeOf(Schema.Columns.GetByName(name)));
 			if (IsEmptyValue(_data.Values[index])) _data.SetNull(name);
 			else _data.SetNotNull(name);
 			IsLoaded = false;

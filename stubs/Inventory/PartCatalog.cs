@@ -28,7 +28,7 @@ namespace Welririx.Inventory
 			"PRTNO:V:PartNumber",
 			"PRTDESC:V:Description",
 			"STKUM:V:StockUnitOfMeasure",
-			"BILLCOST:M:BillCost");
+			"BILLCOST:C:BillCost");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

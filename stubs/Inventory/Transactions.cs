@@ -62,8 +62,8 @@ namespace Welririx.Inventory
 			"HISTKEY:I:WorkOrder:WorkManagement.HISTORY.HISTKEY",
 			"GRPPROJKEY:I:GroupProject:WorkManagement.GRPPROJ.GRPPROJKEY",
 			"TRNDTTM:T:TransactionDateTime",
-			"ACTISSQTY:N:ActualIssueQuantity",
-			"UNITCOST:M:UnitCost");
+			"ACTISSQTY:F:ActualIssueQuantity",
+			"UNITCOST:C:UnitCost");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

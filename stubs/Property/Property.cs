@@ -23,9 +23,9 @@ namespace Welririx.Property
 	{
 		private static readonly SchemaTable Table = StandInSchema.Table("Property", "ADDRESS", "Address", "Welririx.Property.Address",
 			"ADDRKEY:I:AddressKey",
-			"XCOORD:N:GPSXCoordinate",
-			"YCOORD:N:GPSYCoordinate",
-			"ZCOORD:N:GPSZCoordinate");
+			"XCOORD:F:GPSXCoordinate",
+			"YCOORD:F:GPSYCoordinate",
+			"ZCOORD:F:GPSZCoordinate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -64,9 +64,9 @@ namespace Welririx.Property
 	{
 		private static readonly SchemaTable Table = StandInSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
 			"PRCLKEY:I:ParcelKey",
-			"XCOORD:N:GPSXCoordinate",
-			"YCOORD:N:GPSYCoordinate",
-			"ZCOORD:N:GPSZCoordinate");
+			"XCOORD:F:GPSXCoordinate",
+			"YCOORD:F:GPSYCoordinate",
+			"ZCOORD:F:GPSZCoordinate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

@@ -45,7 +45,7 @@ namespace Welririx.Resources
 	[Serializable]
 	public class JobClass : ResourcesCode, IJobClass
 	{
-		private static readonly SchemaTable Table = CodeTable("EMPJOBCLASSTYPE", "JobClass", "HOURLYRATE:M:HourlyRate", "BENEFITRATE:M:BenefitRate");
+		private static readonly SchemaTable Table = CodeTable("EMPJOBCLASSTYPE", "JobClass", "HOURLYRATE:C:HourlyRate", "BENEFITRATE:C:BenefitRate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -82,7 +82,7 @@ namespace Welririx.Resources
 	public class PayType : ResourcesCode, IPayType
 	{
 		private static readonly SchemaTable Table = CodeTable("PAYTYPE", "PayType",
-			"BENMULT:M:BenefitMultiplier", "HRLYADJ:M:HourlyAdjustment", "RATEADD:M:RateAdditive", "RATEMULT:M:RateMultiplier");
+			"BENMULT:C:BenefitMultiplier", "HRLYADJ:C:HourlyAdjustment", "RATEADD:C:RateAdditive", "RATEMULT:C:RateMultiplier");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

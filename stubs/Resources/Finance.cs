@@ -98,7 +98,7 @@ namespace Welririx.Resources
 			"JOURNALKEY:I:JournalKey", "ORIGIN:I:Origin", "FISCALYEAR:I:FiscalYear", "ACCTPERIOD:I:AccountingPeriod",
 			"DEBITBGTKEY:I:DebitBudgetNumber:Resources.BUDGETNUMBER.BUDGETNUMBERKEY",
 			"CREDITBGTKEY:I:CreditBudgetNumber:Resources.BUDGETNUMBER.BUDGETNUMBERKEY",
-			"TRANSBY:V:TransactionBy", "TRANSDTTM:T:TransactionDateTime", "TRANSNO:M:TransactionNumber", "AMOUNT:M:Amount");
+			"TRANSBY:V:TransactionBy", "TRANSDTTM:T:TransactionDateTime", "TRANSNO:C:TransactionNumber", "AMOUNT:C:Amount");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

@@ -28,7 +28,7 @@ namespace Welririx.Resources
 		private static readonly SchemaTable Table = StandInSchema.Table("Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee",
 			"EMPID:V:EmployeeID", "CONTACTKEY:I:Contact:Resources.CONTACT.CNTCTKEY",
 			"DEPT:V:Department:Resources.DEPARTMENT.CODE", "SECTION:V:Section:Resources.SECTION.CODE",
-			"HOURLYRATE:M:HourlyRate", "BENEFITRATE:M:BenefitRate");
+			"HOURLYRATE:C:HourlyRate", "BENEFITRATE:C:BenefitRate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
