@@ -169,12 +169,13 @@ namespace Welririx.WorkManagement.Tests
 			foreach (WorkOrder workOrder in workOrders)
 			{
 				Assert.All(Kinds, kind => Assert.Equal(2, Usage(Assert.Single(SharesOf(workOrder, kind)), kind)));
-				// A labor share's total comes from its pay type's factors (LaborCost.CalculateTotalCost).
-				Assert.All(Kinds.Where(kind => kind != "LaborCost"), kind => Assert.Equal(5, Charged(workOrder, kind)));
+				Assert.All(Kinds, kind => Assert.Equal(5, Charged(workOrder, kind)));
 			}
 
 			Ok(Reloaded(project).Delete("Close"));
-			Assert.Equal(Result.NoDataFound.ToString(), Reloaded2(project).ToString());
+			GroupProject gone = New<GroupProject>("GroupProject");
+			gone.GroupProjectKey = project.GroupProjectKey;
+			Assert.True(gone.LoadByKey().IsNoDataFound);
 			foreach (WorkOrder workOrder in workOrders)
 			{
 				WorkOrder stored = New<WorkOrder>("WorkOrder");
@@ -358,13 +359,6 @@ namespace Welririx.WorkManagement.Tests
 			Result blocked = project.Delete();
 			Assert.Equal(new long[] { 2643001, 2643001, 2643001 }, Enumerable.Range(0, 3).Select(i => blocked[i].Code));
 			Assert.True(Reloaded(project).HasResourceUsage());
-		}
-
-		private Result Reloaded2(GroupProject project)
-		{
-			GroupProject fresh = New<GroupProject>("GroupProject");
-			fresh.GroupProjectKey = project.GroupProjectKey;
-			return fresh.LoadByKey();
 		}
 
 		private static float[] Split(DataTable preview)

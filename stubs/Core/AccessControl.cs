@@ -26,7 +26,6 @@ namespace Welririx.Core.AccessControl
 	public interface IAccessGroupCollection : IComponentCollection
 	{
 		Result Load(DBOperativeCollection where);
-		IComponent this[int index] { get; }
 	}
 
 	/// <summary>An access group, identified by its name under its parent group.</summary>

@@ -111,6 +111,7 @@ namespace Welririx.Core.Business
 					+ ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
 				Provider.Execute(sql, columns.Select(c => IsNull(c.Name) ? null : Peek(c.Name)).ToArray());
 				UnderlyingDataStore.ClearDirty();
+				KeepStored();
 				IsLoaded = true;
 				IsValid = true;
 				return result;
@@ -146,6 +147,7 @@ namespace Welririx.Core.Business
 					+ " WHERE " + where;
 				int rows = Provider.Execute(sql, keyValues.Concat(dirty.Select(c => IsNull(c.Name) ? null : Peek(c.Name))).ToArray());
 				UnderlyingDataStore.ClearDirty();
+				KeepStored();
 				return rows == 0 ? result + Result.NoDataFound : result;
 			}
 			catch (SqliteException ex)

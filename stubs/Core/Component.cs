@@ -175,6 +175,7 @@ namespace Welririx.Core.Business
 		protected bool _isLoaded;
 		private bool _loadAttempted;
 		private bool _loading;
+		private Dictionary<string, object> _stored;
 		private readonly Hashtable _children = new Hashtable(StringComparer.OrdinalIgnoreCase);
 
 		protected ComponentBase()
@@ -318,14 +319,36 @@ namespace Welririx.Core.Business
 			return column != null && IsDirty(column.Name);
 		}
 
-		/// <summary>A column's value changed, also where a child's key was copied back into it: it is saved.</summary>
+		/// <summary>A column's value changed, also where a child's key was copied back into it: unless it
+		/// holds what is stored, it is saved.</summary>
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
-			if (!_loading && UnderlyingDataStore != null) UnderlyingDataStore.SetDirty(name);
+			object stored;
+			if (_loading || UnderlyingDataStore == null || (_stored != null && _stored.TryGetValue(name, out stored) && Equals(stored, value))) return;
+			UnderlyingDataStore.SetDirty(name);
 		}
 
+		/// <summary>The values as they are stored, after a load or a save.</summary>
+		protected void KeepStored()
+		{
+			SchemaTable table = GetTheSchemaTable();
+			_stored = table == null ? null : table.Columns.ToDictionary(c => c.Name, c => Peek(c.Name), StringComparer.OrdinalIgnoreCase);
+		}
+
+		/// <summary>Tells the parent that holds this component as a child that its key changed: the parent
+		/// reads the child's property again, which copies the key into the parent's column.</summary>
 		protected void NotifyParent()
 		{
+			ComponentBase parent = Parent as ComponentBase;
+			if (_loading || parent == null) return;
+			foreach (DictionaryEntry child in parent._children)
+			{
+				if (ReferenceEquals(child.Value, this))
+				{
+					parent.GetProperty((string)child.Key);
+					return;
+				}
+			}
 		}
 
 		/// <summary>Sets a property by name, converting a value given as text to the property's type;
@@ -524,6 +547,7 @@ namespace Welririx.Core.Business
 				}
 				if (UnderlyingDataStore != null) UnderlyingDataStore.ClearDirty();
 				_children.Clear();
+				KeepStored();
 				IsLoaded = true;
 				IsValid = true;
 			}
@@ -546,10 +570,11 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Loads the component by its key.</summary>
+		/// <summary>Loads the component by its identifying columns (IDColumns) when they are all set,
+		/// such as a code set to move to another row, else by its key.</summary>
 		public virtual Result Load()
 		{
-			return LoadByKey();
+			return IDColumns.Count > 0 && IDColumns.All(c => !IsNull(c.ColumnName)) ? LoadByID() : LoadByKey();
 		}
 
 		public virtual Result LoadByKey()
@@ -708,6 +733,7 @@ namespace Welririx.Core.Business
 				UnderlyingDataStore.ClearDirty();
 			}
 			_children.Clear();
+			_stored = null;
 			IsLoaded = false;
 			return Result.Success;
 		}

@@ -138,6 +138,7 @@ namespace Welririx.Core
 		public static UserInfo Start(string databasePath, string userName)
 		{
 			CurrentUser = new UserInfo(userName, new DatabaseProvider(databasePath));
+			ConfigContext.SetConfig("ResourceUsage", new Welririx.Core.ConfigurationNew.Derived.ResourceUsage.ResourceUsageConfig());
 			return CurrentUser;
 		}
 

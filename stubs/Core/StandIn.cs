@@ -121,7 +121,11 @@ namespace Welririx.Core.StandIn
 			{
 				_data.SetDirty(name);
 				_data.Values[index] = converted;
-				if (column.IsPrimary) IsLoaded = false;
+				if (column.IsPrimary)
+				{
+					IsLoaded = false;
+					NotifyParent();
+				}
 			}
 			if (IsEmptyValue(converted)) _data.SetNull(name);
 			else _data.SetNotNull(name);

@@ -30,7 +30,6 @@ namespace Welririx.Inventory
 		int StockInformation { set; }
 		int WorkOrder { set; }
 		int GroupProject { set; }
-		void SetOrderBy(string property, OrderByDirection direction);
 	}
 
 	public interface IReceiptTransactionBase : IComponent
