@@ -1,9 +1,8 @@
 // The start: does the host's part for one work order. It opens the stand-in database, makes the
-// codes and the activity a work order needs (once), adds a work order through ValidateAndAdd, loads
+// code and the activity a work order needs (once), adds a work order through ValidateAndAdd, loads
 // it back by its number and prints what it read.
 using System;
 using Welririx.Core;
-using Welririx.WorkManagement;
 
 namespace Welririx.WorkManagement.Example
 {
@@ -14,7 +13,7 @@ namespace Welririx.WorkManagement.Example
 			string path = args.Length > 0 ? args[0] : "workmanagement.db";
 			UserInfo user = ServerApplication.Start(path, "EXAMPLE");
 
-			// The codes the activity names: its unit of measure and its category.
+			// The code the activity names: the unit its cost is counted in.
 			UnitOfMeasure unit = (UnitOfMeasure)ServerApplication.NewComponent("Welririx.WorkManagement.UnitOfMeasure", user);
 			unit.Code = "EA";
 			if (unit.LoadByKey().IsNoDataFound)
@@ -23,20 +22,12 @@ namespace Welririx.WorkManagement.Example
 				if (!Check("unit of measure", unit.Add())) return 1;
 			}
 
-			ActivityCategory category = (ActivityCategory)ServerApplication.NewComponent("Welririx.WorkManagement.ActivityCategory", user);
-			category.CategoryName = "MAINT";
-			if (category.LoadByID().IsNoDataFound)
-			{
-				if (!Check("activity category", category.Add())) return 1;
-			}
-
 			// The activity the work order is for, found by its code on a second run.
 			ActivityDefinition activity = (ActivityDefinition)ServerApplication.NewComponent("Welririx.WorkManagement.ActivityDefinition", user);
 			activity.ActivityCode = "INSPECT";
 			if (activity.LoadByID().IsNoDataFound)
 			{
 				activity.Description = "Inspect";
-				activity.Category = category;
 				activity.UnitCostMeasureUnit = unit;
 				activity.ActivityCost = 120m;
 				if (!Check("activity", activity.Add())) return 1;

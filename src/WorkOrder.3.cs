@@ -761,7 +761,7 @@ namespace Welririx.WorkManagement
                                 if (workOrder.WorkOrderNumber != WorkOrderNumber && !workOrder.IsNextScheduleSet)
                                 {
                                     workOrder.IsNextScheduleSet = true;
-                                    result += base.UpdateInternal();
+                                    result += workOrder.UpdateMain();
                                 }
                             }
                         }

@@ -159,5 +159,28 @@ namespace Welririx.WorkManagement.Tests
 			Ok(pending.LoadApprovalsForReviewDataTable(other.WOApprovalLevelKey + ";", out table));
 			Assert.Empty(Keys(table));
 		}
+
+		[Fact]
+		public void ANewWorkOrderOfAnActivityThatNeedsApprovalIsStoredWithItsPendingLog()
+		{
+			WOApprovalType type = NewType("Cost");
+			WOApprovalLevel low = NewLevel(type, "Supervisor", 1000m);
+			NewLevel(type, "Manager", 5000m);
+			ActivityDefinition activity = New<ActivityDefinition>("ActivityDefinition");
+			activity.ActivityCode = "PAVE";
+			activity.ApprovalType = type;
+			Ok(activity.Add());
+
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+			Ok(workOrder.ValidateAndAdd());
+
+			WOApprovalLogCollection logs = New<WOApprovalLogCollection>("WOApprovalLogCollection");
+			logs.WorkOrder = workOrder.WorkOrderNumber;
+			Ok(logs.Load());
+			WOApprovalLog log = (WOApprovalLog)Assert.Single(logs.Cast<object>());
+			Assert.Equal(WOApprovalStatus.Pending, log.Status);
+			Assert.Equal(low.WOApprovalLevelKey, log.ApprovalLevel.WOApprovalLevelKey);
+		}
 	}
 }

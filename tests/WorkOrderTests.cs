@@ -99,7 +99,6 @@ namespace Welririx.WorkManagement.Tests
 		[Fact]
 		public void UpdateSetsTheStatusFlagsFromTheDatesAndTheAssignee()
 		{
-			NewEmployee("E100");
 			WorkOrder workOrder = Added(NewActivity("REPAIR"));
 
 			WorkOrder edit = Load(workOrder.WorkOrderNumber);
@@ -425,6 +424,42 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(new[] { done.WorkOrderNumber }, completed.Cast<IWorkOrder>().Select(w => w.WorkOrderNumber).ToArray());
 			Ok(completed.GetCompletedWOs(1, 0, false, 0, 10));
 			Assert.Equal(2, completed.Count);
+		}
+
+		[Fact]
+		public void TheOrderMovesAlongTheMilestonesUntilAStatusCheckHoldsIt()
+		{
+			ActivityDefinition activity = NewActivity("EXCAVATE");
+			Milestone dig = New<Milestone>("Milestone");
+			dig.ParentActivity = activity;
+			dig.Code = "DIG";
+			dig.MilestoneOrder = 2;
+			Ok(dig.Add());
+			Milestone locate = New<Milestone>("Milestone");
+			locate.ParentActivity = activity;
+			locate.Code = "LOCATE";
+			locate.MilestoneOrder = 1;
+			locate.NextMilestone = dig;
+			Ok(locate.Add());
+			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+			handler.HandlerKey = 902;
+			Ok(handler.Add());
+			StatusCheck check = New<StatusCheck>("StatusCheck");
+			check.Milestone = locate;
+			check.CheckTitle = "Utilities marked";
+			check.CheckFormula = handler;
+			Ok(check.Add());
+			bool marked = false;
+			ServerApplication.EventHandlers[902] = args => marked;
+
+			WorkOrder workOrder = Added(activity);
+			Assert.Equal("LOCATE", Load(workOrder.WorkOrderNumber).Milestone.Code);
+
+			marked = true;
+			WorkOrder edit = Load(workOrder.WorkOrderNumber);
+			edit.Comments = "marked";
+			Ok(edit.ValidateAndUpdate());
+			Assert.Equal("DIG", Load(workOrder.WorkOrderNumber).Milestone.Code);
 		}
 	}
 }

@@ -16,8 +16,6 @@ namespace Welririx.AssetManagement
 	{
 		int WorkOrder { set; }
 		int Asset { set; }
-		IComponent this[int index] { get; }
-		void SetOrderBy(string property, OrderByDirection direction);
 	}
 
 	public interface IUsageReading : IComponent

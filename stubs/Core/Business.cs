@@ -114,7 +114,7 @@ namespace Welririx.Core.Business
 				KeepStored();
 				IsLoaded = true;
 				IsValid = true;
-				return result;
+				return result + SaveQueuedChildren(table);
 			}
 			catch (SqliteException ex)
 			{
@@ -138,7 +138,7 @@ namespace Welririx.Core.Business
 				if (!result.IsSuccess) return result;
 				IList<string> keys = KeyNames;
 				List<SchemaColumn> dirty = table.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
-				if (dirty.Count == 0) return result;
+				if (dirty.Count == 0) return result + SaveQueuedChildren(table);
 				Stamp(table, "MODBY", "MODDTTM");
 				dirty = table.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
 				object[] keyValues;
@@ -148,12 +148,33 @@ namespace Welririx.Core.Business
 				int rows = Provider.Execute(sql, keyValues.Concat(dirty.Select(c => IsNull(c.Name) ? null : Peek(c.Name))).ToArray());
 				UnderlyingDataStore.ClearDirty();
 				KeepStored();
-				return rows == 0 ? result + Result.NoDataFound : result;
+				return (rows == 0 ? result + Result.NoDataFound : result) + SaveQueuedChildren(table);
 			}
 			catch (SqliteException ex)
 			{
 				return new Result(2032, ResultSeverity.Error, ex);
 			}
+		}
+
+		/// <summary>With ProcessCollectionsRecursively, the components queued in this one's child collections
+		/// and not stored yet are added after this one's row, each keyed to it through its parent linkage.</summary>
+		private Result SaveQueuedChildren(SchemaTable table)
+		{
+			Result result = Result.Success;
+			if (!ProcessCollectionsRecursively) return result;
+			foreach (ComponentCollection collection in Children.Values.OfType<ComponentCollection>())
+			{
+				foreach (Component child in collection.Queued)
+				{
+					foreach (DBParentLinkage link in child.ParentLinkages.Where(l => string.Equals(l.ParentTable, table.Name, StringComparison.OrdinalIgnoreCase)))
+					{
+						child.SetDataValue(link.ChildColumn, GetDataValue(link.ParentColumn));
+					}
+					result += child.AddInternal();
+					if (!result.IsSuccess) return result;
+				}
+			}
+			return result;
 		}
 
 		/// <summary>Deletes this component's row by its key.</summary>

@@ -177,6 +177,12 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>The components added to the collection and not stored yet.</summary>
+		internal IEnumerable<Component> Queued
+		{
+			get { return _items.OfType<Component>().Where(c => !c.IsStored).ToList(); }
+		}
+
 		public IComponent this[int index]
 		{
 			get

@@ -759,6 +759,12 @@ namespace Welririx.Core.Business
 			return ((Component)component).Load(null, where, false);
 		}
 
+		/// <summary>Whether the component's row is stored: it was loaded or saved.</summary>
+		internal bool IsStored
+		{
+			get { return _stored != null; }
+		}
+
 		/// <summary>Drops the child components fetched for this one.</summary>
 		public virtual Result ClearAgencyChildren()
 		{
