@@ -9,35 +9,23 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.StandIn
 {
-	/// <summary>Values by column, with a dirty and a null flag per column.</summary>
+	/// <summary>Values by column, with the framework's dirty and null flags per column.</summary>
 	[Serializable]
-	public class StandInData : IComponentData
+	public class StandInData : ComponentData<StandInData>
 	{
 		private readonly List<string> _columns;
 		public readonly object[] Values;
-		private readonly bool[] _dirty;
-		private readonly bool[] _null;
 
-		public StandInData(SchemaTable table)
+		public StandInData(SchemaTable table) : base(table.Columns.Count)
 		{
 			_columns = table.Columns.Select(c => c.Name).ToList();
 			Values = table.Columns.Select(c => ComponentBase.ConvertTo(null, ComponentBase.TypeOf(c))).ToArray();
-			_dirty = new bool[_columns.Count];
-			_null = Enumerable.Repeat(true, _columns.Count).ToArray();
 		}
 
-		public int GetColumnIndex(string name)
+		public override int GetColumnIndex(string name)
 		{
 			return _columns.FindIndex(c => string.Equals(c, name, StringComparison.OrdinalIgnoreCase));
 		}
-
-		public void SetDirty(string name) { int i = GetColumnIndex(name); if (i >= 0) _dirty[i] = true; }
-		public void SetNull(string name) { int i = GetColumnIndex(name); if (i >= 0) _null[i] = true; }
-		public void SetNotNull(string name) { int i = GetColumnIndex(name); if (i >= 0) _null[i] = false; }
-		public bool IsDirty(string name) { int i = GetColumnIndex(name); return i >= 0 && _dirty[i]; }
-		public bool IsNull(string name) { int i = GetColumnIndex(name); return i < 0 || _null[i]; }
-		public void ClearDirty() { Array.Clear(_dirty, 0, _dirty.Length); }
-		public void ClearNulls() { for (int i = 0; i < _null.Length; i++) _null[i] = true; }
 	}
 
 	/// <summary>Builds a table's metadata from compact column specs "NAME:TYPE:CommonID[:FKEY]", where
