@@ -173,6 +173,7 @@ namespace Welririx.WorkManagement.Tests
 			Result duplicate = Code("Priority", "HIGH").Add();
 			Assert.False(duplicate.IsSuccess);
 			Assert.Equal(2031, duplicate[0].Code);
+			Assert.Equal(28012, Code("Priority", "").Add()[0].Code);
 
 			Assert.Equal(9133000, New<WOApprovalType>("WOApprovalType").Add()[0].Code);
 			Assert.Equal(9153000, New<WorkOrderStatus>("WorkOrderStatus").Add()[0].Code);

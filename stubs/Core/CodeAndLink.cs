@@ -79,6 +79,12 @@ namespace Welririx.Core.Business
 			KeyColumns.Add(new Welririx.Core.Data.DBRef(tableName, codeColumn));
 		}
 
+		/// <summary>A code list's row is keyed by its code, so the code is required.</summary>
+		protected override Result CheckAllRequired()
+		{
+			return IsNull(_codeColumn) ? new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", _codeColumn)) : Result.Success;
+		}
+
 		private object Read(string column)
 		{
 			if (CanAutoLoad(column)) LoadByKey();
