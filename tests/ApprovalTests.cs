@@ -182,5 +182,29 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(WOApprovalStatus.Pending, log.Status);
 			Assert.Equal(low.WOApprovalLevelKey, log.ApprovalLevel.WOApprovalLevelKey);
 		}
+
+		[Fact]
+		public void TheListsWithUnassignedWorkOrdersTakeTheLogsOfUnassignedWorkOrders()
+		{
+			WOApprovalLevel level = NewLevel(NewType("Cost"), "L1000", 1000m);
+			WOApprovalLog mine = NewLog(NewWorkOrder("E1"), level, WOApprovalStatus.Pending);
+			NewLog(NewWorkOrder("E2"), level, WOApprovalStatus.Pending);
+			ActivityDefinition activity = New<ActivityDefinition>("ActivityDefinition");
+			activity.ActivityCode = "UNASSIGNED";
+			Ok(activity.Add());
+			WorkOrder unassigned = New<WorkOrder>("WorkOrder");
+			unassigned.Activity = activity;
+			Ok(unassigned.ValidateAndAdd());
+			WOApprovalLog pending = NewLog(unassigned, level, WOApprovalStatus.Pending);
+			WOApprovalLog reviewed = NewLog(unassigned, level, WOApprovalStatus.Approved);
+			reviewed.ReviewDate = ServerApplication.GetDateNow();
+			Ok(reviewed.Update());
+
+			DataTablePager table;
+			Ok(mine.LoadPendingApprovalsDataTable("E1", true, out table));
+			Assert.Equal(new[] { mine.WOApprovalLogKey, pending.WOApprovalLogKey }, Keys(table).OrderBy(k => k).ToArray());
+			Ok(mine.LoadReviewedApprovalsDataTable("E1", true, out table));
+			Assert.Equal(new[] { reviewed.WOApprovalLogKey }, Keys(table));
+		}
 	}
 }

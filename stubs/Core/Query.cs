@@ -82,6 +82,7 @@ namespace Welririx.Core.Data
 		private readonly SchemaTable _root;
 		private readonly Dictionary<string, string> _aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private readonly StringBuilder _joins = new StringBuilder();
+		private SchemaColumn _last;
 		public readonly List<KeyValuePair<string, object>> Parameters = new List<KeyValuePair<string, object>>();
 
 		public QueryBuilder(SchemaTable root)
@@ -113,6 +114,7 @@ namespace Welririx.Core.Data
 			{
 				SchemaColumn column = table.Columns.GetByCommonID(steps[i]) ?? table.Columns.GetByName(steps[i]);
 				if (column == null) throw new ArgumentException("No column " + steps[i] + " in " + table.CommonID + " (" + path + ")");
+				_last = column;
 				if (i == steps.Length - 1) return alias + "." + DatabaseProvider.Quote(column.Name);
 				SchemaTable next = Referenced(column);
 				SchemaColumn target = next == null ? null : next.Columns.GetByName(column.FKeyColName);
@@ -142,6 +144,14 @@ namespace Welririx.Core.Data
 			if (string.IsNullOrEmpty(column.FKey) || column.FKey.IndexOf('.') < 0) return null;
 			int dot = column.FKey.LastIndexOf('.');
 			return SchemaRegistry.Find(column.FKey.Substring(0, dot), column.FKey.Substring(dot + 1));
+		}
+
+		/// <summary>The null record key (1, or ' ' for a text key) of the table a column points at, if that table has one.</summary>
+		private static object NullRecord(SchemaColumn column)
+		{
+			SchemaTable table = column == null ? null : Referenced(column);
+			if (table == null || !table.HasNullRec || table.KeyColumn == null) return null;
+			return new[] { "I", "S", "B" }.Contains((table.KeyColumn.DataType ?? "V").ToUpperInvariant()) ? (object)1 : " ";
 		}
 
 		/// <summary>The condition text of a collection of operatives joined by <paramref name="connector"/>.</summary>
@@ -176,6 +186,8 @@ namespace Welririx.Core.Data
 			string column = Column(condition.Path);
 			object value = condition.Value;
 			bool isNull = value == null || (value is string && string.Equals((string)value, "null", StringComparison.OrdinalIgnoreCase));
+			// Null on a column that points at a table with a null record means NULL or that record.
+			object nullRecord = isNull ? NullRecord(_last) : null;
 			switch (condition.Operator.ToUpperInvariant())
 			{
 				case "EQUAL": case "=":
@@ -197,8 +209,10 @@ namespace Welririx.Core.Data
 				case "CONTAINS":
 					return column + " LIKE '%' || " + Parameter(value) + " || '%'";
 				case "IS":
+					if (nullRecord != null) return "(" + column + " IS NULL OR " + column + " = " + Parameter(nullRecord) + ")";
 					return column + (isNull ? " IS NULL" : " = " + Parameter(value));
 				case "ISNOT":
+					if (nullRecord != null) return column + " IS NOT NULL AND " + column + " <> " + Parameter(nullRecord);
 					return column + (isNull ? " IS NOT NULL" : " <> " + Parameter(value));
 				case "BETWEENAND":
 					return Between(column, value);
