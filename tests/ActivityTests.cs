@@ -292,5 +292,28 @@ namespace Welririx.WorkManagement.Tests
 			Ok(predecessor.LoadByKey());
 			Assert.Equal(1, predecessor.NextMilestone.MilestoneKey);
 		}
+
+		[Fact]
+		public void DeleteRefusesAnActivityThatAMaintenanceScheduleOrPerformanceIndicatorUses()
+		{
+			ActivityDefinition other = NewActivity("OTHER");
+			ActivityDefinition unused = NewActivity("IDLE");
+			foreach (string moniker in new[] { "UnitMaintenanceSchedule", "GroupScheduledMaintenance", "AssetPerformanceIndicator" })
+			{
+				ActivityDefinition used = NewActivity(moniker.Substring(0, 5).ToUpper());
+				foreach (ActivityDefinition activity in new[] { other, used })
+				{
+					IComponent row = ServerApplication.NewComponent("Welririx.AssetManagement." + moniker, User);
+					Ok(row.SetProperty("ACTKEY", activity.ActivityDefinitionKey));
+					Ok(row.Add());
+				}
+
+				Assert.Equal(1002999, used.Delete()[0].Code);
+				Assert.Equal(NullDefault.DateTimeDefault, LoadActivity(used.ActivityDefinitionKey).ExpireDate);
+			}
+
+			Ok(unused.DeleteActivity());
+			Assert.True(LoadActivity(unused.ActivityDefinitionKey).LoadByKey().IsNoDataFound);
+		}
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for Welririx.AssetManagement: the unit and group maintenance schedules (tables
-// AssetManagement.SMUNIT and AssetManagement.SMGROUP) that generate work orders, and the schedule
-// and performance-indicator collections an activity's delete looks for.
+// AssetManagement.SMUNIT and AssetManagement.SMGROUP) that generate work orders, and their
+// collections, which an activity's delete loads by activity.
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -50,11 +50,6 @@ namespace Welririx.AssetManagement
 	}
 
 	public interface IGroupScheduledMaintenanceCollection : IComponentCollection
-	{
-		int Activity { set; }
-	}
-
-	public interface IAssetPerformanceIndicatorCollection : IComponentCollection
 	{
 		int Activity { set; }
 	}
@@ -113,7 +108,8 @@ namespace Welririx.AssetManagement
 			"DUEBYHOURS:F:DueByHours",
 			"RESCHEDBY:I:RescheduleMethod",
 			"SCHEDDTTM:T:ScheduledDateTime",
-			"LASTCOMPDTTM:T:LastCompletedDateTime");
+			"LASTCOMPDTTM:T:LastCompletedDateTime",
+			"ACTKEY:I:Activity");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -173,7 +169,8 @@ namespace Welririx.AssetManagement
 			"DUEBYDAYS:F:DueByDays",
 			"DUEBYHOURS:F:DueByHours",
 			"RESCHEDBY:I:RescheduleMethod",
-			"SCHEDDTTM:T:ScheduledDateTime");
+			"SCHEDDTTM:T:ScheduledDateTime",
+			"ACTKEY:I:Activity");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -205,6 +202,54 @@ namespace Welririx.AssetManagement
 		public DateTime CheckCycleBoundDates(DateTime date, IGroupScheduledMaintenance schedule, ref bool useCycleBoundDates)
 		{
 			return CycleBound(date, ref useCycleBoundDates);
+		}
+	}
+
+	public class UnitMaintenanceScheduleCollection : StandInCollection, IUnitMaintenanceScheduleCollection
+	{
+		protected override string ChildMoniker
+		{
+			get { return typeof(UnitMaintenanceSchedule).FullName; }
+		}
+
+		protected override SchemaTable Schema
+		{
+			get
+			{
+				SchemaTable table;
+				UnitMaintenanceSchedule.GetSchemaTable(out table);
+				return table;
+			}
+		}
+
+		/// <summary>Loads only the schedules that generate work orders of this activity.</summary>
+		public int Activity
+		{
+			set { Set("ACTKEY", value); }
+		}
+	}
+
+	public class GroupScheduledMaintenanceCollection : StandInCollection, IGroupScheduledMaintenanceCollection
+	{
+		protected override string ChildMoniker
+		{
+			get { return typeof(GroupScheduledMaintenance).FullName; }
+		}
+
+		protected override SchemaTable Schema
+		{
+			get
+			{
+				SchemaTable table;
+				GroupScheduledMaintenance.GetSchemaTable(out table);
+				return table;
+			}
+		}
+
+		/// <summary>Loads only the schedules that generate work orders of this activity.</summary>
+		public int Activity
+		{
+			set { Set("ACTKEY", value); }
 		}
 	}
 }
