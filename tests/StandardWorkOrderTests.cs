@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Xunit;
 
 namespace Welririx.WorkManagement.Tests
@@ -203,6 +204,43 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("Welririx.WorkManagement.ActivityDefinition", code.TableMoniker);
 			Assert.Equal("SWEEP", code.PropertyValue);
 			Assert.DoesNotContain(template.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>(), d => d.PropertyName == "ActivityDefinition.ActivityDefinitionKey");
+		}
+
+		[Fact]
+		public void FillSetsTheWorkOrdersOwnLogAndItsUpdateStoresIt()
+		{
+			ActivityDefinition activity = NewActivity("FLUSH");
+			IComponentCode logType = New<IComponentCode>("LogType");
+			logType.Code = "CALL";
+			Ok(logType.Add());
+			WorkOrder[] workOrders = new WorkOrder[3];
+			for (int i = 0; i < 3; i++)
+			{
+				workOrders[i] = New<WorkOrder>("WorkOrder");
+				workOrders[i].Activity = activity;
+				Ok(workOrders[i].ValidateAndAdd());
+				WorkOrderLog log = New<WorkOrderLog>("WorkOrderLog");
+				log.WorkOrder = workOrders[i];
+				log.LogType = (ILogType)logType;
+				log.Comments = "pending";
+				Ok(log.Add());
+			}
+			StandardWorkOrder template = NewTemplate("T");
+			StandardWorkOrderDetail detail = NewDetail(template, "Welririx.WorkManagement.WorkOrderLog", "Flushed", "VARCHAR");
+			detail.PropertyName = "WorkOrderLog.Comments";
+			Ok(detail.Add(true));
+
+			Ok(Load(template.StandardWorkOrderKey).Fill(workOrders[1]));
+			Ok(workOrders[1].ValidateAndUpdate());
+
+			string[] stored = workOrders.Select(w =>
+			{
+				WorkOrder loaded = New<WorkOrder>("WorkOrder");
+				loaded.WorkOrderNumber = w.WorkOrderNumber;
+				Ok(loaded.LoadByKey());
+				return ((WorkOrderLog)Assert.Single(loaded.Logs.Cast<object>())).Comments;
+			}).ToArray();
+			Assert.Equal(new[] { "pending", "Flushed", "pending" }, stored);
 		}
 	}
 }

@@ -156,11 +156,20 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>With ProcessCollectionsRecursively, the components queued in this one's child collections
-		/// and not stored yet are added after this one's row, each keyed to it through its parent linkage.</summary>
+		/// <summary>The components LoadPersonalizedComponent handed out for this one are saved after its row,
+		/// their link column set to its key: added when not stored, else updated when changed. With
+		/// ProcessCollectionsRecursively, the components queued in this one's child collections and not stored
+		/// yet are added too, each keyed to it through its parent linkage.</summary>
 		private Result SaveQueuedChildren(SchemaTable table)
 		{
 			Result result = Result.Success;
+			foreach (Component child in PersonalizedComponents)
+			{
+				child.SetDataValue(LinkFrom(child.GetTheSchemaTable()).Name, PrimaryKey);
+				if (!child.IsStored) result += child.AddInternal();
+				else if (child.IsDirty()) result += child.UpdateInternal();
+				if (!result.IsSuccess) return result;
+			}
 			if (!ProcessCollectionsRecursively) return result;
 			foreach (ComponentCollection collection in Children.Values.OfType<ComponentCollection>())
 			{

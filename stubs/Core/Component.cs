@@ -739,9 +739,15 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
-		/// whose link column holds this component's key.</summary>
+		/// whose link column holds this component's key (a new one when there is none). It is kept among the
+		/// children, so the next call hands back the same one, and this one's Add/Update saves it.</summary>
 		public Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component)
 		{
+			if (_children.ContainsKey(PersonalizedName + moniker))
+			{
+				component = (IEnhancedComponent)_children[PersonalizedName + moniker];
+				return Result.Success;
+			}
 			component = ServerApplication.NewComponent(moniker, this, UserInfo) as IEnhancedComponent;
 			if (component == null) return new Result(31, ResultSeverity.Error, "No component " + moniker);
 			if (moniker == MonikerName)
@@ -750,13 +756,30 @@ namespace Welririx.Core.Business
 				return Result.Success;
 			}
 			SchemaTable child = component.GetTheSchemaTable();
-			SchemaTable own = GetTheSchemaTable();
-			SchemaColumn link = child == null || own == null ? null
-				: child.Columns.FirstOrDefault(c => c.FKey != null && c.FKey.EndsWith("." + own.Name, StringComparison.OrdinalIgnoreCase));
+			SchemaColumn link = LinkFrom(child);
 			if (link == null) return new Result(2050, ResultSeverity.Error, "No link from " + moniker + " to " + MonikerName);
 			DBOperativeCollection where = new DBOperativeCollection();
 			where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
-			return ((Component)component).Load(null, where, false);
+			Result result = ((Component)component).Load(null, where, false);
+			if (result.IsSuccess) _children[PersonalizedName + moniker] = component;
+			return result;
+		}
+
+		/// <summary>The prefix of the names under which the personalized components are kept among the children.</summary>
+		private const string PersonalizedName = "Personalized ";
+
+		/// <summary>The components LoadPersonalizedComponent handed out for this one.</summary>
+		internal IEnumerable<Component> PersonalizedComponents
+		{
+			get { return Children.Cast<DictionaryEntry>().Where(e => ((string)e.Key).StartsWith(PersonalizedName, StringComparison.Ordinal)).Select(e => (Component)e.Value).ToList(); }
+		}
+
+		/// <summary>The column of <paramref name="child"/> whose foreign key points at this component's table.</summary>
+		internal SchemaColumn LinkFrom(SchemaTable child)
+		{
+			SchemaTable own = GetTheSchemaTable();
+			return child == null || own == null ? null
+				: child.Columns.FirstOrDefault(c => c.FKey != null && c.FKey.EndsWith("." + own.Name, StringComparison.OrdinalIgnoreCase));
 		}
 
 		/// <summary>Whether the component's row is stored: it was loaded or saved.</summary>
