@@ -292,5 +292,55 @@ namespace Welririx.WorkManagement.Tests
 			Ok(predecessor.LoadByKey());
 			Assert.Equal(1, predecessor.NextMilestone.MilestoneKey);
 		}
+
+		[Fact]
+		public void AMilestoneTakesSeveralWorkFlowItemsAndADetailTypeGoesOnTwoMilestones()
+		{
+			ActivityDefinition activity = NewActivity("LINE");
+			NewMilestone(NewActivity("OTHER"), "OTHER");
+			Milestone first = NewMilestone(activity, "MARK");
+			Milestone second = NewMilestone(activity, "PAINT");
+			foreach (string item in new[] { "Labor", "Tools" })
+			{
+				ActivityWorkFlow step = New<ActivityWorkFlow>("ActivityWorkFlow");
+				step.Milestone = first.MilestoneKey;
+				step.WorkFlowItem = item;
+				Ok(step.Add());
+			}
+			ActivityDetailType detail = New<ActivityDetailType>("ActivityDetailType");
+			detail.Activity = activity;
+			detail.Title = "Colour";
+			Ok(detail.Add());
+#pragma warning disable 618
+			foreach (Milestone milestone in new[] { first, second })
+			{
+				MStoneDetailLink link = New<MStoneDetailLink>("MStoneDetailLink");
+				link.MilestoneKey = milestone;
+				link.DetailKey = detail;
+				Ok(link.AddDetailLink());
+			}
+#pragma warning restore 618
+
+			Assert.Equal(2, first.ParentMilestone.Cast<IActivityWorkFlow>().Count());
+			Assert.Single(second.MStoneDetailLink_MSKey.Cast<MStoneDetailLink>());
+		}
+
+		[Fact]
+		public void RefusesASecondActivityCodeAndASecondTaskCodeUnderOneActivity()
+		{
+			ActivityDefinition activity = NewActivity("DITCH");
+			NewTask(activity, "DIG");
+			NewTask(NewActivity("CULVERT"), "CLEAR");
+
+			ActivityDefinition again = New<ActivityDefinition>("ActivityDefinition");
+			again.ActivityCode = "DITCH";
+			Assert.Equal(2031, again.Add()[0].Code);
+			TaskDefinition task = New<TaskDefinition>("TaskDefinition");
+			task.ParentActivity = activity;
+			task.TaskCode = "DIG";
+			Assert.Equal(2031, task.Add()[0].Code);
+
+			Assert.Single(LoadActivity(activity.ActivityDefinitionKey).TaskDefnActKey.Cast<ITaskDefinition>());
+		}
 	}
 }

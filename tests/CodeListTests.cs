@@ -268,5 +268,20 @@ namespace Welririx.WorkManagement.Tests
 			group.LoadByID();
 			return group;
 		}
+
+		[Fact]
+		public void RefusesASecondApprovalTypeOfTheSameName()
+		{
+			WOApprovalType other = New<WOApprovalType>("WOApprovalType");
+			other.Name = "Cost";
+			Ok(other.Add());
+			WOApprovalType budget = New<WOApprovalType>("WOApprovalType");
+			budget.Name = "Budget";
+			Ok(budget.Add());
+
+			WOApprovalType again = New<WOApprovalType>("WOApprovalType");
+			again.Name = "Budget";
+			Assert.Equal(2031, again.Add()[0].Code);
+		}
 	}
 }

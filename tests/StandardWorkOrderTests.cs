@@ -204,5 +204,31 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("SWEEP", code.PropertyValue);
 			Assert.DoesNotContain(template.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>(), d => d.PropertyName == "ActivityDefinition.ActivityDefinitionKey");
 		}
+
+		[Fact]
+		public void AnActivityGoesOnTwoTemplates()
+		{
+			NewActivity("OTHER");
+			ActivityDefinition activity = NewActivity("SWEEP");
+			foreach (StandardWorkOrder template in new[] { NewTemplate("Spring"), NewTemplate("Autumn") })
+			{
+				StandardWorkOrderActivity link = New<StandardWorkOrderActivity>("StandardWorkOrderActivity");
+				link.StandardWorkOrder = template;
+				link.Activity = activity;
+				Ok(link.Add());
+				Assert.Single(Load(template.StandardWorkOrderKey).Activities.Cast<IStandardWorkOrderActivity>());
+			}
+		}
+
+		[Fact]
+		public void RefusesASecondTemplateOfTheSameName()
+		{
+			NewTemplate("Other");
+			NewTemplate("Street sweep");
+
+			StandardWorkOrder again = New<StandardWorkOrder>("StandardWorkOrder");
+			again.Name = "Street sweep";
+			Assert.Equal(2031, again.Add()[0].Code);
+		}
 	}
 }

@@ -194,18 +194,25 @@ namespace Welririx.Core.Data
 			}
 		}
 
+		/// <summary>Makes the table: its key is every PRIMARY column, and the columns its
+		/// UniqueConstraintColl names (by common ID) are one unique constraint.</summary>
 		private void CreateTable(SchemaTable table)
 		{
 			Attach(table.Owner);
 			StringBuilder sql = new StringBuilder("CREATE TABLE IF NOT EXISTS " + QualifiedName(table) + " (");
 			sql.Append(string.Join(", ", table.Columns.Select(c => Quote(c.Name) + " " + SqlType(c))));
-			SchemaColumn key = table.KeyColumn;
-			if (key != null) sql.Append(", PRIMARY KEY (" + Quote(key.Name) + ")");
+			List<SchemaColumn> keys = table.Columns.Where(c => c.IsPrimary).ToList();
+			if (keys.Count == 0 && table.KeyColumn != null) keys.Add(table.KeyColumn);
+			if (keys.Count > 0) sql.Append(", PRIMARY KEY (" + string.Join(", ", keys.Select(k => Quote(k.Name))) + ")");
+			List<SchemaColumn> unique = table.UniqueConstraintColl.Select(id => table.Columns.GetByCommonID(id) ?? table.Columns.GetByName(id))
+				.Where(c => c != null).Distinct().ToList();
+			if (unique.Count > 0) sql.Append(", UNIQUE (" + string.Join(", ", unique.Select(c => Quote(c.Name))) + ")");
 			sql.Append(")");
 			Execute(sql.ToString());
-			if (table.HasNullRec && key != null)
+			if (table.HasNullRec && keys.Count > 0)
 			{
-				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + Quote(key.Name) + ") VALUES (" + (SqlType(key) == "INTEGER" ? "1" : "' '") + ")");
+				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + string.Join(", ", keys.Select(k => Quote(k.Name))) + ") VALUES ("
+					+ string.Join(", ", keys.Select(k => SqlType(k) == "INTEGER" ? "1" : "' '")) + ")");
 			}
 		}
 
