@@ -204,5 +204,25 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("SWEEP", code.PropertyValue);
 			Assert.DoesNotContain(template.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>(), d => d.PropertyName == "ActivityDefinition.ActivityDefinitionKey");
 		}
+
+		[Fact]
+		public void FillFromIntoANewTemplateListsOnlyItsOwnActivityAndDetails()
+		{
+			StandardWorkOrder other = NewTemplate("Other");
+			StandardWorkOrderActivity link = New<StandardWorkOrderActivity>("StandardWorkOrderActivity");
+			link.StandardWorkOrder = other;
+			link.Activity = NewActivity("MOW");
+			Ok(link.Add());
+			Ok(NewDetail(other, "Welririx.WorkManagement.WorkOrderFailure", "of the other", "VARCHAR").Add(true));
+			ActivityDefinition activity = NewActivity("SWEEP");
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+
+			StandardWorkOrder template = New<StandardWorkOrder>("StandardWorkOrder");
+			Ok(template.FillFrom(workOrder));
+
+			Assert.Equal(activity.ActivityDefinitionKey, Assert.Single(template.Activities.Cast<IStandardWorkOrderActivity>()).Activity.ActivityDefinitionKey);
+			Assert.DoesNotContain(template.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>(), d => d.PropertyValue == "of the other");
+		}
 	}
 }

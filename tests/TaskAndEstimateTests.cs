@@ -555,5 +555,26 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(14.0, totals[part.PartKey]);
 			Assert.Equal(3.0, totals[sand.PartKey]);
 		}
+
+		[Fact]
+		public void AddEstimatedResources_OnANewTaskWithOtherEstimatesStored_StoresOnlyItsOwnResources()
+		{
+			WorkOrder other;
+			PavingEstimate(out other);
+			WorkOrder workOrder = NewWorkOrder(Activity("MOW", 5), 10);
+			EstimatedTask estimate = New<EstimatedTask>("EstimatedTask");
+			estimate.WorkOrder = workOrder;
+			estimate.TaskCode = "CUT";
+			Ok(estimate.EstimatedLabors.Add(EstimatedLabor(1.25, 2)));
+			IEstimatedContractor contractor = New<IEstimatedContractor>("EstimatedContractor");
+			contractor.Rate = 50;
+			contractor.EstimatedUsageHours = 2;
+			Ok(estimate.EstimatedContractor.Add(contractor));
+
+			Ok(estimate.AddEstimatedResources(4));
+
+			// labor 1.25*4 h x crew 2 x (20 + 5), contractor 2*4 h x 50
+			Assert.Equal(650m, StoredEstimate(workOrder));
+		}
 	}
 }

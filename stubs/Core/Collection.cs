@@ -85,6 +85,26 @@ namespace Welririx.Core.Business
 			return table.CommonID + "." + (byCommonId ? column.CommonID : column.Name);
 		}
 
+		/// <summary>Whether the collection may read its rows. A collection of a component's children
+		/// whose link columns to it are empty while the component's row is not stored may not: it holds
+		/// only what is queued on it. Once the component is stored, those columns take its values.</summary>
+		private bool TakeParentKey()
+		{
+			Component parent = Parent as Component;
+			SchemaTable table = parent == null ? null : parent.GetTheSchemaTable();
+			if (table == null) return true;
+			List<DBParentLinkage> links = ParentLinkages.Where(l => string.Equals(l.ParentTable, table.Name, StringComparison.OrdinalIgnoreCase) && IsNull(l.ChildColumn)).ToList();
+			if (links.Count == 0) return true;
+			if (!parent.IsStored) return false;
+			bool loaded = IsLoaded;
+			foreach (DBParentLinkage link in links)
+			{
+				SetDataValue(link.ChildColumn, parent.GetDataValue(link.ParentColumn));
+			}
+			IsLoaded = loaded;
+			return true;
+		}
+
 		public override Result Load()
 		{
 			return Load(null, null, null, true, true, 0, 0);
@@ -112,6 +132,11 @@ namespace Welririx.Core.Business
 		{
 			SchemaTable table = GetTheSchemaTable();
 			if (table == null || Provider == null) return new Result(2050, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			if (!TakeParentKey())
+			{
+				IsLoaded = true;
+				return Result.NoDataFound;
+			}
 			try
 			{
 				QueryBuilder query = new QueryBuilder(table);
@@ -154,6 +179,8 @@ namespace Welririx.Core.Business
 		{
 			SchemaTable table = GetTheSchemaTable();
 			if (table == null || Provider == null) return new Result(2050, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			count = 0;
+			if (!TakeParentKey()) return Result.NoDataFound;
 			QueryBuilder query = new QueryBuilder(table);
 			string condition = query.Where(Filter(table), Concatinator.And);
 			count = Convert.ToInt32(Provider.Query("SELECT COUNT(*) FROM " + query.From + (condition.Length > 0 ? " WHERE " + condition : string.Empty), query.Parameters).Rows[0][0]);
@@ -196,6 +223,7 @@ namespace Welririx.Core.Business
 		public IComponent NewChild()
 		{
 			EnsureLoaded();
+			TakeParentKey();
 			ComponentBase child = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as ComponentBase;
 			if (child == null) return null;
 			SchemaTable table = GetTheSchemaTable();
