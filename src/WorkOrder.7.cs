@@ -44,6 +44,9 @@ namespace Welririx.WorkManagement
       // Copy Children components ...
       if( result.IsSuccess )
       {
+        // The copies are queued in this work order's collections, to be saved along with it
+        ProcessCollectionsRecursively = true;
+
         // Copy Failuers collection
         foreach( IWorkOrderFailure woFailure in workOrder.Failures )
         {

@@ -461,5 +461,39 @@ namespace Welririx.WorkManagement.Tests
 			Ok(edit.ValidateAndUpdate());
 			Assert.Equal("DIG", Load(workOrder.WorkOrderNumber).Milestone.Code);
 		}
+
+		[Fact]
+		public void DuplicateFromCopiesTheFailuresIntoTheNewOrder()
+		{
+			ActivityDefinition activity = NewActivity("REPAIR");
+			WorkOrder other = Added(activity);
+			Ok(AddFailure(other, "Other seal"));
+			WorkOrder source = NewWorkOrder(activity);
+			source.Asset = NewAsset(502, 40, "Y");
+			source.PlannedQuantity = 8;
+			Ok(source.ValidateAndAdd());
+			Ok(AddFailure(source, "Seal worn"));
+
+			WorkOrder copy = New<WorkOrder>("WorkOrder");
+			Ok(copy.DuplicateFrom(Load(source.WorkOrderNumber)));
+			Ok(copy.ValidateAndAdd());
+			WorkOrder stored = Load(copy.WorkOrderNumber);
+			Assert.Equal(502, stored.Asset.AssetKey);
+			Assert.Equal(8, stored.PlannedQuantity);
+			WorkOrderFailure failure = (WorkOrderFailure)Assert.Single(stored.Failures.Cast<object>());
+			Assert.Equal("Seal worn", failure.Details);
+			Assert.Single(Load(other.WorkOrderNumber).Failures.Cast<object>());
+		}
+
+		private Result AddFailure(WorkOrder workOrder, string details)
+		{
+			IComponent definition = ServerApplication.NewComponent("Welririx.AssetManagement.Failure", User);
+			Ok(definition.Add());
+			WorkOrderFailure failure = New<WorkOrderFailure>("WorkOrderFailure");
+			failure.WorkOrder = workOrder;
+			failure.FailureDefinition = (IFailure)definition;
+			failure.Details = details;
+			return failure.Add();
+		}
 	}
 }
