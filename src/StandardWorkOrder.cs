@@ -494,6 +494,9 @@ namespace Welririx.WorkManagement
             this.Source = workOrder.Source;
             this.StartDateTime = workOrder.StartDateTime;
 
+            // The activity and details are queued in this template's collections, to be saved with it.
+            this.ProcessCollectionsRecursively = true;
+
             // A new activity child is appended on every call, so calling FillFrom twice leaves two
             // activities.
             IStandardWorkOrderActivity workOrderActivity = Activities.NewChild() as StandardWorkOrderActivity;

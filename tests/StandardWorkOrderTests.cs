@@ -204,5 +204,31 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("SWEEP", code.PropertyValue);
 			Assert.DoesNotContain(template.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>(), d => d.PropertyName == "ActivityDefinition.ActivityDefinitionKey");
 		}
+
+		[Fact]
+		public void FillFromThenAddStoresTheActivityAndTheDetails()
+		{
+			StandardWorkOrder other = NewTemplate("Other");
+			StandardWorkOrderActivity link = New<StandardWorkOrderActivity>("StandardWorkOrderActivity");
+			link.StandardWorkOrder = other;
+			link.Activity = NewActivity("OTHER");
+			Ok(link.Add());
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = NewActivity("SWEEP");
+			Ok(workOrder.ValidateAndAdd());
+			WorkOrder stored = New<WorkOrder>("WorkOrder");
+			stored.WorkOrderNumber = workOrder.WorkOrderNumber;
+			Ok(stored.LoadByKey());
+
+			StandardWorkOrder template = New<StandardWorkOrder>("StandardWorkOrder");
+			template.Name = "From order";
+			Ok(template.FillFrom(stored));
+			Ok(template.Add());
+
+			StandardWorkOrder loaded = Load(template.StandardWorkOrderKey);
+			Assert.Equal("SWEEP", Assert.Single(loaded.Activities.Cast<IStandardWorkOrderActivity>()).Activity.ActivityCode);
+			Assert.Equal("SWEEP", loaded.StandardWorkOrderDetails.Cast<IStandardWorkOrderDetail>().Single(d => d.PropertyName == "ActivityDefinition.ActivityCode").PropertyValue);
+			Assert.Single(Load(other.StandardWorkOrderKey).Activities.Cast<IStandardWorkOrderActivity>());
+		}
 	}
 }
