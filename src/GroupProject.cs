@@ -172,11 +172,13 @@ namespace Welririx.WorkManagement
                     oNewRow["gcSummaryOrdinal"] = "C" + dr["COSTKEY"].ToString();
                     oNewRow["gcSummaryCostKey"] = Converter.CastToInt(dr["COSTKEY"]);
                     oNewRow["gcSummaryProjKey"] = this.GroupProjectKey;
-                    // Both dates are set only when the start date is present. The end date is
-                    // parsed without its own check.
+                    // Start and end are checked separately, so either one may be missing.
                     if (dr["CHRGDTTM"] != null && dr["CHRGDTTM"].ToString().Length > 0)
                     {
                         oNewRow["gcSummaryChargeFrom"] = DateTime.Parse(dr["CHRGDTTM"].ToString());
+                    }
+                    if (dr["CHRGDTTMTO"] != null && dr["CHRGDTTMTO"].ToString().Length > 0)
+                    {
                         oNewRow["gcSummaryChargeEnd"] = DateTime.Parse(dr["CHRGDTTMTO"].ToString());
                     }
                     // Built only to format the contractor's name as a fallback description below.
@@ -545,10 +547,13 @@ namespace Welririx.WorkManagement
                     oNewRow["gcSummaryOrdinal"] = "T" + dr["COSTKEY"].ToString();
                     oNewRow["gcSummaryCostKey"] = Converter.CastToInt(dr["COSTKEY"]);
                     oNewRow["gcSummaryProjKey"] = this.GroupProjectKey;
-                    // The end date is parsed only when a start date exists.
+                    // Start and end are checked separately, so either one may be missing.
                     if (dr["CHRGDTTM"] != null && dr["CHRGDTTM"].ToString().Length > 0)
                     {
                         oNewRow["gcSummaryChargeFrom"] = DateTime.Parse(dr["CHRGDTTM"].ToString());
+                    }
+                    if (dr["CHRGDTTMTO"] != null && dr["CHRGDTTMTO"].ToString().Length > 0)
+                    {
                         oNewRow["gcSummaryChargeEnd"] = DateTime.Parse(dr["CHRGDTTMTO"].ToString());
                     }
                     oNewRow["gcSummaryUsageType"] = "Tool";

@@ -380,5 +380,25 @@ namespace Welririx.WorkManagement.Tests
 		{
 			return share.GetProperty<double>(kind == "ContractorCost" ? "Usage" : kind == "LaborCost" ? "HoursWorked" : "QuantityUsed");
 		}
+
+		[Fact]
+		public void AToolChargeWithNoEndIsSummarizedWithItsStartOnly()
+		{
+			Cost(Project(), "ToolCost", 3m, 2);
+			GroupProject project = Project();
+			IComponent tool = New<IComponent>("GroupProjectToolCost");
+			Ok(tool.SetProperty("GroupProject", project));
+			Ok(tool.SetProperty("Rate", 7m));
+			Ok(tool.SetProperty("HoursUsed", 10.0));
+			Ok(tool.SetProperty("ChargeDateTime", Day.AddHours(7)));
+			Ok(tool.Add());
+
+			DataSet summary;
+			Ok(project.SummarizeCosts(out summary, ""));
+			DataRow row = Assert.Single(summary.Tables[0].Rows.Cast<DataRow>());
+			Assert.Equal(70, Convert.ToDouble(row["gcSummaryCost"]));
+			Assert.Equal(Day.AddHours(7), row["gcSummaryChargeFrom"]);
+			Assert.Equal(DBNull.Value, row["gcSummaryChargeEnd"]);
+		}
 	}
 }
