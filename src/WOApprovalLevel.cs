@@ -319,6 +319,11 @@ namespace Welririx.WorkManagement
 					result = AddInternal();
 					if (result.IsSuccess)
 					{
+						result += AddAccessControl();
+					}
+
+					if (result.IsSuccess)
+					{
 						result = CommitTransaction("A_1064_9135");
 					}
 					else
@@ -379,6 +384,11 @@ namespace Welririx.WorkManagement
 
 					// Using += keeps any messages added to the result before this call.
 					result += UpdateInternal();
+
+					if (result.IsSuccess && strOldName != Name)
+					{
+						result += UpdateAccessControl(strOldName);
+					}
 
 					if (result.IsSuccess)
 					{

@@ -171,6 +171,11 @@ namespace Welririx.WorkManagement
 					oResult = this.AddInternal();
 					if (oResult.IsSuccess)
 					{
+						oResult += AddAccessControl();
+					}
+
+					if (oResult.IsSuccess)
+					{
 						oResult = CommitTransaction("A_1064_9133");
 					}
 					else

@@ -182,5 +182,47 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(WOApprovalStatus.Pending, log.Status);
 			Assert.Equal(low.WOApprovalLevelKey, log.ApprovalLevel.WOApprovalLevelKey);
 		}
+
+		[Fact]
+		public void ApprovalTypesAndLevelsGetTheirAccessGroupsAndItems()
+		{
+			NewLevel(NewType("Safety"), "Inspector", 100m);
+#pragma warning disable 618
+			WOApprovalType cost = New<WOApprovalType>("WOApprovalType");
+			cost.Name = "Cost";
+			Ok(cost.AddWOApprovalType());
+			WOApprovalType hours = New<WOApprovalType>("WOApprovalType");
+			hours.Name = "Hours";
+			Ok(hours.AddWOApprovalType());
+#pragma warning restore 618
+			int group = Group("Cost").AccessGroupKey;
+			Assert.True(group > 1);
+			Assert.True(Group("Hours").AccessGroupKey > 1);
+			Assert.NotEqual(group, Group("Hours").AccessGroupKey);
+
+			WOApprovalLevel level = NewLevel(cost, "Supervisor", 1000m);
+			Assert.False(Item(group, "Supervisor").IsNoDataFound);
+			level.Name = "Manager";
+			Ok(level.Update());
+			Assert.False(Item(group, "Manager").IsNoDataFound);
+			Assert.True(Item(group, "Supervisor").IsNoDataFound);
+		}
+
+		private Welririx.Core.AccessControl.IAccessGroup Group(string name)
+		{
+			Welririx.Core.AccessControl.IAccessGroup group = (Welririx.Core.AccessControl.IAccessGroup)ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessGroup", User);
+			group.AccessGroupName = name;
+			group.AccessGroupParent.AccessGroupKey = 12946;
+			Ok(group.LoadByID());
+			return group;
+		}
+
+		private Result Item(int group, string name)
+		{
+			Welririx.Core.AccessControl.IAccessItem item = (Welririx.Core.AccessControl.IAccessItem)ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessItem", User);
+			item.AccessGroup.AccessGroupKey = group;
+			item.AccessName = name;
+			return item.LoadByID();
+		}
 	}
 }
