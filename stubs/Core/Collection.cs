@@ -66,7 +66,7 @@ namespace Welririx.Core.Business
 			SchemaColumn key = table.KeyColumn;
 			if (table.HasNullRec && key != null)
 			{
-				filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, key), ComparisonOperator.NotEquals, TypeOf(key) == typeof(int) ? (object)1 : " "));
+				filter.Add(new IDOperativeByCommonID(table.ProductFamily, PathOf(table, key), ComparisonOperator.NotEquals, DatabaseProvider.NullKey(key)));
 			}
 			foreach (SchemaColumn column in table.Columns)
 			{

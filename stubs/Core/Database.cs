@@ -212,8 +212,14 @@ namespace Welririx.Core.Data
 			if (table.HasNullRec && keys.Count > 0)
 			{
 				Execute("INSERT OR IGNORE INTO " + QualifiedName(table) + " (" + string.Join(", ", keys.Select(k => Quote(k.Name))) + ") VALUES ("
-					+ string.Join(", ", keys.Select(k => SqlType(k) == "INTEGER" ? "1" : "' '")) + ")");
+					+ string.Join(", ", keys.Select((k, i) => "@p" + i)) + ")", keys.Select(NullKey).ToArray());
 			}
+		}
+
+		/// <summary>A key column's value in its table's null record: 1 for a number, else a blank code.</summary>
+		public static object NullKey(SchemaColumn key)
+		{
+			return SqlType(key) == "INTEGER" ? (object)1 : " ";
 		}
 
 		/// <summary>The next key of <paramref name="column"/>, drawn from its RefTable sequence.</summary>

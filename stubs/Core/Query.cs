@@ -151,7 +151,7 @@ namespace Welririx.Core.Data
 		{
 			SchemaTable table = column == null ? null : Referenced(column);
 			if (table == null || !table.HasNullRec || table.KeyColumn == null) return null;
-			return new[] { "I", "S", "B" }.Contains((table.KeyColumn.DataType ?? "V").ToUpperInvariant()) ? (object)1 : " ";
+			return DatabaseProvider.NullKey(table.KeyColumn);
 		}
 
 		/// <summary>The condition text of a collection of operatives joined by <paramref name="connector"/>.</summary>
