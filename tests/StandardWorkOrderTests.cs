@@ -244,6 +244,53 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
+		public void FillGivesANewWorkOrderANewLogAndLeavesTheNullRecord()
+		{
+			ActivityDefinition activity = NewActivity("FLUSH");
+			IComponentCode logType = New<IComponentCode>("LogType");
+			logType.Code = "SITE";
+			Ok(logType.Add());
+			WorkOrder other = New<WorkOrder>("WorkOrder");
+			other.Activity = activity;
+			Ok(other.ValidateAndAdd());
+			WorkOrderLog otherLog = New<WorkOrderLog>("WorkOrderLog");
+			otherLog.WorkOrder = other;
+			otherLog.LogType = (ILogType)logType;
+			otherLog.Comments = "pending";
+			Ok(otherLog.Add());
+			WorkOrderLog nullRecord = New<WorkOrderLog>("WorkOrderLog");
+			nullRecord.HistoryLogKey = 1;
+			Ok(nullRecord.LoadByKey());
+			string nullComments = nullRecord.Comments;
+			StandardWorkOrder template = NewTemplate("T");
+			StandardWorkOrderDetail detail = NewDetail(template, "Welririx.WorkManagement.WorkOrderLog", "Flushed, no issues", "VARCHAR");
+			detail.PropertyName = "WorkOrderLog.Comments";
+			Ok(detail.Add(true));
+
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+			Ok(Load(template.StandardWorkOrderKey).Fill(workOrder));
+			IEnhancedComponent component = null;
+			Ok(workOrder.LoadPersonalizedComponent("Welririx.WorkManagement.WorkOrderLog", ref component));
+			WorkOrderLog log = (WorkOrderLog)component;
+			log.LogType = (ILogType)logType;
+			log.LogFromDateTime = new DateTime(2026, 12, 1, 8, 0, 0);
+			log.LogToDateTime = new DateTime(2026, 12, 1, 9, 0, 0);
+			Ok(workOrder.ValidateAndAdd());
+
+			WorkOrder loaded = New<WorkOrder>("WorkOrder");
+			loaded.WorkOrderNumber = workOrder.WorkOrderNumber;
+			Ok(loaded.LoadByKey());
+			WorkOrderLog stored = (WorkOrderLog)Assert.Single(loaded.Logs.Cast<object>());
+			Assert.Equal("Flushed, no issues", stored.Comments);
+			Assert.Equal("SITE", ((IComponentCode)stored.LogType).Code);
+			nullRecord = New<WorkOrderLog>("WorkOrderLog");
+			nullRecord.HistoryLogKey = 1;
+			Ok(nullRecord.LoadByKey());
+			Assert.Equal(nullComments, nullRecord.Comments);
+		}
+
+		[Fact]
 		public void AnActivityGoesOnTwoTemplates()
 		{
 			NewActivity("OTHER");

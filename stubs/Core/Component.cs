@@ -739,7 +739,8 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the component of <paramref name="moniker"/> that belongs to this one: the child
-		/// whose link column holds this component's key (a new one when there is none). It is kept among the
+		/// whose link column holds this component's key (a new one when there is none, or when this one is not
+		/// stored yet, so no row is read). It is kept among the
 		/// children, so the next call hands back the same one, and this one's Add/Update saves it.</summary>
 		public Result LoadPersonalizedComponent(string moniker, ref IEnhancedComponent component)
 		{
@@ -758,9 +759,13 @@ namespace Welririx.Core.Business
 			SchemaTable child = component.GetTheSchemaTable();
 			SchemaColumn link = LinkFrom(child);
 			if (link == null) return new Result(2050, ResultSeverity.Error, "No link from " + moniker + " to " + MonikerName);
-			DBOperativeCollection where = new DBOperativeCollection();
-			where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
-			Result result = ((Component)component).Load(null, where, false);
+			Result result = Result.NoDataFound;
+			if (IsStored)
+			{
+				DBOperativeCollection where = new DBOperativeCollection();
+				where.Add(new IDOperativeByCommonID(child.ProductFamily, child.CommonID + "." + link.CommonID, ComparisonOperator.Equal, PrimaryKey));
+				result = ((Component)component).Load(null, where, false);
+			}
 			if (result.IsSuccess) _children[PersonalizedName + moniker] = component;
 			return result;
 		}
