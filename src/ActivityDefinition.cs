@@ -388,7 +388,8 @@ namespace Welririx.WorkManagement
 							// After a successful expire, the caller receives information result
 							// 1002998 instead of plain success, so it can tell that the activity
 							// was expired rather than deleted.
-							result = new Result(1002998, ResultSeverity.Information, "Cannot delete or expire this activity.");
+							if (result.IsSuccess)
+								result = new Result(1002998, ResultSeverity.Information, "Cannot delete or expire this activity.");
 						}
 						else
 						{
