@@ -86,8 +86,8 @@ namespace Welririx.WorkManagement
 					{
 						res+=this.RollBackTransaction("Add_Costs");
 						// Any exception rolls the transaction back and is reported as an
-						// Information result.
-						res+=new Result(2031,ResultSeverity.Information,ex);
+						// Error result.
+						res+=new Result(2031,ResultSeverity.Error,ex);
 					}
 				}
 			}
@@ -186,7 +186,7 @@ namespace Welririx.WorkManagement
 						catch(Exception ex)
 						{
 							res+=this.RollBackTransaction("Update_Costs");
-							res+=new Result(2031,ResultSeverity.Information,ex);
+							res+=new Result(2031,ResultSeverity.Error,ex);
 						}
 					}
 				}
@@ -231,7 +231,7 @@ namespace Welririx.WorkManagement
 			catch(Exception ex)
 			{
 				res+=this.RollBackTransaction("Delete_Costs");
-				res+=new Result(2031,ResultSeverity.Information,ex);
+				res+=new Result(2031,ResultSeverity.Error,ex);
 			}
 		}
 			return res;
