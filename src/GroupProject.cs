@@ -2089,8 +2089,9 @@ namespace Welririx.WorkManagement
                                 // from stored values, not the cached list entry.
                                 IWorkOrder wo = (IWorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", this.UserInfo);
                                 wo.WorkOrderNumber = el.WorkOrderNumber;
-                                res = wo.Load();
-                                if (res.IsSuccess && !res.IsNoDataFound)
+                                Result loadRes = wo.Load();
+                                res += loadRes;
+                                if (loadRes.IsSuccess && !loadRes.IsNoDataFound)
                                 {
                                     // Every loaded work order has its group project key set to 1
                                     // before it is saved.

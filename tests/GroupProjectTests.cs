@@ -361,6 +361,42 @@ namespace Welririx.WorkManagement.Tests
 			Assert.True(Reloaded(project).HasResourceUsage());
 		}
 
+		[Fact]
+		public void CloseKeepsTheProjectWhenAnEarlierWorkOrderCannotBeUpdated()
+		{
+			WorkOrders(Project(), 1);
+			GroupProject project = Project();
+			// The first work order's asset type grants no write access, so its update is refused.
+			Welririx.AssetManagement.AssetType assetType = Other<Welririx.AssetManagement.AssetType>("Welririx.AssetManagement.AssetType");
+			assetType.PrimaryKey = 7;
+			Ok(assetType.SetProperty("WOWRITE", "N"));
+			Ok(assetType.Add());
+			Welririx.AssetManagement.Asset asset = Other<Welririx.AssetManagement.Asset>("Welririx.AssetManagement.Asset");
+			asset.AssetKey = 40;
+			Ok(asset.SetProperty("COMPTYPE", 7));
+			Ok(asset.Add());
+			ActivityDefinition activity = New<ActivityDefinition>("ActivityDefinition");
+			activity.ActivityCode = "PATCH";
+			Ok(activity.Add());
+			WorkOrder locked = New<WorkOrder>("WorkOrder");
+			locked.Activity = activity;
+			locked.GroupProject = project;
+			locked.Asset = asset;
+			Ok(locked.Add());
+			WorkOrder open = WorkOrder(project, activity);
+
+			Result result = Reloaded(project).Delete("Close");
+			Assert.False(result.IsSuccess);
+			Assert.Contains(1593011L, Enumerable.Range(0, result.Count).Select(i => result[i].Code));
+			Assert.Equal(2, Reloaded(project).WorkOrders.Count);
+			WorkOrder stored = New<WorkOrder>("WorkOrder");
+			stored.WorkOrderNumber = open.WorkOrderNumber;
+			Ok(stored.LoadByKey());
+			Assert.Equal(project.GroupProjectKey, stored.GroupProject.GroupProjectKey);
+			Assert.Equal(DateTime.MinValue, stored.CompletedDateTime);
+		}
+
+
 		private static float[] Split(DataTable preview)
 		{
 			return preview.Rows.Cast<DataRow>().Select(row => (float)row["gcSummaryCost"]).ToArray();
