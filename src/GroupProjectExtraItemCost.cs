@@ -136,7 +136,8 @@ namespace Welririx.WorkManagement
                                 result += AddJournal(oldGroupProjExtraItemCost, true);
                             }
 
-                            if (result.IsSuccess && DestinationBudgetKey.Code.Trim() != "" && SourceBudgetKey.Code.Trim() != "")
+                            if (result.IsSuccess && DestinationBudgetKey.Code.Trim() != "" && SourceBudgetKey.Code.Trim() != "" &&
+                                DestinationBudgetKey.BudgetNumberKey > 0 && SourceBudgetKey.BudgetNumberKey > 0)
                             {
                                 result += AddJournal();
                             }

@@ -397,6 +397,40 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 
+		[Fact]
+		public void AnExtraItemCostUpdatedToABudgetCodeNotOnFileIsReversedAndNotPostedToTheNullBudget()
+		{
+			GroupProject project = Project();
+			IBudgetNumber source = Other<IBudgetNumber>("Welririx.Resources.BudgetNumber");
+			source.Code = "SRC";
+			Ok(source.Add());
+			IBudgetNumber destination = Other<IBudgetNumber>("Welririx.Resources.BudgetNumber");
+			destination.Code = "DST";
+			Ok(destination.Add());
+			IComponent period = Other<IComponent>("Welririx.Resources.AccountingPeriod");
+			period.SetProperty("FISCALYEAR", 2024);
+			period.SetProperty("PERIOD", 3);
+			period.SetProperty("STARTDATE", DateTime.Today.AddDays(-1));
+			period.SetProperty("ENDDATE", DateTime.Today.AddDays(1));
+			Ok(period.Add());
+			GroupProjectExtraItemCost cost = New<GroupProjectExtraItemCost>("GroupProjectExtraItemCost");
+			cost.GroupProject = project;
+			cost.Rate = 2.5m;
+			cost.HoursUsed = 4;
+			cost.SourceBudgetKey = source;
+			cost.DestinationBudgetKey = destination;
+			Ok(cost.Add());
+
+			// A mistyped budget code: as in Add, the cost is kept without a posting.
+			cost.DestinationBudgetKey.Code = "DTS";
+			Ok(cost.Update());
+
+			DataSet ds = new DataSet();
+			Ok(DataServices.ExecSQL(User.GetProvider(), "SELECT DEBITBGTKEY FROM RESOURCES.JOURNAL WHERE JOURNALKEY > 1 ORDER BY JOURNALKEY", null, ref ds));
+			// The first posting and its reversal only.
+			Assert.Equal(new[] { destination.BudgetNumberKey, source.BudgetNumberKey }, ds.Tables[0].Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row["DEBITBGTKEY"])).ToArray());
+		}
+
 		private static float[] Split(DataTable preview)
 		{
 			return preview.Rows.Cast<DataRow>().Select(row => (float)row["gcSummaryCost"]).ToArray();
