@@ -149,7 +149,10 @@ namespace Welririx.WorkManagement
                 sourceBudget.LoadByID();
                 this.SourceBudgetKey = sourceBudget;
 
-                result = base.BeginTransaction("Update_Costs");
+                if (result.IsSuccess)
+                {
+                    result = base.BeginTransaction("Update_Costs");
+                }
                 if (result.IsSuccess)
                 {
                     try
