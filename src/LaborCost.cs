@@ -232,7 +232,8 @@ namespace Welririx.WorkManagement
 				sourceBudget.Code = this.SourceBudgetKey.Code;
 				sourceBudget.LoadByID();
 				this.SourceBudgetKey = sourceBudget;
-				r = this.BeginTransaction("Update_Costs");
+				if (r.IsSuccess)
+					r = this.BeginTransaction("Update_Costs");
 				if (r.IsSuccess)
 				{
 					try
@@ -427,7 +428,7 @@ namespace Welririx.WorkManagement
 				}
 				else if (IsDirty("JOBCLASS") == true)
 				{
-					if (string.IsNullOrEmpty(Employee.EmployeeID.Trim()) == true && JobClassification.Code.Trim() != "")
+					if ((Employee.EmployeeID == null || Employee.EmployeeID.Trim() == "") && JobClassification.Code.Trim() != "")
 					{
 						Rate = JobClassification.HourlyRate;
 						BenefitRate = JobClassification.BenefitRate;
