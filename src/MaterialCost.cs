@@ -395,16 +395,19 @@ namespace Welririx.WorkManagement
                 {
                     double dblIssueUsedQty = dblTotalQuantityUsedInExistingCost - dblRemainingQuantityUsedInExistingCost;
                     if (dblIssueUsedQty > dblIssueTransactionQty)
+                    {
                         dblRemainingQuantityUsedInExistingCost += dblIssueTransactionQty;
+                        dblIssueTransactionQty = 0;
+                    }
                     else
                     {
-                        dblRemainingQuantityUsedInExistingCost += dblIssueUsedQty;
+                        dblRemainingQuantityUsedInExistingCost = dblTotalQuantityUsedInExistingCost;
                         dblIssueTransactionQty -= dblIssueUsedQty;
                     }
                 }
                 // The new quantity is priced only once the existing costs are fully covered.
                 // Before that, whole issues go to the costs already recorded.
-                if (dblRemainingQuantityUsedInExistingCost == dblTotalQuantityUsedInExistingCost)
+                if (dblRemainingQuantityUsedInExistingCost >= dblTotalQuantityUsedInExistingCost)
                 {
                     // This issue covers the rest of the new quantity. The quantity drops to zero
                     // or below, which ends the loop.

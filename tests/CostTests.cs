@@ -386,5 +386,48 @@ namespace Welririx.WorkManagement.Tests
 
 			Assert.Equal(3m, material.Rate);
 		}
+
+		[Fact]
+		public void MaterialIsPricedAfterFractionalCostedQuantitiesAreCovered()
+		{
+			// 0.2 + 0.7 does not add up to 0.9 in doubles; the issues of 0.01 and 0.12 are used up whole by 0.13.
+			WorkOrder other = NewWorkOrder();
+			Assert.Equal(3m, RateFromIssues(other, 0.9, new[] { 0.2, 5 }, new decimal[] { 2, 3 }));
+			Assert.Equal(3m, RateFromIssues(other, 0.13, new[] { 0.01, 0.12, 5 }, new decimal[] { 1, 2, 3 }));
+		}
+
+		/// <summary>The rate of one more unit of a stock item, after the given issues to a new work order of other's activity and a cost of costedQuantity.</summary>
+		private decimal RateFromIssues(WorkOrder other, double costedQuantity, double[] quantities, decimal[] unitCosts)
+		{
+			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = other.Activity;
+			Ok(workOrder.Add());
+			Welririx.Inventory.IStockInformation stock = Other<Welririx.Inventory.IStockInformation>("Welririx.Inventory.StockInformation");
+			Ok(stock.Add());
+			for (int i = -1; i < quantities.Length; i++)
+			{
+				// The first issue goes to another work order.
+				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
+				issue.SetProperty("STKKEY", stock.PrimaryKey);
+				issue.SetProperty("HISTKEY", i < 0 ? other.WorkOrderNumber : workOrder.WorkOrderNumber);
+				issue.SetProperty("TRNDTTM", Day.AddDays(i));
+				issue.SetProperty("ACTISSQTY", i < 0 ? 4.0 : quantities[i]);
+				issue.SetProperty("UNITCOST", i < 0 ? 9m : unitCosts[i]);
+				Ok(issue.Add());
+			}
+			MaterialCost costed = New<MaterialCost>("MaterialCost");
+			costed.WorkOrder = workOrder;
+			costed.StockInformation = stock;
+			costed.QuantityUsed = costedQuantity;
+			costed.Rate = 2;
+			Ok(costed.Add());
+
+			MaterialCost material = New<MaterialCost>("MaterialCost");
+			material.WorkOrder = workOrder;
+			material.StockInformation = stock;
+			material.QuantityUsed = 1;
+			Ok(material.SetRateForCheckIssues());
+			return material.Rate;
+		}
 	}
 }
