@@ -119,6 +119,8 @@ namespace Welririx.WorkManagement
 
       if (result.IsSuccess) {
         result = BeginTransaction("D_1064_3966");
+        bool transactionBegun = result.IsSuccess;
+        try {
         
         IActivityWorkFlowCollection activityWorkFlowCollection = (IActivityWorkFlowCollection)
           ServerApplication.NewComponent("Welririx.WorkManagement.ActivityWorkFlowCollection", UserInfo);
@@ -159,6 +161,13 @@ namespace Welririx.WorkManagement
             result += CommitTransaction("D_1064_3966");
           else 
             result += RollBackTransaction("D_1064_3966");
+        } else if (transactionBegun) {
+          result += RollBackTransaction("D_1064_3966");
+        }
+        } catch (Exception) {
+          if (transactionBegun)
+            RollBackTransaction("D_1064_3966");
+          throw;
         }
 
 
