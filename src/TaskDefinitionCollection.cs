@@ -40,6 +40,7 @@ namespace Welririx.WorkManagement
 		{
 			Result result = Result.Success;
 			double dblTotalCost = 0.0;
+			Result costFailures = Result.Success;
 			IWorkOrder oWO = (IWorkOrder)oWorkOrder;
 
 			//Add in the estimated cost / resources
@@ -68,15 +69,17 @@ namespace Welririx.WorkManagement
 						break;
 
 					// A failed cost calculation leaves that task out of the total but does not
-					// stop the loop, and its failure is kept in result.
-					result += oEstTask.CalTotalEstResourcesCost(out dblTotalCost);
-					if (result.IsSuccess)
+					// stop the loop, and its failure is kept in costFailures.
+					Result costResult = oEstTask.CalTotalEstResourcesCost(out dblTotalCost);
+					if (costResult.IsSuccess)
 						dblTotalEstCost += dblTotalCost;
+					else
+						costFailures += costResult;
 
 				}
 			}
 
-			return result;
+			return result + costFailures;
 		}
 
 
