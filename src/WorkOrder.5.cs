@@ -568,9 +568,9 @@ namespace Welririx.WorkManagement
                     if( levels != null )
                     {
                         levels.ApprovalType = ( int )this.Activity.ApprovalType.WOApprovalTypeKey;
-                        // Levels are read in ascending amount order, so the first level seen seeds
-                        // resultCost and resultKey with the smallest amount.
-                        levels.SetOrderBy( "Amount", Core.Data.OrderByDirection.Ascending );
+                        // Levels are read in descending amount order, so the first level seen seeds
+                        // resultCost and resultKey with the largest amount.
+                        levels.SetOrderBy( "Amount", Core.Data.OrderByDirection.Descending );
 
                         result += levels.Load();
 
@@ -652,7 +652,7 @@ namespace Welririx.WorkManagement
                     if (levels != null)
                     {
                         levels.ApprovalType = (int)this.Milestone.ApprovalType.WOApprovalTypeKey;
-                        levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Ascending);
+                        levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Descending);
 
                         result += levels.Load();
 
@@ -777,7 +777,7 @@ namespace Welririx.WorkManagement
 					if (levels != null)
 					{
 						levels.ApprovalType = (int)cWoApprovalLog.ApprovalType.WOApprovalTypeKey;
-						levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Ascending);
+						levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Descending);
 
 						result += levels.Load();
 

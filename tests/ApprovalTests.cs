@@ -165,7 +165,8 @@ namespace Welririx.WorkManagement.Tests
 		{
 			WOApprovalType type = NewType("Cost");
 			WOApprovalLevel low = NewLevel(type, "Supervisor", 1000m);
-			NewLevel(type, "Manager", 5000m);
+			WOApprovalLevel manager = NewLevel(type, "Manager", 5000m);
+			NewLevel(type, "Director", 9000m);
 			ActivityDefinition activity = New<ActivityDefinition>("ActivityDefinition");
 			activity.ActivityCode = "PAVE";
 			activity.ApprovalType = type;
@@ -181,6 +182,20 @@ namespace Welririx.WorkManagement.Tests
 			WOApprovalLog log = (WOApprovalLog)Assert.Single(logs.Cast<object>());
 			Assert.Equal(WOApprovalStatus.Pending, log.Status);
 			Assert.Equal(low.WOApprovalLevelKey, log.ApprovalLevel.WOApprovalLevelKey);
+
+			// A costlier activity's work order gets the smallest level that covers its cost.
+			activity = New<ActivityDefinition>("ActivityDefinition");
+			activity.ActivityCode = "RESURFACE";
+			activity.ActivityCost = 3000m;
+			activity.ApprovalType = type;
+			Ok(activity.Add());
+			workOrder = New<WorkOrder>("WorkOrder");
+			workOrder.Activity = activity;
+			Ok(workOrder.ValidateAndAdd());
+			logs.WorkOrder = workOrder.WorkOrderNumber;
+			Ok(logs.Load());
+			log = (WOApprovalLog)Assert.Single(logs.Cast<object>());
+			Assert.Equal(manager.WOApprovalLevelKey, log.ApprovalLevel.WOApprovalLevelKey);
 		}
 
 		[Fact]
