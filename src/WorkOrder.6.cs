@@ -317,12 +317,12 @@ namespace Welririx.WorkManagement
 				result += ValidateAndUpdate();
 			}
 
-			// If the WO to be added is not in a WO group, assign this work order number to it
+			// If the WO to be added is not in a WO group, assign this work order's group key to it
 			if (WorkOrderToAdd.WorkOrderLink.WorkOrderNumber <= 1)
 			{
 				// An order that is already in another group keeps its link here. Use
 				// AddToLinkedWorkOrderGroup to move it.
-				WorkOrderToAdd.WorkOrderLink.WorkOrderNumber = this.WorkOrderNumber;
+				WorkOrderToAdd.WorkOrderLink.WorkOrderNumber = this.WorkOrderLink.WorkOrderNumber;
 				result += WorkOrderToAdd.ValidateAndUpdate();
 			}
 

@@ -205,6 +205,11 @@ namespace Welririx.WorkManagement.Tests
 			// AddToLinkedWorkOrderGroup takes it out of its old group, which then has one member left.
 			Ok(Load(x.WorkOrderNumber).AddToLinkedWorkOrderGroup(Load(b.WorkOrderNumber)));
 			Assert.Equal(new[] { 1, x.WorkOrderNumber }, new[] { Link(a), Link(b) });
+
+			// Adding through a member that is not the group key joins that member's group.
+			WorkOrder z = NewWorkOrder();
+			Ok(Load(b.WorkOrderNumber).AddWorkOrderToThisLinkedWorkOrderGroup(z));
+			Assert.Equal(x.WorkOrderNumber, Link(z));
 		}
 	}
 }
