@@ -306,8 +306,8 @@ namespace Welririx.WorkManagement
     /// <summary>
     /// Adds one row per contractor charge on this work order. The query joins the task, both budget
     /// numbers and the contact through inner joins, so a charge missing any of them does not
-    /// appear. With the Service Contract module the query also joins the contract line item and its
-    /// rate, which drops charges that have no matching rate row.
+    /// appear. With the Service Contract module the query also outer joins the contract line item and
+    /// its rate, so charges without a matching line item or rate row are still returned.
     /// </summary>
     private Result GetContractorCosts(ref DataSet ds)
     {
@@ -326,14 +326,16 @@ namespace Welririx.WorkManagement
         sqlStatement.Append(" CONTACTIDENTITY.CONTRACTORID AS CONTID, SRVCCTLI.ITEMDESC AS LIDESC, COSTCONT.COMMENTS AS COMMENTS, COSTCONT.CTRACTKEY CTRACTKEY, SRVCCTRATE.UOM AS UNITOFMEASURE, ");
         sqlStatement.Append("  CONTACTIDENTITY.NAMEFIRST AS FIRSTNAME, CONTACTIDENTITY.NAMELAST AS LASTNAME, CONTACTIDENTITY.NAMEMID AS MIDDLENAME, ");
         sqlStatement.Append("  CONTACTIDENTITY.TITLE AS TITLE, CONTACTIDENTITY.SUFFIX AS SUFFIX ");
-        sqlStatement.Append(" FROM WORKMANAGEMENT.COSTCONT COSTCONT, CONTRACT.SRVCCTLI SRVCCTLI, WORKMANAGEMENT.TASKDEFN TASKDEFN,");
-        sqlStatement.Append(" RESOURCES.BUDGETNUMBER SBUDGET, RESOURCES.BUDGETNUMBER DBUDGET, RESOURCES.CNTCTID CONTACTIDENTITY, CONTRACT.SRVCCTRATE SRVCCTRATE ");
+        sqlStatement.Append(" FROM WORKMANAGEMENT.COSTCONT COSTCONT");
+        sqlStatement.Append(" INNER JOIN WORKMANAGEMENT.TASKDEFN TASKDEFN ON TASKDEFN.TASKKEY = COSTCONT.TASKKEY");
+        sqlStatement.Append(" INNER JOIN RESOURCES.BUDGETNUMBER SBUDGET ON COSTCONT.SRCBGTKEY = SBUDGET.BUDGETNUMBERKEY");
+        sqlStatement.Append(" INNER JOIN RESOURCES.BUDGETNUMBER DBUDGET ON COSTCONT.DSTBGTKEY = DBUDGET.BUDGETNUMBERKEY");
+        sqlStatement.Append(" INNER JOIN RESOURCES.CNTCTID CONTACTIDENTITY ON COSTCONT.CONTACT = CONTACTIDENTITY.IDKEY");
+        sqlStatement.Append(" LEFT OUTER JOIN CONTRACT.SRVCCTLI SRVCCTLI ON SRVCCTLI.SRVCCTLIKEY = COSTCONT.CTRACLIKEY");
+        sqlStatement.Append(" LEFT OUTER JOIN CONTRACT.SRVCCTRATE SRVCCTRATE ON SRVCCTRATE.SRVCCTLIKEY = SRVCCTLI.SRVCCTLIKEY AND SRVCCTRATE.SRVCCTKEY =  COSTCONT.CTRACTKEY");
+        sqlStatement.Append(" AND COSTCONT.RATEKEY = SRVCCTRATE.RATEKEY");
         sqlStatement.Append(" WHERE COSTCONT.HISTKEY = ");
         sqlStatement.Append(this.WorkOrderNumber.ToString());
-        sqlStatement.Append(" AND SRVCCTLI.SRVCCTLIKEY = COSTCONT.CTRACLIKEY AND TASKDEFN.TASKKEY = COSTCONT.TASKKEY");
-        sqlStatement.Append(" AND COSTCONT.SRCBGTKEY = SBUDGET.BUDGETNUMBERKEY AND COSTCONT.DSTBGTKEY = DBUDGET.BUDGETNUMBERKEY");
-        sqlStatement.Append(" AND SRVCCTRATE.SRVCCTLIKEY = SRVCCTLI.SRVCCTLIKEY AND SRVCCTRATE.SRVCCTKEY =  COSTCONT.CTRACTKEY");
-        sqlStatement.Append(" AND COSTCONT.RATEKEY = SRVCCTRATE.RATEKEY AND COSTCONT.CONTACT = CONTACTIDENTITY.IDKEY");        
       }
       else
       {
