@@ -360,11 +360,12 @@ namespace Welririx.WorkManagement
 					{
 						// Add to the used qty
 						usedqty +=qty;
+						qty = 0.0;
 					}
 					else
 					{
 						// Add to the used qty;
-						usedqty +=remainqtyaccum;
+						usedqty = accumqty;
 						// Subtract the remainqtyaccum from the qty as this will be the remaining qty left over to add to the cost
 						qty -= remainqtyaccum;
 					}
@@ -375,7 +376,7 @@ namespace Welririx.WorkManagement
 				// issue. For example, with accumqty 5 and issues of 3 at 2.00, 4 at 3.00 and 10 at
 				// 4.00, the first issue is skipped whole. The second leaves 2, which is costed at
 				// 3.00.
-				if(usedqty == accumqty)
+				if(usedqty >= accumqty)
 				{
 					// Cost the remaining quantity at the unit cost of this IssueTransaction
 					if(qty >= remainqty)

@@ -431,6 +431,39 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(new[] { destination.BudgetNumberKey, source.BudgetNumberKey }, ds.Tables[0].Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row["DEBITBGTKEY"])).ToArray());
 		}
 
+		[Fact]
+		public void APartCostIsRatedAfterAFractionalEarlierCostIsCovered()
+		{
+			Project();
+			GroupProject project = Project();
+			IComponent stock = Other<IComponent>("Welririx.Inventory.StockInformation");
+			Ok(stock.Add());
+			// Issues of 0.2 at 2.00 and then 5 at 3.00; an earlier cost used 0.9.
+			double[][] issues = { new[] { 0.2, 2.0 }, new[] { 5.0, 3.0 } };
+			for (int i = 0; i < issues.Length; i++)
+			{
+				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
+				issue.SetProperty("STKKEY", stock.PrimaryKey);
+				issue.SetProperty("GRPPROJKEY", project.GroupProjectKey);
+				issue.SetProperty("TRNDTTM", Day.AddDays(i));
+				issue.SetProperty("ACTISSQTY", issues[i][0]);
+				issue.SetProperty("UNITCOST", (decimal)issues[i][1]);
+				Ok(issue.Add());
+			}
+			GroupProjectPartCost earlier = New<GroupProjectPartCost>("GroupProjectPartCost");
+			earlier.GroupProject = project;
+			earlier.StockInformation = (Welririx.Inventory.IStockInformation)stock;
+			earlier.QuantityUsed = 0.9;
+			Ok(earlier.Add());
+
+			GroupProjectPartCost part = New<GroupProjectPartCost>("GroupProjectPartCost");
+			part.GroupProject = project;
+			part.StockInformation = (Welririx.Inventory.IStockInformation)stock;
+			part.QuantityUsed = 1;
+			Ok(part.SetRateForCheckIssues());
+			Assert.Equal(3m, part.Rate);
+		}
+
 		private static float[] Split(DataTable preview)
 		{
 			return preview.Rows.Cast<DataRow>().Select(row => (float)row["gcSummaryCost"]).ToArray();
