@@ -123,23 +123,25 @@ namespace Welririx.WorkManagement
 
             bool hasCrt = this.UserInfo.HasPurchasedServerLicense("Service Contract");
 
-            // With the licence, the query inner-joins line items and rates. Only contractor costs
-            // with a matching line item, contract rate and rate key are returned.
+            // With the licence, the query outer-joins line items and rates, so contractor costs
+            // without a matching line item or rate are still returned.
             if (hasCrt)
             {
                 sqlbuff.Append("SELECT GRPCONT.COSTKEY AS COSTKEY, GRPCONT.CHRGDTTM AS CHRGDTTM, GRPCONT.CHRGDTTMTO AS CHRGDTTMTO, ");
                 sqlbuff.Append(" GRPCONT.USAGE AS USAGE, GRPCONT.RATE AS RATE, SBUDGET.CODE AS SOURCE, DBUDGET.CODE AS DEST,");
                 sqlbuff.Append(" CONTACTIDENTITY.CONTRACTORID AS CONTID, SRVCCTLI.ITEMDESC AS LIDESC, GRPCONT.COMMENTS AS COMMENTS, GRPCONT.CTRACTKEY CTRACTKEY, SRVCCTRATE.UOM AS UNITOFMEASURE, ");
                 sqlbuff.Append(" CONTACTIDENTITY.NAMEFIRST FIRSTNAME, CONTACTIDENTITY.NAMELAST LASTNAME, CONTACTIDENTITY.NAMEMID MIDDLENAME, CONTACTIDENTITY.TITLE TITLE, CONTACTIDENTITY.SUFFIX SUFFIX ");
-                sqlbuff.Append(" FROM WORKMANAGEMENT.GRPCONT GRPCONT, CONTRACT.SRVCCTLI SRVCCTLI,");
-                sqlbuff.Append(" RESOURCES.BUDGETNUMBER SBUDGET, RESOURCES.BUDGETNUMBER DBUDGET, RESOURCES.CNTCTID CONTACTIDENTITY, CONTRACT.SRVCCTRATE SRVCCTRATE");
+                sqlbuff.Append(" FROM WORKMANAGEMENT.GRPCONT GRPCONT");
+                sqlbuff.Append(" INNER JOIN RESOURCES.BUDGETNUMBER SBUDGET ON GRPCONT.SRCBGTKEY = SBUDGET.BUDGETNUMBERKEY");
+                sqlbuff.Append(" INNER JOIN RESOURCES.BUDGETNUMBER DBUDGET ON GRPCONT.DSTBGTKEY = DBUDGET.BUDGETNUMBERKEY");
+                sqlbuff.Append(" INNER JOIN RESOURCES.CNTCTID CONTACTIDENTITY ON GRPCONT.CONTACT = CONTACTIDENTITY.IDKEY");
+                sqlbuff.Append(" LEFT OUTER JOIN CONTRACT.SRVCCTLI SRVCCTLI ON SRVCCTLI.SRVCCTLIKEY = GRPCONT.CTRACLIKEY");
+                sqlbuff.Append(" LEFT OUTER JOIN CONTRACT.SRVCCTRATE SRVCCTRATE ON SRVCCTRATE.SRVCCTLIKEY = SRVCCTLI.SRVCCTLIKEY AND SRVCCTRATE.SRVCCTKEY =  GRPCONT.CTRACTKEY");
+                sqlbuff.Append(" AND GRPCONT.RATEKEY = SRVCCTRATE.RATEKEY");
                 sqlbuff.Append(" WHERE GRPCONT.GRPPROJKEY = ");
                 // The key is an integer, so concatenating it cannot change the shape of the
                 // statement.
                 sqlbuff.Append(this.GroupProjectKey.ToString());
-                sqlbuff.Append(" AND SRVCCTLI.SRVCCTLIKEY = GRPCONT.CTRACLIKEY ");
-                sqlbuff.Append(" AND GRPCONT.SRCBGTKEY = SBUDGET.BUDGETNUMBERKEY AND GRPCONT.DSTBGTKEY = DBUDGET.BUDGETNUMBERKEY AND SRVCCTRATE.SRVCCTLIKEY = SRVCCTLI.SRVCCTLIKEY AND SRVCCTRATE.SRVCCTKEY =  GRPCONT.CTRACTKEY ");
-                sqlbuff.Append(" AND GRPCONT.RATEKEY = SRVCCTRATE.RATEKEY AND GRPCONT.CONTACT = CONTACTIDENTITY.IDKEY");
             }
             else
             {
