@@ -723,14 +723,16 @@ namespace Welririx.WorkManagement
 					// Task costs come back as doubles and are summed as doubles before being
 					// compared with the stored decimal. For example, a stored 500 against tasks of
 					// 200 and 350 gives 550, so the estimate is rewritten.
-					task.CalTotalEstResourcesCost(out taskCost);
+					Core.Result taskResult = task.CalTotalEstResourcesCost(out taskCost);
+					if (!taskResult.IsSuccess)
+						result += taskResult;
 
 					total += taskCost;
 				}
 
-				// Nothing is written and no approvals are touched when the recalculated total
-				// equals the stored estimate.
-				if (Core.Converter.CastToDouble(currentCost) != total)
+				// Nothing is written and no approvals are touched when a task cost fails or the
+				// recalculated total equals the stored estimate.
+				if (result.IsSuccess && Core.Converter.CastToDouble(currentCost) != total)
 				{
 					result = BeginTransaction("UpdateEstCost");
 
