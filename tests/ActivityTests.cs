@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J2: define activities, and J12: plan their milestones.</summary>
+	/// <summary>Define activities, and plan their milestones.</summary>
 	public class ActivityTests : HostTest
 	{
 		private ActivityDefinition NewActivity(string code)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J10: approve work orders.</summary>
+	/// <summary>Approve work orders.</summary>
 	public class ApprovalTests : HostTest
 	{
 		private const string LevelPath = "Work Management/Setup/Work Order Approval Types/Approval Types/";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J1: keep the code lists.</summary>
+	/// <summary>Keep the code lists.</summary>
 	public class CodeListTests : HostTest
 	{
 		private IComponentCode Code(string list, string code)

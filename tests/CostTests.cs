@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J8: actual costs charged to a work order, their totals, journal postings and reports.</summary>
+	/// <summary>Actual costs charged to a work order, their totals, journal postings and reports.</summary>
 	public class CostTests : HostTest
 	{
 		private static readonly DateTime Day = new DateTime(2024, 3, 4);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J11: group projects, their costs, and the spreading of those costs over the project's work orders.</summary>
+	/// <summary>Group projects, their costs, and the spreading of those costs over the project's work orders.</summary>
 	public class GroupProjectTests : HostTest
 	{
 		private static readonly DateTime Day = new DateTime(2024, 3, 4);

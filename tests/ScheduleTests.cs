@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J9: check the resource schedules of a work order.</summary>
+	/// <summary>Check the resource schedules of a work order.</summary>
 	public class ScheduleTests : HostTest
 	{
 		private static readonly DateTime Day = new DateTime(2024, 5, 6);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J4: keep standard work orders (templates of work orders).</summary>
+	/// <summary>Keep standard work orders (templates of work orders).</summary>
 	public class StandardWorkOrderTests : HostTest
 	{
 		private ActivityDefinition NewActivity(string code)

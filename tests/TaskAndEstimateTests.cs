@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J3: tasks and their cost standards; J7: the estimate of a work order built from them.</summary>
+	/// <summary>Tasks and their cost standards; the estimate of a work order built from them.</summary>
 	public class TaskAndEstimateTests : HostTest
 	{
 		/// <summary>One standard of each kind on a task.</summary>
@@ -148,10 +148,10 @@ namespace Welririx.WorkManagement.Tests
 			return loaded;
 		}
 
-		// ---------------------------------------------------------------- J3
+		// ---------------------------------------------------------------- tasks
 
 		[Fact]
-		public void J3_TaskStandardsOfEachKindAreAddedUpdatedAndDeleted()
+		public void TaskStandardsOfEachKindAreAddedUpdatedAndDeleted()
 		{
 			TaskDefinition task = Task(Activity("PAVE", 0), "DIG");
 			Standards s = AddStandards(task);
@@ -275,7 +275,7 @@ namespace Welririx.WorkManagement.Tests
 			Ok(material.Add());
 		}
 
-		// ---------------------------------------------------------------- J7
+		// ---------------------------------------------------------------- estimates
 
 		private WorkOrder NewWorkOrder(IActivityDefinition activity, double plannedQuantity)
 		{
@@ -315,7 +315,7 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
-		public void J7_WorkOrderEstimateIsFilledFromTheTaskStandardsAndStored()
+		public void WorkOrderEstimateIsFilledFromTheTaskStandardsAndStored()
 		{
 			WorkOrder workOrder;
 			EstimatedTask estimate = PavingEstimate(out workOrder);

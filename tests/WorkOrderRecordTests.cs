@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J6: keep a work order's records, and link work orders into groups.</summary>
+	/// <summary>Keep a work order's records, and link work orders into groups.</summary>
 	public class WorkOrderRecordTests : HostTest
 	{
 		private ActivityDefinition _activity;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.WorkManagement.Tests
 {
-	/// <summary>J5: create and run work orders.</summary>
+	/// <summary>Create and run work orders.</summary>
 	public class WorkOrderTests : HostTest
 	{
 		private ActivityDefinition NewActivity(string code)
