@@ -357,11 +357,11 @@ namespace Welririx.WorkManagement.Tests
 
 			ActivityDefinition again = New<ActivityDefinition>("ActivityDefinition");
 			again.ActivityCode = "DITCH";
-			Assert.Equal(2031, again.Add()[0].Code);
+			Assert.Equal(ComponentBase.ResultCode.ADD_FAILURE, again.Add()[0].Code);
 			TaskDefinition task = New<TaskDefinition>("TaskDefinition");
 			task.ParentActivity = activity;
 			task.TaskCode = "DIG";
-			Assert.Equal(2031, task.Add()[0].Code);
+			Assert.Equal(ComponentBase.ResultCode.ADD_FAILURE, task.Add()[0].Code);
 
 			Assert.Single(LoadActivity(activity.ActivityDefinitionKey).TaskDefnActKey.Cast<ITaskDefinition>());
 		}

@@ -172,8 +172,8 @@ namespace Welririx.WorkManagement.Tests
 			Ok(Code("Priority", "HIGH").Add());
 			Result duplicate = Code("Priority", "HIGH").Add();
 			Assert.False(duplicate.IsSuccess);
-			Assert.Equal(2031, duplicate[0].Code);
-			Assert.Equal(28012, Code("Priority", "").Add()[0].Code);
+			Assert.Equal(ComponentBase.ResultCode.ADD_FAILURE, duplicate[0].Code);
+			Assert.Equal(ComponentBase.BaseErrors.Component_ErrorRequired, Code("Priority", "").Add()[0].Code);
 
 			Assert.Equal(9133000, New<WOApprovalType>("WOApprovalType").Add()[0].Code);
 			Assert.Equal(9153000, New<WorkOrderStatus>("WorkOrderStatus").Add()[0].Code);
@@ -281,7 +281,7 @@ namespace Welririx.WorkManagement.Tests
 
 			WOApprovalType again = New<WOApprovalType>("WOApprovalType");
 			again.Name = "Budget";
-			Assert.Equal(2031, again.Add()[0].Code);
+			Assert.Equal(ComponentBase.ResultCode.ADD_FAILURE, again.Add()[0].Code);
 		}
 	}
 }

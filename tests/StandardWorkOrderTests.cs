@@ -283,7 +283,7 @@ namespace Welririx.WorkManagement.Tests
 			Ok(loaded.LoadByKey());
 			WorkOrderLog stored = (WorkOrderLog)Assert.Single(loaded.Logs.Cast<object>());
 			Assert.Equal("Flushed, no issues", stored.Comments);
-			Assert.Equal("SITE", ((IComponentCode)stored.LogType).Code);
+			Assert.Equal("SITE", stored.LogType.Code);
 			nullRecord = New<WorkOrderLog>("WorkOrderLog");
 			nullRecord.HistoryLogKey = 1;
 			Ok(nullRecord.LoadByKey());
@@ -313,7 +313,7 @@ namespace Welririx.WorkManagement.Tests
 
 			StandardWorkOrder again = New<StandardWorkOrder>("StandardWorkOrder");
 			again.Name = "Street sweep";
-			Assert.Equal(2031, again.Add()[0].Code);
+			Assert.Equal(ComponentBase.ResultCode.ADD_FAILURE, again.Add()[0].Code);
 		}
 
 		[Fact]

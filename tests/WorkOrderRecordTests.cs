@@ -40,9 +40,9 @@ namespace Welririx.WorkManagement.Tests
 			return (T)Assert.Single(records.Cast<object>());
 		}
 
-		private T Stored<T>(string product) where T : class
+		private T Stored<T>(string moniker) where T : class
 		{
-			IComponent component = ServerApplication.NewComponent(product, User);
+			IComponent component = ServerApplication.NewComponent(moniker, User);
 			Ok(component.Add());
 			Assert.True(Convert.ToInt32(component.PrimaryKey) > 1);
 			return component as T;

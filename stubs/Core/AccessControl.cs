@@ -117,7 +117,7 @@ namespace Welririx.Core.AccessControl
 		{
 			rowsDeleted = 0;
 			TakeParentKey();
-			if (Provider == null) return new Result(2033, ResultSeverity.Error, "No database");
+			if (Provider == null) return new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, "No database");
 			string groups = "SELECT ACCESSGROUPKEY FROM " + DatabaseProvider.QualifiedName(Table) + " WHERE ACCESSGROUPNAME = @p0 AND PARENTKEY = @p1";
 			object name = Get<string>("ACCESSGROUPNAME");
 			object parentKey = Get<int>("PARENTKEY");

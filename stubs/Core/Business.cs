@@ -84,7 +84,7 @@ namespace Welririx.Core.Business
 		protected virtual Result AddInternal()
 		{
 			SchemaTable table = GetTheSchemaTable();
-			if (table == null || Provider == null) return new Result(2031, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			if (table == null || Provider == null) return new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, "No schema or database for " + GetType().Name);
 			ComponentStatus = ComponentProcessStatus.Adding;
 			try
 			{
@@ -118,7 +118,7 @@ namespace Welririx.Core.Business
 			}
 			catch (SqliteException ex)
 			{
-				return new Result(2031, ResultSeverity.Error, ex);
+				return new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, ex);
 			}
 			finally
 			{
@@ -130,7 +130,7 @@ namespace Welririx.Core.Business
 		protected virtual Result UpdateInternal()
 		{
 			SchemaTable table = GetTheSchemaTable();
-			if (table == null || Provider == null) return new Result(2032, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			if (table == null || Provider == null) return new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, "No schema or database for " + GetType().Name);
 			try
 			{
 				Result result = CheckAllRequired();
@@ -152,7 +152,7 @@ namespace Welririx.Core.Business
 			}
 			catch (SqliteException ex)
 			{
-				return new Result(2032, ResultSeverity.Error, ex);
+				return new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, ex);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Welririx.Core.Business
 		protected virtual Result DeleteInternal()
 		{
 			SchemaTable table = GetTheSchemaTable();
-			if (table == null || Provider == null) return new Result(2033, ResultSeverity.Error, "No schema or database for " + GetType().Name);
+			if (table == null || Provider == null) return new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, "No schema or database for " + GetType().Name);
 			try
 			{
 				object[] keyValues;
@@ -201,7 +201,7 @@ namespace Welririx.Core.Business
 			}
 			catch (SqliteException ex)
 			{
-				return new Result(2033, ResultSeverity.Error, ex);
+				return new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, ex);
 			}
 		}
 

@@ -82,7 +82,7 @@ namespace Welririx.Core.Business
 		/// <summary>A code list's row is keyed by its code, so the code is required.</summary>
 		protected override Result CheckAllRequired()
 		{
-			return IsNull(_codeColumn) ? new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", _codeColumn)) : Result.Success;
+			return IsNull(_codeColumn) ? new Result(BaseErrors.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", _codeColumn)) : Result.Success;
 		}
 
 		private object Read(string column)

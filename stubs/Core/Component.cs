@@ -239,7 +239,7 @@ namespace Welririx.Core.Business
 
 		public virtual Result SetDataValue(string name, object value)
 		{
-			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name));
+			return new Result(BaseErrors.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name));
 		}
 
 		public virtual void SetDefaultValues()
@@ -365,7 +365,7 @@ namespace Welririx.Core.Business
 			}
 			catch (Exception ex)
 			{
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, property.PropertyType.FullName, Convert.ToString(value)), ex);
+				return new Result(BaseErrors.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, property.PropertyType.FullName, Convert.ToString(value)), ex);
 			}
 		}
 
@@ -619,7 +619,7 @@ namespace Welririx.Core.Business
 			{
 				// A child keyed by its parent but not read yet has its ID columns in its row.
 				if (CanAutoLoad(id.ColumnName)) LoadByKey();
-				if (IsNull(id.ColumnName)) result += new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.ColumnName));
+				if (IsNull(id.ColumnName)) result += new Result(BaseErrors.Component_ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", id.ColumnName));
 			}
 			return result;
 		}
@@ -710,17 +710,17 @@ namespace Welririx.Core.Business
 
 		public virtual Result Add()
 		{
-			return new Result(2031, ResultSeverity.Error, "Add is not supported by " + GetType().Name);
+			return new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, "Add is not supported by " + GetType().Name);
 		}
 
 		public virtual Result Update()
 		{
-			return new Result(2032, ResultSeverity.Error, "Update is not supported by " + GetType().Name);
+			return new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, "Update is not supported by " + GetType().Name);
 		}
 
 		public virtual Result Delete()
 		{
-			return new Result(2033, ResultSeverity.Error, "Delete is not supported by " + GetType().Name);
+			return new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, "Delete is not supported by " + GetType().Name);
 		}
 
 		/// <summary>Resets the component to a new, unloaded one with default values.</summary>
@@ -805,7 +805,7 @@ namespace Welririx.Core.Business
 		{
 			ComponentBase from = source as ComponentBase;
 			SchemaTable table = GetTheSchemaTable();
-			if (from == null || table == null) return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "source"));
+			if (from == null || table == null) return new Result(BaseErrors.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "source"));
 			IList<string> keys = KeyNames;
 			Result result = Result.Success;
 			foreach (SchemaColumn column in table.Columns.Where(c => !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)))
