@@ -152,7 +152,7 @@ namespace Welririx.WorkManagement {
 					_activityCategoryBaseData.SetNotNull("PARENT");
 
 					oResult = GetChild("Welririx.WorkManagement.ActivityCategory", "ParentCategory", ref oChild, true);
-					/* Jira FW-5500 -- Disallow infinite recursion of new blank record. */
+					/* Disallow infinite recursion of new blank record. */
 					if (oResult[0].Code == StdResults.NEW_CHILD_CREATED) {
 						((IActivityCategoryBase)(IActivityCategory)oChild).CategoryKey = _activityCategoryBaseData.PARENT;
 
@@ -171,7 +171,6 @@ namespace Welririx.WorkManagement {
 					LoadByKey();
 				}
 
-				/* FW-5500 */
 				bool bChange = false;
 				if ((value == null && _activityCategoryBaseData.PARENT != NullDefault.IntDefault) || (value != null && _activityCategoryBaseData.PARENT != ((IActivityCategoryBase)value).CategoryKey)) {
 					_activityCategoryBaseData.SetDirty("PARENT");

@@ -33,7 +33,7 @@ namespace Welririx.WorkManagement
 
 		#endregion
 
-		#region 3.2 Public Methods
+		#region Public Methods
 
 		#region Delete
 

@@ -468,7 +468,6 @@ namespace Welririx.WorkManagement
 
 
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Get the System License for this Component.</p>
 		/// </summary>
 		/// <seealso cref="Component.SystemLicense">Component.SystemLicense Property</seealso>
@@ -476,7 +475,6 @@ namespace Welririx.WorkManagement
 		public override string SystemLicense { get { return "Work Management"; } }
 		
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Get the <see cref="IComponentData">IComponentData</see> for this Component.</p>
 		/// <p>This property should not be used for Components that have an underlying <see cref="Welririx.Core.Data.ComponentData">ComponentData</see> that is generated from the Schema nor is it to be used for components that have a Data Structure that is handwritten due to the requirements of <see cref="Welririx.Core.Business.ComponentData">ComponentData</see> having to be generated.  Rather it is to be used to access v-Tables that deliver data thru this Component and thus do not need a new data structure to be generated.</p>
 		/// </summary>
@@ -489,7 +487,6 @@ namespace Welririx.WorkManagement
 		
 		#region Overridden Abstract Methods
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Validate that all required properties for this Component have been set.</p>
 		/// <p>This method is intended to be called from the Validate method.</p>
 		/// </summary>
@@ -530,7 +527,6 @@ namespace Welririx.WorkManagement
 		}
 		
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Make sure that all children referenced by this component are stored in
 		/// the DB. For any children that are not stored in the DB, issue a warning
 		/// and set the key value to null before the save.</p>
@@ -584,7 +580,6 @@ namespace Welririx.WorkManagement
 		#endregion
 		
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Gets the value for the column name passed</p>
 		/// </summary>
 		/// <param name="name">The name of the column or attribute to set</param>
@@ -658,7 +653,6 @@ namespace Welririx.WorkManagement
 		} 
 		
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Gets the Foreign Key Relationships where this Component is the Child.</p>
 		/// <p>The Ref's definitions are defined by the following properties within the Refs Example:</p>
 		/// <p>Example of creating a 'Not Inherited' 'One-To-Many' relationship between 'Contact' and 'Violation'.</p>
@@ -726,7 +720,6 @@ namespace Welririx.WorkManagement
 		}
 
         /// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Gets the <see cref="SchemaTable">SchemaTable</see> definition for this Component.</p>
         /// </summary>
         /// <param name="oTable">The <see cref="SchemaTable">SchemaTable</see> definition that defines the schema of the table that is delivered through this Component.</param>
@@ -867,7 +860,6 @@ namespace Welririx.WorkManagement
 		}
  
         /// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>This Method will return the name of the Child Table given its Foreign Key Common Id.</p>
         /// </summary>
         /// <param name="sFKCommonID">The <see cref="SchemaColumn.FKey">SchemaColumn.FKey</see> of the column that is a foreign key
@@ -880,7 +872,6 @@ namespace Welririx.WorkManagement
 		}
 		
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Gets the <see cref="T:Welririx.Core.Data.SchemaTable">SchemaTable</see> definitition for this Component.  The method should set the oTable
 		/// to be a cloned version of the static SchemaTable maintained by this component and not the static SchemaTable itself as 
 		/// other code will make changes to this schema definition that we do not want to accidentially change the definition of the SchemaTable for
@@ -908,7 +899,6 @@ namespace Welririx.WorkManagement
 		}
 
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Sets the value for the column or attribute name with the value passed</p>
 		/// </summary>
 		/// <param name="name">The name of column or attribute to set</param>
@@ -1178,7 +1168,6 @@ namespace Welririx.WorkManagement
 		}
    
 		/// <summary>
-		/// <p><b>(Code Review: @DEVCOMP)</b></p>
 		/// <p>Sets defaults values for all columns, properites and member variables in the Component to their
 		/// null record (or most likely null record) values.</p>
 		/// <p>This method should be called from the override of SetDefaultValues for any and all sublasses</p>
