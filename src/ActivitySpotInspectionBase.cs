@@ -478,7 +478,7 @@ namespace Welririx.WorkManagement
 		/// <p>Get the <see cref="IComponentData">IComponentData</see> for this Component.</p>
 		/// <p>This property should not be used for Components that have an underlying <see cref="Welririx.Core.Data.ComponentData">ComponentData</see> that is generated from the Schema nor is it to be used for components that have a Data Structure that is handwritten due to the requirements of <see cref="Welririx.Core.Business.ComponentData">ComponentData</see> having to be generated.  Rather it is to be used to access v-Tables that deliver data thru this Component and thus do not need a new data structure to be generated.</p>
 		/// </summary>
-		[ClientVisibility((ClientVisibility.VisibilityLevel)(1))]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
 		public override IComponentData UnderlyingDataStore
 		{ 
 			get { return this._activitySpotInspectionBaseData; }

@@ -53,7 +53,7 @@ namespace Welririx.WorkManagement
                     // If Begin succeeded but the internal call or commit throws, the transaction
                     // is rolled back and the exception is appended to whatever result was already
                     // gathered, so the caller sees both.
-                    success = (success + base.RollBackTransaction("A_1064_2195")) + new Result(0x7efL, ResultSeverity.Error, exception);
+                    success = (success + base.RollBackTransaction("A_1064_2195")) + new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, exception);
                 }
             }
             return success;
@@ -82,7 +82,7 @@ namespace Welririx.WorkManagement
                 {
                     // Each operation attaches its own error code to a caught exception, so callers
                     // can tell which one failed.
-                    success = (success + base.RollBackTransaction("D_1064_2195")) + new Result(0x7f1L, ResultSeverity.Error, exception);
+                    success = (success + base.RollBackTransaction("D_1064_2195")) + new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, exception);
                 }
             }
             return success;
@@ -109,7 +109,7 @@ namespace Welririx.WorkManagement
                 }
                 catch (Exception exception)
                 {
-                    success = (success + base.RollBackTransaction("U_1064_2195")) + new Result(0x7f0L, ResultSeverity.Error, exception);
+                    success = (success + base.RollBackTransaction("U_1064_2195")) + new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, exception);
                 }
             }
             return success;
