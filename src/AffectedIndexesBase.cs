@@ -892,8 +892,7 @@ namespace  Welririx.WorkManagement
         public override Result SetDataValue(string name, object value)
         {
 			Result retResult = Result.Success;
-            string sTemp = name.ToUpper();
-            switch (sTemp)
+            switch (name.ToUpper())
             {
                 case "ACTIVITY": /* ACTIVITY */
 				
