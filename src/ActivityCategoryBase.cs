@@ -75,7 +75,7 @@ namespace Welririx.WorkManagement {
 			set {
 				bool bChange = false;
 				bool bChange2 = false;
-				if (_activityCategoryBaseData.CATKEY != (int)value) {
+				if (_activityCategoryBaseData.CATKEY != value) {
 					_activityCategoryBaseData.SetDirty("CATKEY");
 					bChange2 = true;
 
@@ -89,7 +89,7 @@ namespace Welririx.WorkManagement {
 					_activityCategoryBaseData.CATKEY = NullDefault.IntDefault;
 				} else {
 					_activityCategoryBaseData.SetNotNull("CATKEY");
-					_activityCategoryBaseData.CATKEY = (int)value;
+					_activityCategoryBaseData.CATKEY = value;
 				}
 
 				if (bChange) {
@@ -115,7 +115,7 @@ namespace Welririx.WorkManagement {
 				}
 
 				bool bChange = false;
-				if (_activityCategoryBaseData.CATNAME != (string)value) {
+				if (_activityCategoryBaseData.CATNAME != value) {
 					_activityCategoryBaseData.SetDirty("CATNAME");
 					bChange = true;
 
@@ -130,7 +130,7 @@ namespace Welririx.WorkManagement {
 					_activityCategoryBaseData.CATNAME = NullDefault.StringDefault;
 				} else {
 					_activityCategoryBaseData.SetNotNull("CATNAME");
-					_activityCategoryBaseData.CATNAME = (string)value;
+					_activityCategoryBaseData.CATNAME = value;
 				}
 
 				if (bChange) {
@@ -234,7 +234,7 @@ namespace Welririx.WorkManagement {
 				if (!childResult.IsSuccess) {
 					result = result.Add(new Result(3825002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
 					result = result.Add(childResult);
-				} else if (IsDirty("PARENT") && !((IActivityCategory)ParentCategory).IsEffective && ((IActivityCategory)ParentCategory).IsLoaded) {
+				} else if (IsDirty("PARENT") && !ParentCategory.IsEffective && ParentCategory.IsLoaded) {
 					result = result.Add(new Result((long)StdResults.ERROR_CHILD_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
 				} else {
 					ParentCategory = ParentCategory;				

@@ -2846,7 +2846,7 @@ namespace Welririx.WorkManagement
 						{
 							_activityDefinitionBaseData.SetDirty("ACTIVITYCOST");
 				
-							_activityDefinitionBaseData.ACTIVITYCOST = (decimal)System.Math.Round((decimal)value, 4);
+							_activityDefinitionBaseData.ACTIVITYCOST = System.Math.Round((decimal)value, 4);
 							InternalOnPropertyChanged("ACTIVITYCOST", _activityDefinitionBaseData.ACTIVITYCOST);
 						}
 			
@@ -3776,7 +3776,7 @@ namespace Welririx.WorkManagement
 						{
 							_activityDefinitionBaseData.SetDirty("UNITCOST");
 				
-							_activityDefinitionBaseData.UNITCOST = (decimal)System.Math.Round((decimal)value, 4);
+							_activityDefinitionBaseData.UNITCOST = System.Math.Round((decimal)value, 4);
 							InternalOnPropertyChanged("UNITCOST", _activityDefinitionBaseData.UNITCOST);
 						}
 			

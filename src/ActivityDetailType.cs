@@ -32,24 +32,24 @@ namespace Welririx.WorkManagement
 			
 			// Begin, commit and rollback must share the same name; if Begin fails, nothing else
 			// runs and its result is returned.
-			oResult = (Result) this.BeginTransaction("A_1064_6625");
+			oResult = this.BeginTransaction("A_1064_6625");
 			if(oResult.IsSuccess) 
 			{
 				try
 				{
-					oResult = (Result) this.AddInternal();
+					oResult = this.AddInternal();
 					if(oResult.IsSuccess)
 					{
-						oResult = (Result) this.CommitTransaction("A_1064_6625");
+						oResult = this.CommitTransaction("A_1064_6625");
 					}
 					else
-						oResult += (Result) this.RollBackTransaction("A_1064_6625");
+						oResult += this.RollBackTransaction("A_1064_6625");
 				}
 				catch(Exception ex)
 				{
 					// An exception is turned into a Critical result (2031 here) after rollback
 					// instead of being rethrown.
-					oResult += (Result) this.RollBackTransaction("A_1064_6625");
+					oResult += this.RollBackTransaction("A_1064_6625");
 					oResult += new Result(2031, ResultSeverity.Critical, ex);
 				}
 			}
@@ -60,23 +60,23 @@ namespace Welririx.WorkManagement
 		{
 			Result oResult = Result.Success;
 			
-			oResult = (Result) this.BeginTransaction("U_1064_6625");
+			oResult = this.BeginTransaction("U_1064_6625");
 			if(oResult.IsSuccess) 
 			{
 				try
 				{
-					oResult = (Result) this.UpdateInternal();
+					oResult = this.UpdateInternal();
 					if(oResult.IsSuccess)
 					{
-						oResult = (Result) this.CommitTransaction("U_1064_6625");
+						oResult = this.CommitTransaction("U_1064_6625");
 					}
 					else
-						oResult += (Result) this.RollBackTransaction("U_1064_6625");
+						oResult += this.RollBackTransaction("U_1064_6625");
 				}
 				catch(Exception ex)
 				{
 					// Code 2032 distinguishes update exceptions from add (2031) and delete (2033).
-					oResult += (Result) this.RollBackTransaction("U_1064_6625");
+					oResult += this.RollBackTransaction("U_1064_6625");
 					oResult += new Result(2032, ResultSeverity.Critical, ex);
 				}
 			}
@@ -87,22 +87,22 @@ namespace Welririx.WorkManagement
 		{
 			Result oResult = Result.Success;
 			
-			oResult = (Result) this.BeginTransaction("D_1064_6625");
+			oResult = this.BeginTransaction("D_1064_6625");
 			if(oResult.IsSuccess) 
 			{
 				try
 				{
-					oResult = (Result) this.DeleteInternal();
+					oResult = this.DeleteInternal();
 					if(oResult.IsSuccess)
 					{
-						oResult = (Result) this.CommitTransaction("D_1064_6625");
+						oResult = this.CommitTransaction("D_1064_6625");
 					}
 					else
-						oResult += (Result) this.RollBackTransaction("D_1064_6625");
+						oResult += this.RollBackTransaction("D_1064_6625");
 				}
 				catch(Exception ex)
 				{
-					oResult += (Result) this.RollBackTransaction("D_1064_6625");
+					oResult += this.RollBackTransaction("D_1064_6625");
 					oResult += new Result(2033, ResultSeverity.Critical, ex);
 				}
 			}

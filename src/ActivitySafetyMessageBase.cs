@@ -93,13 +93,13 @@ namespace Welririx.WorkManagement
                 bool bValueChanged = false;
                 
                 if((value == null && this._activitySafetyMessageBaseData.ACTKEY != NullDefault.IntDefault) ||
-                    (value != null && this._activitySafetyMessageBaseData.ACTKEY != ((IActivityDefinition)value).ActivityDefinitionKey))
+                    (value != null && this._activitySafetyMessageBaseData.ACTKEY != value.ActivityDefinitionKey))
                 {
                     this._activitySafetyMessageBaseData.SetDirty(@"ACTKEY");
                     bValueChanged = true;
                 }
 
-                if (value == null || ((IActivityDefinition)value).ActivityDefinitionKey == 0)
+                if (value == null || value.ActivityDefinitionKey == 0)
                 {
                     RemoveChild(@"Welririx.WorkManagement.ActivityDefinition", @"ActivityKey");
                     this._activitySafetyMessageBaseData.ACTKEY = 1;
@@ -107,7 +107,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     SetChild(@"Welririx.WorkManagement.ActivityDefinition", @"ActivityKey", (IComponent)value);
-                    this._activitySafetyMessageBaseData.ACTKEY = ((IActivityDefinition)value).ActivityDefinitionKey;
+                    this._activitySafetyMessageBaseData.ACTKEY = value.ActivityDefinitionKey;
                 }
 
                 _activitySafetyMessageBaseData.SetNotNull(@"ACTKEY");
@@ -156,13 +156,13 @@ namespace Welririx.WorkManagement
                 bool bValueChanged = false;
                 
                 if((value == null && this._activitySafetyMessageBaseData.SAFECODE != NullDefault.StringDefault) ||
-                    (value != null && this._activitySafetyMessageBaseData.SAFECODE != ((ISafetyMessage)value).Code))
+                    (value != null && this._activitySafetyMessageBaseData.SAFECODE != value.Code))
                 {
                     this._activitySafetyMessageBaseData.SetDirty(@"SAFECODE");
                     bValueChanged = true;
                 }
 
-                if (value == null || ((ISafetyMessage)value).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild(@"Welririx.AssetManagement.SafetyMessage", @"Code");
                     this._activitySafetyMessageBaseData.SAFECODE = " ";
@@ -170,7 +170,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     SetChild(@"Welririx.AssetManagement.SafetyMessage", @"Code", (IComponent)value);
-                    this._activitySafetyMessageBaseData.SAFECODE = ((ISafetyMessage)value).Code;
+                    this._activitySafetyMessageBaseData.SAFECODE = value.Code;
                 }
 
                 _activitySafetyMessageBaseData.SetNotNull(@"SAFECODE");
@@ -376,13 +376,13 @@ namespace Welririx.WorkManagement
                 bool bValueChanged = false;
                 
                 if((value == null && this._activitySafetyMessageBaseData.TASKKEY != NullDefault.IntDefault) ||
-                    (value != null && this._activitySafetyMessageBaseData.TASKKEY != ((ITaskDefinition)value).TaskDefinitionKey))
+                    (value != null && this._activitySafetyMessageBaseData.TASKKEY != value.TaskDefinitionKey))
                 {
                     this._activitySafetyMessageBaseData.SetDirty(@"TASKKEY");
                     bValueChanged = true;
                 }
 
-                if (value == null || ((ITaskDefinition)value).TaskDefinitionKey == 0)
+                if (value == null || value.TaskDefinitionKey == 0)
                 {
                     RemoveChild(@"Welririx.WorkManagement.TaskDefinition", @"Task");
                     this._activitySafetyMessageBaseData.TASKKEY = 1;
@@ -390,7 +390,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     SetChild(@"Welririx.WorkManagement.TaskDefinition", @"Task", (IComponent)value);
-                    this._activitySafetyMessageBaseData.TASKKEY = ((ITaskDefinition)value).TaskDefinitionKey;
+                    this._activitySafetyMessageBaseData.TASKKEY = value.TaskDefinitionKey;
                 }
 
                 _activitySafetyMessageBaseData.SetNotNull(@"TASKKEY");
@@ -411,7 +411,7 @@ namespace Welririx.WorkManagement
             get
             {
                 if (ExpireDate != NullDefault.DateTimeDefault)
-                    return ((DateTime)ExpireDate).Date >= DateTime.Now.Date;
+                    return ExpireDate.Date >= DateTime.Now.Date;
                 return true;
             }
         }

@@ -217,7 +217,7 @@ namespace Welririx.WorkManagement {
 				}
 				else if (retValue != null) // child loaded from GetChild, but does not include parent link
 				{
-					_activityWorkFlowBaseData.MILESTONE = (int)((Welririx.WorkManagement.IMilestoneBase)((Welririx.WorkManagement.IMilestone)retValue)).MilestoneKey;
+					_activityWorkFlowBaseData.MILESTONE = ((Welririx.WorkManagement.IMilestoneBase)((Welririx.WorkManagement.IMilestone)retValue)).MilestoneKey;
 					InternalOnPropertyChanged("MILESTONE",_activityWorkFlowBaseData.MILESTONE);
 
 				}
@@ -244,7 +244,7 @@ namespace Welririx.WorkManagement {
 				else
 				{
 					SetChild("Welririx.WorkManagement.Milestone", "Milestone_Reference", (Welririx.Core.Business.IComponent)value);
-					this._activityWorkFlowBaseData.MILESTONE = (int)((Welririx.WorkManagement.IMilestoneBase)value).MilestoneKey;
+					this._activityWorkFlowBaseData.MILESTONE = ((Welririx.WorkManagement.IMilestoneBase)value).MilestoneKey;
 				}
 				_activityWorkFlowBaseData.SetNotNull("MILESTONE");
 				if (fireEvent)

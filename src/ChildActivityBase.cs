@@ -232,7 +232,7 @@ namespace Welririx.WorkManagement
             }
             get
             {
-                return (System.Int32) _childActivityBaseData.ACTCHILDKEY;
+                return _childActivityBaseData.ACTCHILDKEY;
             }
         }
 
@@ -349,7 +349,7 @@ namespace Welririx.WorkManagement
                 {
                     LoadByKey();
                 }
-                return (System.Int16) _childActivityBaseData.DAYS;
+                return _childActivityBaseData.DAYS;
             }
         }
 
@@ -398,7 +398,7 @@ namespace Welririx.WorkManagement
                 {
                     LoadByKey();
                 }
-                return (System.Int16) _childActivityBaseData.HOURS;
+                return _childActivityBaseData.HOURS;
             }
         }
 
@@ -447,7 +447,7 @@ namespace Welririx.WorkManagement
                 {
                     LoadByKey();
                 }
-                return (System.Int16) _childActivityBaseData.MINUTES;
+                return _childActivityBaseData.MINUTES;
             }
         }
 

@@ -193,7 +193,7 @@ namespace Welririx.WorkManagement
 		/// <returns> Success or a failure Result code.</returns>
 		public override Result SetDataValue(string name, object value)
 		{
-			Result ret = (Result)Result.Success;
+			Result ret = Result.Success;
 			switch (name.ToUpper())
 			{
 				case "CODE":

@@ -2704,7 +2704,7 @@ namespace Welririx.WorkManagement
 		                if ((decimal) value != m_ContractorCostBaseData.RATE)
 		                {
 		                    m_ContractorCostBaseData.SetDirty("RATE");
-		                    m_ContractorCostBaseData.RATE = (decimal) Math.Round((decimal) value, 4);
+		                    m_ContractorCostBaseData.RATE = Math.Round((decimal) value, 4);
 		                    InternalOnPropertyChanged("RATE", m_ContractorCostBaseData.RATE);
 		                }
 
@@ -2854,7 +2854,7 @@ namespace Welririx.WorkManagement
 		                if ((decimal) value != m_ContractorCostBaseData.TOTCOST)
 		                {
 		                    m_ContractorCostBaseData.SetDirty("TOTCOST");
-		                    m_ContractorCostBaseData.TOTCOST = (decimal) Math.Round((decimal) value, 4);
+		                    m_ContractorCostBaseData.TOTCOST = Math.Round((decimal) value, 4);
 		                    InternalOnPropertyChanged("TOTCOST", m_ContractorCostBaseData.TOTCOST);
 		                }
 

@@ -140,7 +140,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					_crewTypeBaseData.SetNotNull("BNFTRATE");
-					_crewTypeBaseData.BNFTRATE = Math.Round(value, (int)4);
+					_crewTypeBaseData.BNFTRATE = Math.Round(value, 4);
 					
 				}
 				if (anyChanges) 
@@ -197,7 +197,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					_crewTypeBaseData.SetNotNull("HRLYRATE");
-					_crewTypeBaseData.HRLYRATE = Math.Round(value, (int)4);
+					_crewTypeBaseData.HRLYRATE = Math.Round(value, 4);
 					
 				}
 				if (anyChanges) 
