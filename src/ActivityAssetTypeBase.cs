@@ -173,25 +173,25 @@ namespace Welririx.WorkManagement
 			Result result = Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_ACTCOMP_ACTKEY1"))
 			{
-				Welririx.Core.Data.CRelation relD300D8E190C254D3_2 = new Welririx.Core.Data.CRelation();
-				relD300D8E190C254D3_2.Name = "FK_ACTCOMP_ACTKEY";
-				relD300D8E190C254D3_2.FromProdFamAndTable = "WorkManagement.ACTCOMP";
-				relD300D8E190C254D3_2.FromKey = "ACTKEY";
-				relD300D8E190C254D3_2.ToProdFamAndTable = "WorkManagement.ACTDEFN";
-				relD300D8E190C254D3_2.ToKey = "ACTKEY";
-				relD300D8E190C254D3_2.CommonID="AllowedAssets";
-				oFKRelationships.Add("FK_ACTCOMP_ACTKEY1", relD300D8E190C254D3_2);
+				Welririx.Core.Data.CRelation relACTKEY = new Welririx.Core.Data.CRelation();
+				relACTKEY.Name = "FK_ACTCOMP_ACTKEY";
+				relACTKEY.FromProdFamAndTable = "WorkManagement.ACTCOMP";
+				relACTKEY.FromKey = "ACTKEY";
+				relACTKEY.ToProdFamAndTable = "WorkManagement.ACTDEFN";
+				relACTKEY.ToKey = "ACTKEY";
+				relACTKEY.CommonID="AllowedAssets";
+				oFKRelationships.Add("FK_ACTCOMP_ACTKEY1", relACTKEY);
 			}
 			if (!oFKRelationships.ContainsKey("FK_ACTCOMP_COMPTYPE1"))
 			{
-				Welririx.Core.Data.CRelation relADF573ADCC3495F4_2 = new Welririx.Core.Data.CRelation();
-				relADF573ADCC3495F4_2.Name = "FK_ACTCOMP_COMPTYPE";
-				relADF573ADCC3495F4_2.FromProdFamAndTable = "WorkManagement.ACTCOMP";
-				relADF573ADCC3495F4_2.FromKey = "COMPTYPE";
-				relADF573ADCC3495F4_2.ToProdFamAndTable = "AssetManagement.COMPTYPE";
-				relADF573ADCC3495F4_2.ToKey = "COMPTYPE";
-				relADF573ADCC3495F4_2.CommonID="AssetTypes";
-				oFKRelationships.Add("FK_ACTCOMP_COMPTYPE1", relADF573ADCC3495F4_2);
+				Welririx.Core.Data.CRelation relCOMPTYPE = new Welririx.Core.Data.CRelation();
+				relCOMPTYPE.Name = "FK_ACTCOMP_COMPTYPE";
+				relCOMPTYPE.FromProdFamAndTable = "WorkManagement.ACTCOMP";
+				relCOMPTYPE.FromKey = "COMPTYPE";
+				relCOMPTYPE.ToProdFamAndTable = "AssetManagement.COMPTYPE";
+				relCOMPTYPE.ToKey = "COMPTYPE";
+				relCOMPTYPE.CommonID="AssetTypes";
+				oFKRelationships.Add("FK_ACTCOMP_COMPTYPE1", relCOMPTYPE);
 			}
 			return result;
 		}
@@ -219,125 +219,125 @@ namespace Welririx.WorkManagement
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.WorkManagement.ActivityAssetType";
 						oTable.TableType = TableType.Standard;
-						SchemaColumn colC96D6DB4D82E4C4E = new SchemaColumn();
-						colC96D6DB4D82E4C4E.Name = "ACTKEY";
-						colC96D6DB4D82E4C4E.CommonID = "Activity";
-						colC96D6DB4D82E4C4E.DataType = "I";
-						colC96D6DB4D82E4C4E.ParentObject = oTable;
-						colC96D6DB4D82E4C4E.Length = 0;
-						colC96D6DB4D82E4C4E.UseSearchOrder = 0;
-						colC96D6DB4D82E4C4E.ShowSearchOrder = 0;
-						colC96D6DB4D82E4C4E.DefaultValue = "1";
-						colC96D6DB4D82E4C4E.HasCheckConstraint = false;
-						colC96D6DB4D82E4C4E.FKey = "WorkManagement.ACTDEFN";
-						colC96D6DB4D82E4C4E.FKeyAsCommonID = "WorkManagement.ActivityDefinition";
-						colC96D6DB4D82E4C4E.FKeyColName = "ACTKEY";
-						oTable.Columns.Add("ACTKEY", colC96D6DB4D82E4C4E);
-						SchemaColumn colB09103491495435A = new SchemaColumn();
-						colB09103491495435A.Name = "ACTCOMPKEY";
-						colB09103491495435A.CommonID = "ActivityAssetTypeKey";
-						colB09103491495435A.DataType = "I";
-						colB09103491495435A.ParentObject = oTable;
-						colB09103491495435A.Length = 0;
-						colB09103491495435A.UseSearchOrder = 0;
-						colB09103491495435A.ShowSearchOrder = 0;
-						colB09103491495435A.DefaultValue = "";
-						colB09103491495435A.HasCheckConstraint = false;
-						colB09103491495435A.Key = "PRIMARY";
-						colB09103491495435A.RefTable = "ZEQ_ACTCOMP";
+						SchemaColumn colACTKEY = new SchemaColumn();
+						colACTKEY.Name = "ACTKEY";
+						colACTKEY.CommonID = "Activity";
+						colACTKEY.DataType = "I";
+						colACTKEY.ParentObject = oTable;
+						colACTKEY.Length = 0;
+						colACTKEY.UseSearchOrder = 0;
+						colACTKEY.ShowSearchOrder = 0;
+						colACTKEY.DefaultValue = "1";
+						colACTKEY.HasCheckConstraint = false;
+						colACTKEY.FKey = "WorkManagement.ACTDEFN";
+						colACTKEY.FKeyAsCommonID = "WorkManagement.ActivityDefinition";
+						colACTKEY.FKeyColName = "ACTKEY";
+						oTable.Columns.Add("ACTKEY", colACTKEY);
+						SchemaColumn colACTCOMPKEY = new SchemaColumn();
+						colACTCOMPKEY.Name = "ACTCOMPKEY";
+						colACTCOMPKEY.CommonID = "ActivityAssetTypeKey";
+						colACTCOMPKEY.DataType = "I";
+						colACTCOMPKEY.ParentObject = oTable;
+						colACTCOMPKEY.Length = 0;
+						colACTCOMPKEY.UseSearchOrder = 0;
+						colACTCOMPKEY.ShowSearchOrder = 0;
+						colACTCOMPKEY.DefaultValue = "";
+						colACTCOMPKEY.HasCheckConstraint = false;
+						colACTCOMPKEY.Key = "PRIMARY";
+						colACTCOMPKEY.RefTable = "ZEQ_ACTCOMP";
 						oTable.PrimaryKeyColl.Add("ACTCOMPKEY");
-						oTable.Columns.Add("ACTCOMPKEY", colB09103491495435A);
-						SchemaColumn col2E6CEF7053C242C5 = new SchemaColumn();
-						col2E6CEF7053C242C5.Name = "ADDBY";
-						col2E6CEF7053C242C5.CommonID = "AddedBy";
-						col2E6CEF7053C242C5.DataType = "V";
-						col2E6CEF7053C242C5.ParentObject = oTable;
-						col2E6CEF7053C242C5.Length = 30;
-						col2E6CEF7053C242C5.UseSearchOrder = 0;
-						col2E6CEF7053C242C5.ShowSearchOrder = 0;
-						col2E6CEF7053C242C5.DefaultValue = "";
-						col2E6CEF7053C242C5.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDBY", col2E6CEF7053C242C5);
-						SchemaColumn colD4E1E6352CCF457F = new SchemaColumn();
-						colD4E1E6352CCF457F.Name = "ADDDTTM";
-						colD4E1E6352CCF457F.CommonID = "AddedDateTime";
-						colD4E1E6352CCF457F.DataType = "T";
-						colD4E1E6352CCF457F.ParentObject = oTable;
-						colD4E1E6352CCF457F.Length = 0;
-						colD4E1E6352CCF457F.UseSearchOrder = 0;
-						colD4E1E6352CCF457F.ShowSearchOrder = 0;
-						colD4E1E6352CCF457F.DefaultValue = "GETDATE()";
-						colD4E1E6352CCF457F.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDDTTM", colD4E1E6352CCF457F);
-						SchemaColumn colF1BE9C5AFD8D435E = new SchemaColumn();
-						colF1BE9C5AFD8D435E.Name = "ATTRKEY";
-						colF1BE9C5AFD8D435E.CommonID = "AssetFeature";
-						colF1BE9C5AFD8D435E.DataType = "I";
-						colF1BE9C5AFD8D435E.ParentObject = oTable;
-						colF1BE9C5AFD8D435E.Length = 0;
-						colF1BE9C5AFD8D435E.UseSearchOrder = 0;
-						colF1BE9C5AFD8D435E.ShowSearchOrder = 0;
-						colF1BE9C5AFD8D435E.DefaultValue = "";
-						colF1BE9C5AFD8D435E.HasCheckConstraint = false;
-						oTable.Columns.Add("ATTRKEY", colF1BE9C5AFD8D435E);
-						SchemaColumn colAE16FF0097A24B20 = new SchemaColumn();
-						colAE16FF0097A24B20.Name = "COMPTYPE";
-						colAE16FF0097A24B20.CommonID = "AssetType";
-						colAE16FF0097A24B20.DataType = "I";
-						colAE16FF0097A24B20.ParentObject = oTable;
-						colAE16FF0097A24B20.Length = 0;
-						colAE16FF0097A24B20.UseSearchOrder = 0;
-						colAE16FF0097A24B20.ShowSearchOrder = 0;
-						colAE16FF0097A24B20.DefaultValue = "1";
-						colAE16FF0097A24B20.HasCheckConstraint = false;
-						colAE16FF0097A24B20.FKey = "AssetManagement.COMPTYPE";
-						colAE16FF0097A24B20.FKeyAsCommonID = "AssetManagement.AssetType";
-						colAE16FF0097A24B20.FKeyColName = "COMPTYPE";
-						oTable.Columns.Add("COMPTYPE", colAE16FF0097A24B20);
-						SchemaColumn col0A7160486DFE4E08 = new SchemaColumn();
-						col0A7160486DFE4E08.Name = "ATTRTYPE";
-						col0A7160486DFE4E08.CommonID = "AttributeType";
-						col0A7160486DFE4E08.DataType = "I";
-						col0A7160486DFE4E08.ParentObject = oTable;
-						col0A7160486DFE4E08.Length = 0;
-						col0A7160486DFE4E08.UseSearchOrder = 0;
-						col0A7160486DFE4E08.ShowSearchOrder = 0;
-						col0A7160486DFE4E08.DefaultValue = "";
-						col0A7160486DFE4E08.HasCheckConstraint = false;
-						oTable.Columns.Add("ATTRTYPE", col0A7160486DFE4E08);
-						SchemaColumn colD5E48E5F8BC34ABC = new SchemaColumn();
-						colD5E48E5F8BC34ABC.Name = "MODBY";
-						colD5E48E5F8BC34ABC.CommonID = "LastModifiedBy";
-						colD5E48E5F8BC34ABC.DataType = "V";
-						colD5E48E5F8BC34ABC.ParentObject = oTable;
-						colD5E48E5F8BC34ABC.Length = 30;
-						colD5E48E5F8BC34ABC.UseSearchOrder = 0;
-						colD5E48E5F8BC34ABC.ShowSearchOrder = 0;
-						colD5E48E5F8BC34ABC.DefaultValue = "";
-						colD5E48E5F8BC34ABC.HasCheckConstraint = false;
-						oTable.Columns.Add("MODBY", colD5E48E5F8BC34ABC);
-						SchemaColumn col3A4BDE7698D14715 = new SchemaColumn();
-						col3A4BDE7698D14715.Name = "MODDTTM";
-						col3A4BDE7698D14715.CommonID = "LastModifiedDateTime";
-						col3A4BDE7698D14715.DataType = "T";
-						col3A4BDE7698D14715.ParentObject = oTable;
-						col3A4BDE7698D14715.Length = 0;
-						col3A4BDE7698D14715.UseSearchOrder = 0;
-						col3A4BDE7698D14715.ShowSearchOrder = 0;
-						col3A4BDE7698D14715.DefaultValue = "";
-						col3A4BDE7698D14715.HasCheckConstraint = false;
-						oTable.Columns.Add("MODDTTM", col3A4BDE7698D14715);
-						SchemaColumn col1B9D2220AE82420B = new SchemaColumn();
-						col1B9D2220AE82420B.Name = "UNITTYPE";
-						col1B9D2220AE82420B.CommonID = "UnitType";
-						col1B9D2220AE82420B.DataType = "V";
-						col1B9D2220AE82420B.ParentObject = oTable;
-						col1B9D2220AE82420B.Length = 10;
-						col1B9D2220AE82420B.UseSearchOrder = 0;
-						col1B9D2220AE82420B.ShowSearchOrder = 0;
-						col1B9D2220AE82420B.DefaultValue = "";
-						col1B9D2220AE82420B.HasCheckConstraint = false;
-						oTable.Columns.Add("UNITTYPE", col1B9D2220AE82420B);
+						oTable.Columns.Add("ACTCOMPKEY", colACTCOMPKEY);
+						SchemaColumn colADDBY = new SchemaColumn();
+						colADDBY.Name = "ADDBY";
+						colADDBY.CommonID = "AddedBy";
+						colADDBY.DataType = "V";
+						colADDBY.ParentObject = oTable;
+						colADDBY.Length = 30;
+						colADDBY.UseSearchOrder = 0;
+						colADDBY.ShowSearchOrder = 0;
+						colADDBY.DefaultValue = "";
+						colADDBY.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDBY", colADDBY);
+						SchemaColumn colADDDTTM = new SchemaColumn();
+						colADDDTTM.Name = "ADDDTTM";
+						colADDDTTM.CommonID = "AddedDateTime";
+						colADDDTTM.DataType = "T";
+						colADDDTTM.ParentObject = oTable;
+						colADDDTTM.Length = 0;
+						colADDDTTM.UseSearchOrder = 0;
+						colADDDTTM.ShowSearchOrder = 0;
+						colADDDTTM.DefaultValue = "GETDATE()";
+						colADDDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDDTTM", colADDDTTM);
+						SchemaColumn colATTRKEY = new SchemaColumn();
+						colATTRKEY.Name = "ATTRKEY";
+						colATTRKEY.CommonID = "AssetFeature";
+						colATTRKEY.DataType = "I";
+						colATTRKEY.ParentObject = oTable;
+						colATTRKEY.Length = 0;
+						colATTRKEY.UseSearchOrder = 0;
+						colATTRKEY.ShowSearchOrder = 0;
+						colATTRKEY.DefaultValue = "";
+						colATTRKEY.HasCheckConstraint = false;
+						oTable.Columns.Add("ATTRKEY", colATTRKEY);
+						SchemaColumn colCOMPTYPE = new SchemaColumn();
+						colCOMPTYPE.Name = "COMPTYPE";
+						colCOMPTYPE.CommonID = "AssetType";
+						colCOMPTYPE.DataType = "I";
+						colCOMPTYPE.ParentObject = oTable;
+						colCOMPTYPE.Length = 0;
+						colCOMPTYPE.UseSearchOrder = 0;
+						colCOMPTYPE.ShowSearchOrder = 0;
+						colCOMPTYPE.DefaultValue = "1";
+						colCOMPTYPE.HasCheckConstraint = false;
+						colCOMPTYPE.FKey = "AssetManagement.COMPTYPE";
+						colCOMPTYPE.FKeyAsCommonID = "AssetManagement.AssetType";
+						colCOMPTYPE.FKeyColName = "COMPTYPE";
+						oTable.Columns.Add("COMPTYPE", colCOMPTYPE);
+						SchemaColumn colATTRTYPE = new SchemaColumn();
+						colATTRTYPE.Name = "ATTRTYPE";
+						colATTRTYPE.CommonID = "AttributeType";
+						colATTRTYPE.DataType = "I";
+						colATTRTYPE.ParentObject = oTable;
+						colATTRTYPE.Length = 0;
+						colATTRTYPE.UseSearchOrder = 0;
+						colATTRTYPE.ShowSearchOrder = 0;
+						colATTRTYPE.DefaultValue = "";
+						colATTRTYPE.HasCheckConstraint = false;
+						oTable.Columns.Add("ATTRTYPE", colATTRTYPE);
+						SchemaColumn colMODBY = new SchemaColumn();
+						colMODBY.Name = "MODBY";
+						colMODBY.CommonID = "LastModifiedBy";
+						colMODBY.DataType = "V";
+						colMODBY.ParentObject = oTable;
+						colMODBY.Length = 30;
+						colMODBY.UseSearchOrder = 0;
+						colMODBY.ShowSearchOrder = 0;
+						colMODBY.DefaultValue = "";
+						colMODBY.HasCheckConstraint = false;
+						oTable.Columns.Add("MODBY", colMODBY);
+						SchemaColumn colMODDTTM = new SchemaColumn();
+						colMODDTTM.Name = "MODDTTM";
+						colMODDTTM.CommonID = "LastModifiedDateTime";
+						colMODDTTM.DataType = "T";
+						colMODDTTM.ParentObject = oTable;
+						colMODDTTM.Length = 0;
+						colMODDTTM.UseSearchOrder = 0;
+						colMODDTTM.ShowSearchOrder = 0;
+						colMODDTTM.DefaultValue = "";
+						colMODDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("MODDTTM", colMODDTTM);
+						SchemaColumn colUNITTYPE = new SchemaColumn();
+						colUNITTYPE.Name = "UNITTYPE";
+						colUNITTYPE.CommonID = "UnitType";
+						colUNITTYPE.DataType = "V";
+						colUNITTYPE.ParentObject = oTable;
+						colUNITTYPE.Length = 10;
+						colUNITTYPE.UseSearchOrder = 0;
+						colUNITTYPE.ShowSearchOrder = 0;
+						colUNITTYPE.DefaultValue = "";
+						colUNITTYPE.HasCheckConstraint = false;
+						oTable.Columns.Add("UNITTYPE", colUNITTYPE);
 						m_SchemaTable = oTable;
 					}
 				}
@@ -364,12 +364,12 @@ namespace Welririx.WorkManagement
 				{ 
 					LoadByKey(); 
 				}
-				bool bHasSetChildReturnValue = false;
+				bool bIsDirty = false;
 				if((value == null && _activityAssetTypeBaseData.ACTKEY != NullDefault.IntDefault) ||
 				   (value != null && _activityAssetTypeBaseData.ACTKEY != value.ActivityDefinitionKey))
 				{
 					_activityAssetTypeBaseData.SetDirty("ACTKEY");
-					bHasSetChildReturnValue = true;
+					bIsDirty = true;
 				}					
 				if(value == null || value.ActivityDefinitionKey == 0)
 				{
@@ -382,7 +382,7 @@ namespace Welririx.WorkManagement
 					_activityAssetTypeBaseData.ACTKEY = value.ActivityDefinitionKey;
 				}
 				_activityAssetTypeBaseData.SetNotNull("ACTKEY");
-				if(bHasSetChildReturnValue)
+				if(bIsDirty)
 				{
 					InternalOnPropertyChanged("ACTKEY",_activityAssetTypeBaseData.ACTKEY);
 				}
@@ -522,12 +522,12 @@ namespace Welririx.WorkManagement
 				{ 
 					LoadByKey(); 
 				}
-				bool bHasSetChildReturnValue = false;
+				bool bIsDirty = false;
 				if((value == null && _activityAssetTypeBaseData.COMPTYPE != NullDefault.IntDefault) ||
 				   (value != null && _activityAssetTypeBaseData.COMPTYPE != value.AssetType))
 				{
 					_activityAssetTypeBaseData.SetDirty("COMPTYPE");
-					bHasSetChildReturnValue = true;
+					bIsDirty = true;
 				}					
 				if(value == null || value.AssetType == 0)
 				{
@@ -540,7 +540,7 @@ namespace Welririx.WorkManagement
 					_activityAssetTypeBaseData.COMPTYPE = value.AssetType;
 				}
 				_activityAssetTypeBaseData.SetNotNull("COMPTYPE");
-				if(bHasSetChildReturnValue)
+				if(bIsDirty)
 				{
 					InternalOnPropertyChanged("COMPTYPE",_activityAssetTypeBaseData.COMPTYPE);
 				}
