@@ -73,15 +73,15 @@ namespace Welririx.WorkManagement {
 				return _activityCategoryBaseData.CATKEY;
 			}
 			set {
+				bool bNotifyParent = false;
 				bool bChange = false;
-				bool bChange2 = false;
 				if (_activityCategoryBaseData.CATKEY != value) {
 					_activityCategoryBaseData.SetDirty("CATKEY");
-					bChange2 = true;
+					bChange = true;
 
 					IsValid = false;
 					IsLoaded = false;
-					bChange = true;
+					bNotifyParent = true;
 				}
 
 				if (IsEmptyValue(value)) {
@@ -92,10 +92,10 @@ namespace Welririx.WorkManagement {
 					_activityCategoryBaseData.CATKEY = value;
 				}
 
-				if (bChange) {
+				if (bNotifyParent) {
 					NotifyParent();
 				}
-				if (bChange2) {
+				if (bChange) {
 					InternalOnPropertyChanged("CATKEY", _activityCategoryBaseData.CATKEY);
 				}
 			}

@@ -82,7 +82,7 @@ this.ParentLinkages.Add(new DBParentLinkage("PARENT", "CATKEY", "ACTWFCAT"));
 
 			set
 			{
-				bool oldNull = false;
+				bool notifyParent = false;
 				bool isDirty = false;
 				if (_activityCategoryBaseData.CATKEY != value)
 				{
@@ -90,7 +90,7 @@ this.ParentLinkages.Add(new DBParentLinkage("PARENT", "CATKEY", "ACTWFCAT"));
 					isDirty = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					oldNull = true;
+					notifyParent = true;
 				}
 
 				// null assignment
@@ -104,7 +104,7 @@ this.ParentLinkages.Add(new DBParentLinkage("PARENT", "CATKEY", "ACTWFCAT"));
 					_activityCategoryBaseData.SetNotNull("CATKEY");
 					_activityCategoryBaseData.CATKEY = value;
 				}
-				if (oldNull == true)	
+				if (notifyParent == true)	
 				{
 					this.NotifyParent();
 				}

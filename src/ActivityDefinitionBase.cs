@@ -563,19 +563,19 @@ namespace Welririx.WorkManagement
 			}
 			set
 			{
-				bool secondaryReset = false;
-				bool isNew = false;
+				bool notifyParent = false;
+				bool isDirty = false;
 
 				if (_activityDefinitionBaseData.ACTKEY != value)
 				{
 					_activityDefinitionBaseData.SetDirty("ACTKEY");
 
-					isNew = true;
+					isDirty = true;
 
 					IsValid = false;
 					IsLoaded = false;
 
-					secondaryReset = true;
+					notifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -589,12 +589,12 @@ namespace Welririx.WorkManagement
 					_activityDefinitionBaseData.ACTKEY = value;
 				}
 
-				if (secondaryReset)
+				if (notifyParent)
 				{
 					this.NotifyParent();
 				}
 
-				if (isNew)
+				if (isDirty)
 				{
 					InternalOnPropertyChanged("ACTKEY", _activityDefinitionBaseData.ACTKEY);
 				}

@@ -29,90 +29,90 @@ namespace Welririx.WorkManagement
 
         public override Result Add()
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             // The same transaction name must be passed to Begin, Commit and RollBack; changing one
             // without the others breaks the pairing.
-            success = base.BeginTransaction("A_1064_2195");
-            if (success.IsSuccess)
+            result = base.BeginTransaction("A_1064_2195");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    success = base.AddInternal();
-                    if (success.IsSuccess)
+                    result = base.AddInternal();
+                    if (result.IsSuccess)
                     {
-                        success = base.CommitTransaction("A_1064_2195");
-                        return success;
+                        result = base.CommitTransaction("A_1064_2195");
+                        return result;
                     }
                     // A failed add is not committed; the rollback result is combined with the
                     // failure so neither is lost.
-                    success = success + base.RollBackTransaction("A_1064_2195");
-                    return success;
+                    result = result + base.RollBackTransaction("A_1064_2195");
+                    return result;
                 }
                 catch (Exception exception)
                 {
                     // If Begin succeeded but the internal call or commit throws, the transaction
                     // is rolled back and the exception is appended to whatever result was already
                     // gathered, so the caller sees both.
-                    success = (success + base.RollBackTransaction("A_1064_2195")) + new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, exception);
+                    result = (result + base.RollBackTransaction("A_1064_2195")) + new Result(ResultCode.ADD_FAILURE, ResultSeverity.Error, exception);
                 }
             }
-            return success;
+            return result;
         }
 
         public override Result Delete()
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             // If the transaction cannot begin, nothing is deleted and the begin failure is
             // returned as is.
-            success = base.BeginTransaction("D_1064_2195");
-            if (success.IsSuccess)
+            result = base.BeginTransaction("D_1064_2195");
+            if (result.IsSuccess)
             {
                 try
                 {
-                    success = base.DeleteInternal();
-                    if (success.IsSuccess)
+                    result = base.DeleteInternal();
+                    if (result.IsSuccess)
                     {
-                        success = base.CommitTransaction("D_1064_2195");
-                        return success;
+                        result = base.CommitTransaction("D_1064_2195");
+                        return result;
                     }
-                    success = success + base.RollBackTransaction("D_1064_2195");
-                    return success;
+                    result = result + base.RollBackTransaction("D_1064_2195");
+                    return result;
                 }
                 catch (Exception exception)
                 {
                     // Each operation attaches its own error code to a caught exception, so callers
                     // can tell which one failed.
-                    success = (success + base.RollBackTransaction("D_1064_2195")) + new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, exception);
+                    result = (result + base.RollBackTransaction("D_1064_2195")) + new Result(ResultCode.DELETE_FAILURE, ResultSeverity.Error, exception);
                 }
             }
-            return success;
+            return result;
         }
 
         public override Result Update()
         {
-            Result success = Result.Success;
-            success = base.BeginTransaction("U_1064_2195");
-            if (success.IsSuccess)
+            Result result = Result.Success;
+            result = base.BeginTransaction("U_1064_2195");
+            if (result.IsSuccess)
             {
                 try
                 {
                     // Same shape as Add: commit on success, otherwise roll back and merge both
                     // results.
-                    success = base.UpdateInternal();
-                    if (success.IsSuccess)
+                    result = base.UpdateInternal();
+                    if (result.IsSuccess)
                     {
-                        success = base.CommitTransaction("U_1064_2195");
-                        return success;
+                        result = base.CommitTransaction("U_1064_2195");
+                        return result;
                     }
-                    success = success + base.RollBackTransaction("U_1064_2195");
-                    return success;
+                    result = result + base.RollBackTransaction("U_1064_2195");
+                    return result;
                 }
                 catch (Exception exception)
                 {
-                    success = (success + base.RollBackTransaction("U_1064_2195")) + new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, exception);
+                    result = (result + base.RollBackTransaction("U_1064_2195")) + new Result(ResultCode.UPDATE_FAILURE, ResultSeverity.Error, exception);
                 }
             }
-            return success;
+            return result;
         }
     }
 }

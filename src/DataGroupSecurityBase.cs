@@ -72,16 +72,16 @@ using Welririx.Core.ComponentCode;
 
         protected override Result CheckAllRequired()
         {
-            Result success = Result.Success;
-            success = base.CheckAllRequired();
-            return success;
+            Result result = Result.Success;
+            result = base.CheckAllRequired();
+            return result;
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result success = Result.Success;
-            success = base.CheckChildrenInDatabase();
-            return success;
+            Result result = Result.Success;
+            result = base.CheckChildrenInDatabase();
+            return result;
         }
 
         public override object GetDataValue(string name)
@@ -150,13 +150,13 @@ using Welririx.Core.ComponentCode;
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result success = Result.Success;
-            return success;
+            Result result = Result.Success;
+            return result;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             if (m_SchemaTable == null)
             {
                 lock (m_SchemaTableSync)
@@ -274,7 +274,7 @@ using Welririx.Core.ComponentCode;
                 }
             }
             oTable = m_SchemaTable;
-            return success;
+            return result;
         }
 
 
@@ -286,19 +286,19 @@ using Welririx.Core.ComponentCode;
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             oTable = null;
-            success = DataGroupSecurityBase.GetSchemaTable(out oTable);
-            if (success.IsSuccess)
+            result = DataGroupSecurityBase.GetSchemaTable(out oTable);
+            if (result.IsSuccess)
             {
-                success = this.AppendParentClassColumnsToSchema(ref oTable);
+                result = this.AppendParentClassColumnsToSchema(ref oTable);
             }
-            return success;
+            return result;
         }
 
         public override Result SetDataValue(string name, object value)
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -308,7 +308,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is string))
                     {
-                        success = this.InvalidValueResult(name, "System.String", value);
+                        result = this.InvalidValueResult(name, "System.String", value);
                         break;
                     }
                     if (((string) value) != this._dataGroupSecurityBaseData.ADDBY)
@@ -333,7 +333,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is DateTime))
                     {
-                        success = this.InvalidValueResult(name, "System.DateTime", value);
+                        result = this.InvalidValueResult(name, "System.DateTime", value);
                         break;
                     }
                     if (((DateTime) value) != this._dataGroupSecurityBaseData.ADDDTTM)
@@ -354,7 +354,7 @@ using Welririx.Core.ComponentCode;
                 case "CODE":
                     if (!(value is string))
                     {
-                        success = this.InvalidValueResult(name, "System.String", value);
+                        result = this.InvalidValueResult(name, "System.String", value);
                         break;
                     }
                     if (((string) value) != this._dataGroupSecurityBaseData.CODE)
@@ -382,7 +382,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is string))
                     {
-                        success = this.InvalidValueResult(name, "System.String", value);
+                        result = this.InvalidValueResult(name, "System.String", value);
                         break;
                     }
                     if (((string) value) != this._dataGroupSecurityBaseData.DESCRIPT)
@@ -407,7 +407,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is DateTime))
                     {
-                        success = this.InvalidValueResult(name, "System.DateTime", value);
+                        result = this.InvalidValueResult(name, "System.DateTime", value);
                         break;
                     }
                     if (((DateTime) value) != this._dataGroupSecurityBaseData.EFFDATE)
@@ -432,7 +432,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is DateTime))
                     {
-                        success = this.InvalidValueResult(name, "System.DateTime", value);
+                        result = this.InvalidValueResult(name, "System.DateTime", value);
                         break;
                     }
                     if (((DateTime) value) != this._dataGroupSecurityBaseData.EXPDATE)
@@ -457,7 +457,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is string))
                     {
-                        success = this.InvalidValueResult(name, "System.String", value);
+                        result = this.InvalidValueResult(name, "System.String", value);
                         break;
                     }
                     if (((string) value) != this._dataGroupSecurityBaseData.MODBY)
@@ -482,7 +482,7 @@ using Welririx.Core.ComponentCode;
                     }
                     if (!(value is DateTime))
                     {
-                        success = this.InvalidValueResult(name, "System.DateTime", value);
+                        result = this.InvalidValueResult(name, "System.DateTime", value);
                         break;
                     }
                     if (((DateTime) value) != this._dataGroupSecurityBaseData.MODDTTM)
@@ -501,10 +501,10 @@ using Welririx.Core.ComponentCode;
                     }
                     break;
                 default:
-                    success = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return success;
+            return result;
         }
 
         private Result InvalidValueResult(string name, string typeName, object value)

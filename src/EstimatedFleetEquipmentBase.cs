@@ -187,7 +187,7 @@ namespace Welririx.WorkManagement
 			{ 
 				bool
 					bValueChanged = false,
-					bSetInvalid = false;
+					bNotifyParent = false;
 
 				// If the new value is different from the old value
 				if (_estimatedFleetEquipmentBaseData.ESTFEQKEY != value)
@@ -195,7 +195,7 @@ namespace Welririx.WorkManagement
 					// Mark that the column has changed.
 					_estimatedFleetEquipmentBaseData.SetDirty("ESTFEQKEY");
 					// mark that we have to notify the underlying properties that the value has changed.
-					bSetInvalid = true;
+					bNotifyParent = true;
 					// mark that we have to notify the outside world that the value has changed.
 					bValueChanged = true;
 					// Since we've changed the PK value, we're no longer considered valid or loaded, and should reload from the DB
@@ -214,7 +214,7 @@ namespace Welririx.WorkManagement
 					_estimatedFleetEquipmentBaseData.SetNotNull("ESTFEQKEY");
 					_estimatedFleetEquipmentBaseData.ESTFEQKEY = value;
 				}
-				if (bSetInvalid)
+				if (bNotifyParent)
 				{
 					NotifyParent();  
 				}
@@ -386,19 +386,19 @@ namespace Welririx.WorkManagement
 		}
 		protected override Result CheckAllRequired()
 		{
-			Result extMessage = Result.Success;
+			Result result = Result.Success;
 
-			extMessage = base.CheckAllRequired();
+			result = base.CheckAllRequired();
 
 			// ESTFEQKEY is actually required but it's PK and this class might be a embeded child under another entity
 			// with the column having no data and haven't been saved yet
 			// Dev check if this is true mean this class could be used as a root entity
 			if (IsNull("ESTFEQKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
-				extMessage = extMessage.Add(new Result(7016001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{ "EstimatedFleetEquipmentKey", "EstimatedFleetEquipment" } )));
+				result = result.Add(new Result(7016001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{ "EstimatedFleetEquipmentKey", "EstimatedFleetEquipment" } )));
 			}
 
-			return extMessage;
+			return result;
 		}
 		protected override Result CheckChildrenInDatabase()
 		{

@@ -59,13 +59,13 @@ namespace Welririx.WorkManagement
                 {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 // The dirty flag and change notice fire only when the value actually differs, but
                 // the null flag is reset on every set.
                 if (this._estimatedFleetEquipmentBaseData.EQCODE != value)
                 {
                     this._estimatedFleetEquipmentBaseData.SetDirty("EQCODE");
-                    flag = true;
+                    changed = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -78,7 +78,7 @@ namespace Welririx.WorkManagement
                     this._estimatedFleetEquipmentBaseData.SetNotNull("EQCODE");
                     this._estimatedFleetEquipmentBaseData.EQCODE = value;
                 }
-                if (flag)
+                if (changed)
                 {
                     this.InternalOnPropertyChanged("EQCODE", this._estimatedFleetEquipmentBaseData.EQCODE);
                 }
@@ -93,17 +93,17 @@ namespace Welririx.WorkManagement
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool changed = false;
                 if (this._estimatedFleetEquipmentBaseData.ESTFEQKEY != value)
                 {
                     this._estimatedFleetEquipmentBaseData.SetDirty("ESTFEQKEY");
-                    flag2 = true;
+                    changed = true;
                     // A new key marks the collection unloaded and invalid, so the next auto-load
                     // reads rows for that key.
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -116,13 +116,13 @@ namespace Welririx.WorkManagement
                     this._estimatedFleetEquipmentBaseData.SetNotNull("ESTFEQKEY");
                     this._estimatedFleetEquipmentBaseData.ESTFEQKEY = value;
                 }
-                if (flag)
+                if (notifyParent)
                 {
                     // The parent hears only about key changes, before the property change is
                     // raised.
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (changed)
                 {
                     this.InternalOnPropertyChanged("ESTFEQKEY", this._estimatedFleetEquipmentBaseData.ESTFEQKEY);
                 }
@@ -146,11 +146,11 @@ namespace Welririx.WorkManagement
                 {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (this._estimatedFleetEquipmentBaseData.ESTKEY != value)
                 {
                     this._estimatedFleetEquipmentBaseData.SetDirty("ESTKEY");
-                    flag = true;
+                    changed = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -162,7 +162,7 @@ namespace Welririx.WorkManagement
                     this._estimatedFleetEquipmentBaseData.SetNotNull("ESTKEY");
                     this._estimatedFleetEquipmentBaseData.ESTKEY = value;
                 }
-                if (flag)
+                if (changed)
                 {
                     this.InternalOnPropertyChanged("ESTKEY", this._estimatedFleetEquipmentBaseData.ESTKEY);
                 }
