@@ -107,11 +107,11 @@ namespace Welririx.WorkManagement
             if (colEstExtraItem.Count > 0
                 && result.IsSuccess)
             {
-                foreach (IEstimatedExtraItem colExtraItem in colEstExtraItem)
+                foreach (IEstimatedExtraItem objEstExtraItem in colEstExtraItem)
                 {
                     // Extra item cost is rate times usage times quantity. For example, rate 12.5
                     // with usage 4 and quantity 2 adds 100.
-                    dblTotalEstCost += Convert.ToDouble(colExtraItem.ExtraItem.Rate) * colExtraItem.EstimatedUsage * colExtraItem.QuantityRequired;
+                    dblTotalEstCost += Convert.ToDouble(objEstExtraItem.ExtraItem.Rate) * objEstExtraItem.EstimatedUsage * objEstExtraItem.QuantityRequired;
                 }
             }
 
@@ -307,15 +307,15 @@ namespace Welririx.WorkManagement
             }
 
             //fleet equipments
-            foreach (IEstimatedFleetEquipment objEstFleernt in this.EstimatedFleetEquipment)
+            foreach (IEstimatedFleetEquipment objEstFleetEquipment in this.EstimatedFleetEquipment)
             {
                 newRow = ds.Tables[0].NewRow();
-                newRow["gcOrdinal"] = "F" + objEstFleernt.EstimatedFleetEquipmentKey;
-                newRow["gcTaskKey"] = objEstFleernt.EstimatedFleetEquipmentKey;
+                newRow["gcOrdinal"] = "F" + objEstFleetEquipment.EstimatedFleetEquipmentKey;
+                newRow["gcTaskKey"] = objEstFleetEquipment.EstimatedFleetEquipmentKey;
                 newRow["gcUsageType"] = "Fleet Equipment";
-                newRow["gcType"] = objEstFleernt.EquipmentType.Code;
-                newRow["gcDescription"] = objEstFleernt.EquipmentType.Description;
-                newRow["gcUsage"] = objEstFleernt.EstimatedUsage * objEstFleernt.QuantityRequired;
+                newRow["gcType"] = objEstFleetEquipment.EquipmentType.Code;
+                newRow["gcDescription"] = objEstFleetEquipment.EquipmentType.Description;
+                newRow["gcUsage"] = objEstFleetEquipment.EstimatedUsage * objEstFleetEquipment.QuantityRequired;
                 newRow["gcUnits"] = "units";
 
                 ds.Tables[0].Rows.Add(newRow);
@@ -338,15 +338,15 @@ namespace Welririx.WorkManagement
             }
 
             //plant equipments
-            foreach (IEstimatedPlantEquipment colEstPlant in this.EstimatedPlantEquipment)
+            foreach (IEstimatedPlantEquipment objEstPlant in this.EstimatedPlantEquipment)
             {
                 newRow = ds.Tables[0].NewRow();
-                newRow["gcOrdinal"] = "P" + colEstPlant.EstimatedPlantEquipmentKey;
-                newRow["gcTaskKey"] = colEstPlant.EstimatedPlantEquipmentKey;
+                newRow["gcOrdinal"] = "P" + objEstPlant.EstimatedPlantEquipmentKey;
+                newRow["gcTaskKey"] = objEstPlant.EstimatedPlantEquipmentKey;
                 newRow["gcUsageType"] = "Plant Equipment";
-                newRow["gcType"] = colEstPlant.EquipmentType.Code;
-                newRow["gcDescription"] = colEstPlant.EquipmentType.Description;
-                newRow["gcUsage"] = colEstPlant.EstimatedUsage * colEstPlant.QuantityRequired;
+                newRow["gcType"] = objEstPlant.EquipmentType.Code;
+                newRow["gcDescription"] = objEstPlant.EquipmentType.Description;
+                newRow["gcUsage"] = objEstPlant.EstimatedUsage * objEstPlant.QuantityRequired;
                 newRow["gcUnits"] = "units";
 
                 ds.Tables[0].Rows.Add(newRow);
@@ -566,30 +566,30 @@ namespace Welririx.WorkManagement
 
                     //add estimated plant equipment
                     iSubCount = 0;
-                    foreach (IEstimatedPlantEquipment colestPlantEquip in colEstPlant)
+                    foreach (IEstimatedPlantEquipment objEstPlantEquip in colEstPlant)
                     {
                         iSubCount += 1;
                         strTransKey = "AddEstPlantEquip" + iSubCount;
-                        colestPlantEquip.EstimatedTask = this;
+                        objEstPlantEquip.EstimatedTask = this;
                         // divide estimated value only when not fixed
                         if (!IsFixedCost)
                         {
-                            colestPlantEquip.EstimatedUsage = colestPlantEquip.EstimatedUsage * dblPlannedQuantity;
+                            objEstPlantEquip.EstimatedUsage = objEstPlantEquip.EstimatedUsage * dblPlannedQuantity;
                         }
 
-                        result += colestPlantEquip.BeginTransaction(strTransKey);
+                        result += objEstPlantEquip.BeginTransaction(strTransKey);
                         if (result.IsSuccess)
                         {
-                            result += colestPlantEquip.Add(false);
+                            result += objEstPlantEquip.Add(false);
                         }
 
                         if (result.IsSuccess)
                         {
-                            result += colestPlantEquip.CommitTransaction(strTransKey);
+                            result += objEstPlantEquip.CommitTransaction(strTransKey);
                         }
                         else
                         {
-                            result += colestPlantEquip.RollBackTransaction(strTransKey);
+                            result += objEstPlantEquip.RollBackTransaction(strTransKey);
                         }
                     }
                     //add estimated tool

@@ -1240,74 +1240,74 @@ namespace Welririx.WorkManagement {
         public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
             Result result = Result.Success;
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_DSTBGTKEY1")) {
-                CRelation lFKRelationporn_COSTFEQ_DSTBGTKEY = new CRelation();
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.Name = "FK_COSTFEQ_DSTBGTKEY";
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.FromKey = "DSTBGTKEY";
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.ToKey = "BUDGETNUMBERKEY";
-                lFKRelationporn_COSTFEQ_DSTBGTKEY.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_DSTBGTKEY1", lFKRelationporn_COSTFEQ_DSTBGTKEY);
+                CRelation lFKRelation_COSTFEQ_DSTBGTKEY = new CRelation();
+                lFKRelation_COSTFEQ_DSTBGTKEY.Name = "FK_COSTFEQ_DSTBGTKEY";
+                lFKRelation_COSTFEQ_DSTBGTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_DSTBGTKEY.FromKey = "DSTBGTKEY";
+                lFKRelation_COSTFEQ_DSTBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
+                lFKRelation_COSTFEQ_DSTBGTKEY.ToKey = "BUDGETNUMBERKEY";
+                lFKRelation_COSTFEQ_DSTBGTKEY.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_DSTBGTKEY1", lFKRelation_COSTFEQ_DSTBGTKEY);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_EQTYPE1")) {
-                CRelation lFKRelationporn_COSTFEQ_EQTYPE = new CRelation();
-                lFKRelationporn_COSTFEQ_EQTYPE.Name = "FK_COSTFEQ_EQTYPE";
-                lFKRelationporn_COSTFEQ_EQTYPE.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_EQTYPE.FromKey = "EQTYPE";
-                lFKRelationporn_COSTFEQ_EQTYPE.ToProdFamAndTable = "AssetManagement.Fleet.FLEETEQUIPMENTTYPE";
-                lFKRelationporn_COSTFEQ_EQTYPE.ToKey = "CODE";
-                lFKRelationporn_COSTFEQ_EQTYPE.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_EQTYPE1", lFKRelationporn_COSTFEQ_EQTYPE);
+                CRelation lFKRelation_COSTFEQ_EQTYPE = new CRelation();
+                lFKRelation_COSTFEQ_EQTYPE.Name = "FK_COSTFEQ_EQTYPE";
+                lFKRelation_COSTFEQ_EQTYPE.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_EQTYPE.FromKey = "EQTYPE";
+                lFKRelation_COSTFEQ_EQTYPE.ToProdFamAndTable = "AssetManagement.Fleet.FLEETEQUIPMENTTYPE";
+                lFKRelation_COSTFEQ_EQTYPE.ToKey = "CODE";
+                lFKRelation_COSTFEQ_EQTYPE.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_EQTYPE1", lFKRelation_COSTFEQ_EQTYPE);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_EQKEY1")) {
-                CRelation lFKRelationporn_COSTFEQ_EQKEY = new CRelation();
-                lFKRelationporn_COSTFEQ_EQKEY.Name = "FK_COSTFEQ_EQKEY";
-                lFKRelationporn_COSTFEQ_EQKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_EQKEY.FromKey = "EQKEY";
-                lFKRelationporn_COSTFEQ_EQKEY.ToProdFamAndTable = "AssetManagement.COMP";
-                lFKRelationporn_COSTFEQ_EQKEY.ToKey = "COMPKEY";
-                lFKRelationporn_COSTFEQ_EQKEY.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_EQKEY1", lFKRelationporn_COSTFEQ_EQKEY);
+                CRelation lFKRelation_COSTFEQ_EQKEY = new CRelation();
+                lFKRelation_COSTFEQ_EQKEY.Name = "FK_COSTFEQ_EQKEY";
+                lFKRelation_COSTFEQ_EQKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_EQKEY.FromKey = "EQKEY";
+                lFKRelation_COSTFEQ_EQKEY.ToProdFamAndTable = "AssetManagement.COMP";
+                lFKRelation_COSTFEQ_EQKEY.ToKey = "COMPKEY";
+                lFKRelation_COSTFEQ_EQKEY.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_EQKEY1", lFKRelation_COSTFEQ_EQKEY);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_OPERATOR1")) {
-                CRelation lFKRelationporn_COSTFEQ_OPERATOR = new CRelation();
-                lFKRelationporn_COSTFEQ_OPERATOR.Name = "FK_COSTFEQ_OPERATOR";
-                lFKRelationporn_COSTFEQ_OPERATOR.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_OPERATOR.FromKey = "OPERATOR";
-                lFKRelationporn_COSTFEQ_OPERATOR.ToProdFamAndTable = "Resources.EMPLOYEE";
-                lFKRelationporn_COSTFEQ_OPERATOR.ToKey = "EMPID";
-                lFKRelationporn_COSTFEQ_OPERATOR.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_OPERATOR1", lFKRelationporn_COSTFEQ_OPERATOR);
+                CRelation lFKRelation_COSTFEQ_OPERATOR = new CRelation();
+                lFKRelation_COSTFEQ_OPERATOR.Name = "FK_COSTFEQ_OPERATOR";
+                lFKRelation_COSTFEQ_OPERATOR.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_OPERATOR.FromKey = "OPERATOR";
+                lFKRelation_COSTFEQ_OPERATOR.ToProdFamAndTable = "Resources.EMPLOYEE";
+                lFKRelation_COSTFEQ_OPERATOR.ToKey = "EMPID";
+                lFKRelation_COSTFEQ_OPERATOR.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_OPERATOR1", lFKRelation_COSTFEQ_OPERATOR);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_SRCBGTKEY1")) {
-                CRelation lFKRelationporn_COSTFEQ_SRCBGTKEY = new CRelation();
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.Name = "FK_COSTFEQ_SRCBGTKEY";
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.FromKey = "SRCBGTKEY";
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.ToKey = "BUDGETNUMBERKEY";
-                lFKRelationporn_COSTFEQ_SRCBGTKEY.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_SRCBGTKEY1", lFKRelationporn_COSTFEQ_SRCBGTKEY);
+                CRelation lFKRelation_COSTFEQ_SRCBGTKEY = new CRelation();
+                lFKRelation_COSTFEQ_SRCBGTKEY.Name = "FK_COSTFEQ_SRCBGTKEY";
+                lFKRelation_COSTFEQ_SRCBGTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_SRCBGTKEY.FromKey = "SRCBGTKEY";
+                lFKRelation_COSTFEQ_SRCBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
+                lFKRelation_COSTFEQ_SRCBGTKEY.ToKey = "BUDGETNUMBERKEY";
+                lFKRelation_COSTFEQ_SRCBGTKEY.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_SRCBGTKEY1", lFKRelation_COSTFEQ_SRCBGTKEY);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_TASKKEY1")) {
-                CRelation lFKRelationporn_COSTFEQ_TASKKEY = new CRelation();
-                lFKRelationporn_COSTFEQ_TASKKEY.Name = "FK_COSTFEQ_TASKKEY";
-                lFKRelationporn_COSTFEQ_TASKKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_TASKKEY.FromKey = "TASKKEY";
-                lFKRelationporn_COSTFEQ_TASKKEY.ToProdFamAndTable = "WorkManagement.TASKDEFN";
-                lFKRelationporn_COSTFEQ_TASKKEY.ToKey = "TASKKEY";
-                lFKRelationporn_COSTFEQ_TASKKEY.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_TASKKEY1", lFKRelationporn_COSTFEQ_TASKKEY);
+                CRelation lFKRelation_COSTFEQ_TASKKEY = new CRelation();
+                lFKRelation_COSTFEQ_TASKKEY.Name = "FK_COSTFEQ_TASKKEY";
+                lFKRelation_COSTFEQ_TASKKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_TASKKEY.FromKey = "TASKKEY";
+                lFKRelation_COSTFEQ_TASKKEY.ToProdFamAndTable = "WorkManagement.TASKDEFN";
+                lFKRelation_COSTFEQ_TASKKEY.ToKey = "TASKKEY";
+                lFKRelation_COSTFEQ_TASKKEY.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_TASKKEY1", lFKRelation_COSTFEQ_TASKKEY);
             }
             if (!oFKRelationships.ContainsKey("FK_COSTFEQ_HISTKEY1")) {
-                CRelation lFKRelationporn_COSTFEQ_HISTKEY = new CRelation();
-                lFKRelationporn_COSTFEQ_HISTKEY.Name = "FK_COSTFEQ_HISTKEY";
-                lFKRelationporn_COSTFEQ_HISTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
-                lFKRelationporn_COSTFEQ_HISTKEY.FromKey = "HISTKEY";
-                lFKRelationporn_COSTFEQ_HISTKEY.ToProdFamAndTable = "WorkManagement.HISTORY";
-                lFKRelationporn_COSTFEQ_HISTKEY.ToKey = "HISTKEY";
-                lFKRelationporn_COSTFEQ_HISTKEY.CommonID = "FleetEquipmentCosts";
-                oFKRelationships.Add("FK_COSTFEQ_HISTKEY1", lFKRelationporn_COSTFEQ_HISTKEY);
+                CRelation lFKRelation_COSTFEQ_HISTKEY = new CRelation();
+                lFKRelation_COSTFEQ_HISTKEY.Name = "FK_COSTFEQ_HISTKEY";
+                lFKRelation_COSTFEQ_HISTKEY.FromProdFamAndTable = "WorkManagement.COSTFEQ";
+                lFKRelation_COSTFEQ_HISTKEY.FromKey = "HISTKEY";
+                lFKRelation_COSTFEQ_HISTKEY.ToProdFamAndTable = "WorkManagement.HISTORY";
+                lFKRelation_COSTFEQ_HISTKEY.ToKey = "HISTKEY";
+                lFKRelation_COSTFEQ_HISTKEY.CommonID = "FleetEquipmentCosts";
+                oFKRelationships.Add("FK_COSTFEQ_HISTKEY1", lFKRelation_COSTFEQ_HISTKEY);
             }
             return result;
         }

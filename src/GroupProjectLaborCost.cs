@@ -340,14 +340,14 @@ namespace Welririx.WorkManagement
             int intFiscalYear = 0;
             int intAccountingPeriod = 0;
 
-            GroupProjectLaborCost material = (GroupProjectLaborCost)Core.ServerApplication.NewComponent("Welririx.WorkManagement.GroupProjectLaborCost", null, UserInfo);
-            material = (GroupProjectLaborCost)objOldTrans;
+            GroupProjectLaborCost oldLabor = (GroupProjectLaborCost)Core.ServerApplication.NewComponent("Welririx.WorkManagement.GroupProjectLaborCost", null, UserInfo);
+            oldLabor = (GroupProjectLaborCost)objOldTrans;
 
             Welririx.Resources.IJournal objJournal = (Welririx.Resources.IJournal)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.Journal", null, UserInfo);
             objJournal.Origin = Welririx.Resources.JournalOrigin.CostTrans;
 
             Welririx.Resources.IAccountingPeriodCollection objPeriodCollection = (Welririx.Resources.IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, UserInfo);
-            result = objPeriodCollection.GetFiscalYearAndAccountPeriod(material.AddedDateTime, ref intFiscalYear, ref intAccountingPeriod);
+            result = objPeriodCollection.GetFiscalYearAndAccountPeriod(oldLabor.AddedDateTime, ref intFiscalYear, ref intAccountingPeriod);
 
             if (result.IsSuccess)
             {
@@ -357,18 +357,18 @@ namespace Welririx.WorkManagement
                 // destination is credited.
                 if (blnReverseTrans)
                 {
-                    objJournal.DebitBudgetNumber.BudgetNumberKey = material.SourceBudgetKey.BudgetNumberKey;
-                    objJournal.CreditBudgetNumber.BudgetNumberKey = material.DestinationBudgetKey.BudgetNumberKey;
+                    objJournal.DebitBudgetNumber.BudgetNumberKey = oldLabor.SourceBudgetKey.BudgetNumberKey;
+                    objJournal.CreditBudgetNumber.BudgetNumberKey = oldLabor.DestinationBudgetKey.BudgetNumberKey;
                 }
                 else
                 {
-                    objJournal.DebitBudgetNumber.BudgetNumberKey = material.DestinationBudgetKey.BudgetNumberKey;
-                    objJournal.CreditBudgetNumber.BudgetNumberKey = material.SourceBudgetKey.BudgetNumberKey;
+                    objJournal.DebitBudgetNumber.BudgetNumberKey = oldLabor.DestinationBudgetKey.BudgetNumberKey;
+                    objJournal.CreditBudgetNumber.BudgetNumberKey = oldLabor.SourceBudgetKey.BudgetNumberKey;
                 }
-                objJournal.TransactionBy = material.AddedBy;
-                objJournal.TransactionDateTime = material.AddedDateTime;
-                objJournal.TransactionNumber = Core.Converter.CastToInt(material.PrimaryKey.ToString());
-                objJournal.Amount = material.TotalCost;
+                objJournal.TransactionBy = oldLabor.AddedBy;
+                objJournal.TransactionDateTime = oldLabor.AddedDateTime;
+                objJournal.TransactionNumber = Core.Converter.CastToInt(oldLabor.PrimaryKey.ToString());
+                objJournal.Amount = oldLabor.TotalCost;
                 result = objJournal.Add();
             }
 

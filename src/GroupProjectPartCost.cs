@@ -270,8 +270,8 @@ namespace Welririx.WorkManagement
 			Result res = Result.Success;
 			int intFiscalYear = 0;
 			int intAccountingPeriod = 0;
-			IGroupProjectPartCost iJournal = (IGroupProjectPartCost)ServerApplication.NewComponent(typeof(GroupProjectPartCost).FullName,null,UserInfo);
-			iJournal = (IGroupProjectPartCost) objOldTrans;
+			IGroupProjectPartCost iGrpPrtCostOld = (IGroupProjectPartCost)ServerApplication.NewComponent(typeof(GroupProjectPartCost).FullName,null,UserInfo);
+			iGrpPrtCostOld = (IGroupProjectPartCost) objOldTrans;
 
 			IJournal iNewJournal = (IJournal)ServerApplication.NewComponent(typeof(Journal).FullName,null,UserInfo);
 			iNewJournal.Origin = JournalOrigin.WPC_COST;
@@ -279,7 +279,7 @@ namespace Welririx.WorkManagement
 			IAccountingPeriodCollection iAccCol = (IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent(typeof(AccountingPeriodCollection).FullName, null, UserInfo);
 			// The period comes from the old record's added date, so the reversal lands in the same
 			// period as the original posting.
-			res = iAccCol.GetFiscalYearAndAccountPeriod(iJournal.AddedDateTime, ref intFiscalYear, ref intAccountingPeriod);
+			res = iAccCol.GetFiscalYearAndAccountPeriod(iGrpPrtCostOld.AddedDateTime, ref intFiscalYear, ref intAccountingPeriod);
 			if(res.IsSuccess)
 			{
 				iNewJournal.FiscalYear = intFiscalYear;
@@ -289,18 +289,18 @@ namespace Welririx.WorkManagement
 				{
 					// A reversal swaps the sides: the old source is debited and the old
 					// destination credited, which cancels the original entry.
-					iNewJournal.DebitBudgetNumber.BudgetNumberKey = iJournal.SourceBudgetKey.BudgetNumberKey;
-					iNewJournal.CreditBudgetNumber.BudgetNumberKey = iJournal.DestinationBudgetKey.BudgetNumberKey;
+					iNewJournal.DebitBudgetNumber.BudgetNumberKey = iGrpPrtCostOld.SourceBudgetKey.BudgetNumberKey;
+					iNewJournal.CreditBudgetNumber.BudgetNumberKey = iGrpPrtCostOld.DestinationBudgetKey.BudgetNumberKey;
 				}
 				else
 				{
-					iNewJournal.DebitBudgetNumber.BudgetNumberKey = iJournal.DestinationBudgetKey.BudgetNumberKey;
-					iNewJournal.CreditBudgetNumber.BudgetNumberKey = iJournal.SourceBudgetKey.BudgetNumberKey;
+					iNewJournal.DebitBudgetNumber.BudgetNumberKey = iGrpPrtCostOld.DestinationBudgetKey.BudgetNumberKey;
+					iNewJournal.CreditBudgetNumber.BudgetNumberKey = iGrpPrtCostOld.SourceBudgetKey.BudgetNumberKey;
 				}
-				iNewJournal.TransactionBy = iJournal.AddedBy;
-				iNewJournal.TransactionDateTime = iJournal.AddedDateTime;
-				iNewJournal.TransactionNumber = Converter.CastToInt(iJournal.PrimaryKey.ToString());
-				iNewJournal.Amount = iJournal.TotalCost;
+				iNewJournal.TransactionBy = iGrpPrtCostOld.AddedBy;
+				iNewJournal.TransactionDateTime = iGrpPrtCostOld.AddedDateTime;
+				iNewJournal.TransactionNumber = Converter.CastToInt(iGrpPrtCostOld.PrimaryKey.ToString());
+				iNewJournal.Amount = iGrpPrtCostOld.TotalCost;
 				
 				res = iNewJournal.Add();
 			}
