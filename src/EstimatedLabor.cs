@@ -274,15 +274,15 @@ namespace Welririx.WorkManagement
 			}
 			set
 			{
+				bool _doNotifyParent = false;
 				bool _doEvent = false;
-				bool _doInvalidate = false;
 				if (_estimatedLaborBaseData.ESTLABRKEY != value)
 				{
 					_estimatedLaborBaseData.SetDirty("ESTLABRKEY");
-					_doInvalidate = true;
+					_doEvent = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					_doEvent = true;
+					_doNotifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -294,11 +294,11 @@ namespace Welririx.WorkManagement
 					_estimatedLaborBaseData.SetNotNull("ESTLABRKEY");
 					_estimatedLaborBaseData.ESTLABRKEY = value;
 				}
-				if (_doEvent)
+				if (_doNotifyParent)
 				{
 					this.NotifyParent();
 				}
-				if (_doInvalidate)
+				if (_doEvent)
 				{
 					this.InternalOnPropertyChanged("ESTLABRKEY", _estimatedLaborBaseData.ESTLABRKEY);
 				}

@@ -102,15 +102,15 @@ namespace Welririx.WorkManagement
 		{
 			get { return _estimatedTaskBaseData.ESTKEY; }
 			set {
+					bool bNotifyParent = false;
 					bool bFireEvent = false;
-					bool bNeedReload = false;
 					if (_estimatedTaskBaseData.ESTKEY != value)
 					{
 						_estimatedTaskBaseData.SetDirty("ESTKEY");
-						bNeedReload = true;
+						bFireEvent = true;
 						IsValid = false;
 						IsLoaded = false;
-						bFireEvent = true;
+						bNotifyParent = true;
 					}
 
 					if(Component.IsEmptyValue(value))
@@ -124,12 +124,12 @@ namespace Welririx.WorkManagement
                         _estimatedTaskBaseData.ESTKEY = value;
 					}
                 
-					if (bFireEvent)
+					if (bNotifyParent)
 					{
 						NotifyParent();
 					}
 
-					if (bNeedReload)
+					if (bFireEvent)
 					{
 						InternalOnPropertyChanged("ESTKEY", _estimatedTaskBaseData.ESTKEY);
 					}

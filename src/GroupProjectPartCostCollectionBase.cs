@@ -61,12 +61,12 @@ namespace Welririx.WorkManagement
 			set
 			{
 				bool changed = false;
-				bool changedNullState = false;
+				bool notifyParent = false;
 				if (_groupProjectPartCostBaseData.COSTKEY != value)
 				{
 					_groupProjectPartCostBaseData.SetDirty("COSTKEY");
 					changed = true;
-					changedNullState = true;
+					notifyParent = true;
 
 					IsValid = false;
 					IsLoaded = false;
@@ -82,7 +82,7 @@ namespace Welririx.WorkManagement
 					_groupProjectPartCostBaseData.COSTKEY = value;
 				}
 
-				if (changedNullState)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
