@@ -276,7 +276,7 @@ namespace Welririx.WorkManagement
 
 				bool currentDataIsDirty = false;
 				if ((value == null && _estimatedToolBaseData.TOOLCODE != NullDefault.StringDefault)
-					|| (value != null && (string)_estimatedToolBaseData.TOOLCODE != ((IComponentCode)value).Code))
+					|| (value != null && _estimatedToolBaseData.TOOLCODE != ((IComponentCode)value).Code))
 				{
 					_estimatedToolBaseData.SetDirty("TOOLCODE");
 					currentDataIsDirty = true;

@@ -147,13 +147,13 @@ namespace Welririx.WorkManagement
             resBudgetNumberOriginal.Code = this.DestinationBudgetKey.Code;
             resBudgetNumberOriginal.LoadByID();
             // Replaces the caller's budget object with the reloaded one.
-            DestinationBudgetKey = (Welririx.Resources.IBudgetNumber)resBudgetNumberOriginal;
+            DestinationBudgetKey = resBudgetNumberOriginal;
 
 
             resBudgetNumber = (Welririx.Resources.IBudgetNumber)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, base.UserInfo);
             resBudgetNumber.Code = this.SourceBudgetKey.Code;
             resBudgetNumber.LoadByID();
-            SourceBudgetKey = (Welririx.Resources.IBudgetNumber)resBudgetNumber;
+            SourceBudgetKey = resBudgetNumber;
 
             // Lookups are done outside the transaction. Only the update and the journal postings
             // are atomic.

@@ -339,7 +339,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("DSTBGTKEY");
                 }
                 result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.Resources.IBudgetNumberBase)(returnValue)).BudgetNumberKey = this._fleetEquipmentCostBaseData.DSTBGTKEY;
@@ -431,7 +431,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("EQTYPE");
                 }
                 result = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "EquipmentType", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.Core.Business.IComponentCode)(returnValue)).Code = this._fleetEquipmentCostBaseData.EQTYPE;
@@ -488,7 +488,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("EQKEY");
                 }
                 result = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.AssetManagement.IAssetBase)(returnValue)).AssetKey = this._fleetEquipmentCostBaseData.EQKEY;
@@ -545,7 +545,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("OPERATOR");
                 }
                 result = GetChild("Welririx.Resources.Employee", "Operator", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.Resources.IEmployeeBase)(returnValue)).EmployeeID = this._fleetEquipmentCostBaseData.OPERATOR;
@@ -707,7 +707,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("SRCBGTKEY");
                 }
                 result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.Resources.IBudgetNumberBase)(returnValue)).BudgetNumberKey = this._fleetEquipmentCostBaseData.SRCBGTKEY;
@@ -799,7 +799,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("TASKKEY");
                 }
                 result = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((Welririx.WorkManagement.ITaskDefinitionBase)(returnValue)).TaskDefinitionKey = this._fleetEquipmentCostBaseData.TASKKEY;
@@ -891,7 +891,7 @@ namespace Welririx.WorkManagement {
                     this._fleetEquipmentCostBaseData.SetNotNull("HISTKEY");
                 }
                 result = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref returnValue, true);
-                if (((Result)(result))[0].Code == 30L) {
+                if (result[0].Code == 30L) {
                     // The parent was not able to load the child record.
                     // Possible security constraint violation.
                     ((IWorkOrderBase)(returnValue)).WorkOrderNumber = this._fleetEquipmentCostBaseData.HISTKEY;

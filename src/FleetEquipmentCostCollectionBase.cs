@@ -159,7 +159,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("DSTBGTKEY");
-                    _fleetEquipmentCostBaseData.DSTBGTKEY = (int)value;
+                    _fleetEquipmentCostBaseData.DSTBGTKEY = value;
                 }
 
                 if ( bPropChanged )
@@ -206,7 +206,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("EQTYPE");
-                    _fleetEquipmentCostBaseData.EQTYPE = (string)value;
+                    _fleetEquipmentCostBaseData.EQTYPE = value;
                 }
 
                 if ( bPropChanged )
@@ -253,7 +253,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("EQKEY");
-                    _fleetEquipmentCostBaseData.EQKEY = (int)value;
+                    _fleetEquipmentCostBaseData.EQKEY = value;
                 }
 
                 if ( bPropChanged )
@@ -300,7 +300,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("OPERATOR");
-                    _fleetEquipmentCostBaseData.OPERATOR = (string)value;
+                    _fleetEquipmentCostBaseData.OPERATOR = value;
                 }
 
                 if ( bPropChanged )
@@ -347,7 +347,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("SRCBGTKEY");
-                    _fleetEquipmentCostBaseData.SRCBGTKEY = (int)value;
+                    _fleetEquipmentCostBaseData.SRCBGTKEY = value;
                 }
 
                 if ( bPropChanged )
@@ -394,7 +394,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("TASKKEY");
-                    _fleetEquipmentCostBaseData.TASKKEY = (int)value;
+                    _fleetEquipmentCostBaseData.TASKKEY = value;
                 }
 
                 if ( bPropChanged )
@@ -441,7 +441,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     _fleetEquipmentCostBaseData.SetNotNull("HISTKEY");
-                    _fleetEquipmentCostBaseData.HISTKEY = (int)value;
+                    _fleetEquipmentCostBaseData.HISTKEY = value;
                 }
 
                 if ( bPropChanged )

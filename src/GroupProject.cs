@@ -489,7 +489,7 @@ namespace Welririx.WorkManagement
 
                     // The directship column is read as an int. A value above 1 means a direct
                     // shipment transaction is recorded.
-                    int directship = (int) Converter.CastToInt(dr["DIRECTSHIP"]); 
+                    int directship = Converter.CastToInt(dr["DIRECTSHIP"]); 
                     // The stock unit is used for "No Checks" costing or direct shipments.
                     // Otherwise, the issue unit is used when inventory control is licensed.
                     // Without that licence, the units stay empty.

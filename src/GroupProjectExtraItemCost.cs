@@ -44,7 +44,7 @@ namespace Welririx.WorkManagement
                     // Rate and usage are multiplied as doubles and cast back to decimal, so the
                     // total can carry binary rounding. For example, a rate of 12.50 and usage of 3
                     // gives 37.5.
-                    TotalCost = (decimal)((double)Rate * (double)HoursUsed);
+                    TotalCost = (decimal)((double)Rate * HoursUsed);
 
                     result = AddInternal();
 
@@ -93,7 +93,7 @@ namespace Welririx.WorkManagement
             Result result = Result.Success;
             // The total is recomputed before comparing against the stored row, so a change in rate
             // or usage alone still counts as a change.
-            TotalCost = (decimal)((double)Rate * (double)HoursUsed);
+            TotalCost = (decimal)((double)Rate * HoursUsed);
 
             // The stored row is loaded before the update is written so its budgets and total can
             // be reversed.

@@ -436,7 +436,7 @@ namespace Welririx.WorkManagement
             // per hour. For example, rate 20, adjustment 2, 10 hours, multiplier 1.5, additive 5,
             // benefit 4 and benefit multiplier 1 give 22*10*1.5 + 5 + 4*1*10 = 375. The sum is
             // worked in double and cast back to decimal, so it can carry binary rounding.
-            this.TotalCost = (decimal)((double)((((double)this.Rate) + ((double)this.HourlyAdjustment)) * this.HoursWorked * ((double)this.RateMultiplier) + ((double)this.RateAdditive) + ((double)this.BenefitRate) * ((double)this.BenefitMultiplier) * this.HoursWorked));
+            this.TotalCost = (decimal)(((((double)this.Rate) + ((double)this.HourlyAdjustment)) * this.HoursWorked * ((double)this.RateMultiplier) + ((double)this.RateAdditive) + ((double)this.BenefitRate) * ((double)this.BenefitMultiplier) * this.HoursWorked));
 
             return result;
         }

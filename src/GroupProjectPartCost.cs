@@ -49,7 +49,7 @@ namespace Welririx.WorkManagement
 				{
 					// The total is always recomputed from Rate × QuantityUsed, for example 2.5 × 4
 					// = 10. Any value set directly is ignored.
-					TotalCost = (decimal)((double)Rate * (double)QuantityUsed);
+					TotalCost = (decimal)((double)Rate * QuantityUsed);
 
 					res = AddInternal();
 					// A journal needs both budgets to have a code and a positive key. Without them
@@ -89,7 +89,7 @@ namespace Welririx.WorkManagement
 		{
 			Result res = Result.Success;
 			// Recompute TotalCost
-			TotalCost = (decimal)((double)Rate * (double)QuantityUsed);
+			TotalCost = (decimal)((double)Rate * QuantityUsed);
 
 			//Get the Old Transaction
 			IGroupProjectPartCost iGrpPrtCostOld = (IGroupProjectPartCost)ServerApplication.NewComponent(typeof(GroupProjectPartCost).FullName,null,UserInfo);

@@ -53,7 +53,7 @@ namespace Welririx.WorkManagement
 						// The total is Rate times QuantityUsed, computed through double. For
 						// example, a rate of 12.5 and a quantity of 4 give 50. It is set before
 						// AddInternal, so the stored total and the journal amount agree.
-						this.TotalCost = (decimal)((double)this.Rate * (double)this.QuantityUsed);
+						this.TotalCost = (decimal)((double)this.Rate * this.QuantityUsed);
 						result = AddInternal();
 
 						if (result.IsSuccess)
@@ -108,7 +108,7 @@ namespace Welririx.WorkManagement
 			else
 			{
 				//Get Calculated Charge (Typically sent from the UI on Edit
-				this.TotalCost = (decimal)((double)this.Rate * (double)this.QuantityUsed);
+				this.TotalCost = (decimal)((double)this.Rate * this.QuantityUsed);
 
 				//Get Existing IGroupProjectPlantEquipmentCost
 				IGroupProjectPlantEquipmentCost oldCost = (IGroupProjectPlantEquipmentCost)ServerApplication.NewComponent("Welririx.WorkManagement.GroupProjectPlantEquipmentCost", null, base.UserInfo);

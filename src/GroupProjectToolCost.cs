@@ -50,7 +50,7 @@ namespace Welririx.WorkManagement
                 {
                     // Total is computed in double and converted back, so rounding can differ from
                     // pure decimal math. For example, rate 12.50 times 3 hours gives 37.5.
-                    TotalCost = (decimal)((double)Rate * (double)HoursUsed);
+                    TotalCost = (decimal)((double)Rate * HoursUsed);
                     result = this.AddInternal();
                     // A journal is posted only when both budgets have a non-blank code and a key
                     // above zero; otherwise the cost is saved with no journal.
@@ -91,7 +91,7 @@ namespace Welririx.WorkManagement
 
             // Recomputed before comparing, so a changed rate or hours counts as a total change
             // below.
-            TotalCost = (decimal)((double)Rate * (double)HoursUsed);
+            TotalCost = (decimal)((double)Rate * HoursUsed);
             IGroupProjectToolCost oOldGrpPrjToolCost = (IGroupProjectToolCost)ServerApplication.NewComponent("Welririx.WorkManagement.GroupProjectToolCost", null, UserInfo);
             oOldGrpPrjToolCost.PrimaryKey = CostKey;
             oOldGrpPrjToolCost.LoadByKey();
