@@ -75,7 +75,6 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				bool bCurrentDataIsValid = true;
 				if (CanAutoLoad("ESTKEY")) LoadByKey();
 
 				Welririx.Core.Result oResult = null;
@@ -85,7 +84,7 @@ namespace Welririx.WorkManagement
 					_estimatedToolBaseData.ESTKEY = 1;
                     _estimatedToolBaseData.SetNotNull("ESTKEY");
 				}
-				oResult = GetChild("Welririx.WorkManagement.EstimatedTask", "EstimatedTask", ref child, bCurrentDataIsValid);
+				oResult = GetChild("Welririx.WorkManagement.EstimatedTask", "EstimatedTask", ref child, true);
 				if (oResult[0].Code == 30L)
 				{
 					((IEstimatedTaskBase)child).EstimatedTaskKey = _estimatedToolBaseData.ESTKEY;
@@ -248,7 +247,6 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				bool bCurrentDataIsValid = true;
 				if (CanAutoLoad("TOOLCODE")) LoadByKey();
 
 				Welririx.Core.Result oResult = null;
@@ -258,7 +256,7 @@ namespace Welririx.WorkManagement
 					_estimatedToolBaseData.TOOLCODE = " ";
                     _estimatedToolBaseData.SetNotNull("TOOLCODE");
 				}
-				oResult = GetChild("Welririx.WorkManagement.Tool", "Tool", ref child, bCurrentDataIsValid);
+				oResult = GetChild("Welririx.WorkManagement.Tool", "Tool", ref child, true);
 				if (oResult[0].Code == 30L)
 				{
 					((IComponentCode)child).Code = _estimatedToolBaseData.TOOLCODE;

@@ -283,8 +283,7 @@ namespace Welririx.WorkManagement
                     {
                         string localstring = "";
                         result = LoadLocalString(ref localstring, "DailyHoursWorkedGT24");
-						Core.Result productResult = result.Add(new Core.Result(2530999, Core.ResultSeverity.Error, localstring));
-                        result += productResult; 
+                        result += result.Add(new Core.Result(2530999, Core.ResultSeverity.Error, localstring));
                     }
                 }
             }
