@@ -1305,82 +1305,82 @@ namespace Welririx.WorkManagement
             // specified column FKs
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_DSTBGTKEY1"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_1 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_1.Name = "FK_GRPPEQ_DSTBGTKEY";
-                dbtcrTemp_1.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_1.FromKey = "DSTBGTKEY";
-                dbtcrTemp_1.ToProdFamAndTable = "Resources.BUDGETNUMBER";
-                dbtcrTemp_1.ToKey = "BUDGETNUMBERKEY";
-                dbtcrTemp_1.CommonID = "GroupProjectPlantEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_DSTBGTKEY1", dbtcrTemp_1);
+                Welririx.Core.Data.CRelation relDSTBGTKEY = new Welririx.Core.Data.CRelation();
+                relDSTBGTKEY.Name = "FK_GRPPEQ_DSTBGTKEY";
+                relDSTBGTKEY.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relDSTBGTKEY.FromKey = "DSTBGTKEY";
+                relDSTBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
+                relDSTBGTKEY.ToKey = "BUDGETNUMBERKEY";
+                relDSTBGTKEY.CommonID = "GroupProjectPlantEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_DSTBGTKEY1", relDSTBGTKEY);
             }
 
             // Equipment type relation: EQTYPE to CODE on the plant equipment type table.
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_7949_11"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_2 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_2.Name = "FK_GRPPEQ_7949_1";
-                dbtcrTemp_2.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_2.FromKey = "EQTYPE";
-                dbtcrTemp_2.ToProdFamAndTable = "AssetManagement.Plant.PLANTEQUIPMENTTYPE";
-                dbtcrTemp_2.ToKey = "CODE";
-                dbtcrTemp_2.CommonID = "GroupProjectEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_7949_11", dbtcrTemp_2);
+                Welririx.Core.Data.CRelation relEQTYPE = new Welririx.Core.Data.CRelation();
+                relEQTYPE.Name = "FK_GRPPEQ_7949_1";
+                relEQTYPE.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relEQTYPE.FromKey = "EQTYPE";
+                relEQTYPE.ToProdFamAndTable = "AssetManagement.Plant.PLANTEQUIPMENTTYPE";
+                relEQTYPE.ToKey = "CODE";
+                relEQTYPE.CommonID = "GroupProjectEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_7949_11", relEQTYPE);
             }
 
             // Equipment unit relation: EQKEY to COMPKEY on AssetManagement.COMP. The asset
             // property uses this key.
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_8007_11"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_3 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_3.Name = "FK_GRPPEQ_8007_1";
-                dbtcrTemp_3.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_3.FromKey = "EQKEY";
-                dbtcrTemp_3.ToProdFamAndTable = "AssetManagement.COMP";
-                dbtcrTemp_3.ToKey = "COMPKEY";
-                dbtcrTemp_3.CommonID = "GroupProjectEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_8007_11", dbtcrTemp_3);
+                Welririx.Core.Data.CRelation relEQKEY = new Welririx.Core.Data.CRelation();
+                relEQKEY.Name = "FK_GRPPEQ_8007_1";
+                relEQKEY.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relEQKEY.FromKey = "EQKEY";
+                relEQKEY.ToProdFamAndTable = "AssetManagement.COMP";
+                relEQKEY.ToKey = "COMPKEY";
+                relEQKEY.CommonID = "GroupProjectEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_8007_11", relEQKEY);
             }
 
             // Parent relation: GRPPROJKEY to GRPPROJ. It mirrors the parent linkage set in the
             // constructors.
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_7948_11"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_4 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_4.Name = "FK_GRPPEQ_7948_1";
-                dbtcrTemp_4.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_4.FromKey = "GRPPROJKEY";
-                dbtcrTemp_4.ToProdFamAndTable = "WorkManagement.GRPPROJ";
-                dbtcrTemp_4.ToKey = "GRPPROJKEY";
-                dbtcrTemp_4.CommonID = "GroupProjectPlantEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_7948_11", dbtcrTemp_4);
+                Welririx.Core.Data.CRelation relGRPPROJKEY = new Welririx.Core.Data.CRelation();
+                relGRPPROJKEY.Name = "FK_GRPPEQ_7948_1";
+                relGRPPROJKEY.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relGRPPROJKEY.FromKey = "GRPPROJKEY";
+                relGRPPROJKEY.ToProdFamAndTable = "WorkManagement.GRPPROJ";
+                relGRPPROJKEY.ToKey = "GRPPROJKEY";
+                relGRPPROJKEY.CommonID = "GroupProjectPlantEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_7948_11", relGRPPROJKEY);
             }
 
             // Operator relation: OPERATOR to EMPID on the employee table.
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_3887_11"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_5 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_5.Name = "FK_GRPPEQ_3887_1";
-                dbtcrTemp_5.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_5.FromKey = "OPERATOR";
-                dbtcrTemp_5.ToProdFamAndTable = "Resources.EMPLOYEE";
-                dbtcrTemp_5.ToKey = "EMPID";
-                dbtcrTemp_5.CommonID = "GroupProjectEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_3887_11", dbtcrTemp_5);
+                Welririx.Core.Data.CRelation relOPERATOR = new Welririx.Core.Data.CRelation();
+                relOPERATOR.Name = "FK_GRPPEQ_3887_1";
+                relOPERATOR.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relOPERATOR.FromKey = "OPERATOR";
+                relOPERATOR.ToProdFamAndTable = "Resources.EMPLOYEE";
+                relOPERATOR.ToKey = "EMPID";
+                relOPERATOR.CommonID = "GroupProjectEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_3887_11", relOPERATOR);
             }
 
             // Source budget relation. It points at the same BUDGETNUMBER table as the destination
             // relation, but uses its own column and pool key.
             if (!oFKRelationships.ContainsKey("FK_GRPPEQ_SRCBGTKEY1"))
             {
-                Welririx.Core.Data.CRelation dbtcrTemp_6 = new Welririx.Core.Data.CRelation();
-                dbtcrTemp_6.Name = "FK_GRPPEQ_SRCBGTKEY";
-                dbtcrTemp_6.FromProdFamAndTable = "WorkManagement.GRPPEQ";
-                dbtcrTemp_6.FromKey = "SRCBGTKEY";
-                dbtcrTemp_6.ToProdFamAndTable = "Resources.BUDGETNUMBER";
-                dbtcrTemp_6.ToKey = "BUDGETNUMBERKEY";
-                dbtcrTemp_6.CommonID = "GroupProjectPlantEquipmentCosts";
-                oFKRelationships.Add("FK_GRPPEQ_SRCBGTKEY1", dbtcrTemp_6);
+                Welririx.Core.Data.CRelation relSRCBGTKEY = new Welririx.Core.Data.CRelation();
+                relSRCBGTKEY.Name = "FK_GRPPEQ_SRCBGTKEY";
+                relSRCBGTKEY.FromProdFamAndTable = "WorkManagement.GRPPEQ";
+                relSRCBGTKEY.FromKey = "SRCBGTKEY";
+                relSRCBGTKEY.ToProdFamAndTable = "Resources.BUDGETNUMBER";
+                relSRCBGTKEY.ToKey = "BUDGETNUMBERKEY";
+                relSRCBGTKEY.CommonID = "GroupProjectPlantEquipmentCosts";
+                oFKRelationships.Add("FK_GRPPEQ_SRCBGTKEY1", relSRCBGTKEY);
             }
             return oResult;
         }
