@@ -349,7 +349,7 @@ namespace Welririx.WorkManagement
 				}
 
 				Welririx.Core.Result res = null;
-				Welririx.Core.Business.IComponent product = null;
+				Welririx.Core.Business.IComponent child = null;
 
 				if (_extraItemCostBaseData.DSTBGTKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -357,19 +357,19 @@ namespace Welririx.WorkManagement
 					_extraItemCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 
-				res = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref product, true);
+				res = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
 
 				if (res[0].Code == 30)
 				{
-					((Welririx.Resources.IBudgetNumberBase) product).BudgetNumberKey = _extraItemCostBaseData.DSTBGTKEY;
+					((Welririx.Resources.IBudgetNumberBase) child).BudgetNumberKey = _extraItemCostBaseData.DSTBGTKEY;
 				}
-				else if (product != null)
+				else if (child != null)
 				{
-					_extraItemCostBaseData.DSTBGTKEY = ((Welririx.Resources.IBudgetNumberBase) product).BudgetNumberKey;
+					_extraItemCostBaseData.DSTBGTKEY = ((Welririx.Resources.IBudgetNumberBase) child).BudgetNumberKey;
 					InternalOnPropertyChanged("DSTBGTKEY", _extraItemCostBaseData.DSTBGTKEY);
 				}
 
-				return (Welririx.Resources.IBudgetNumber) product;
+				return (Welririx.Resources.IBudgetNumber) child;
 			}
 			set
 			{
@@ -461,7 +461,7 @@ namespace Welririx.WorkManagement
 				}
 
 				Welririx.Core.Result res = null;
-				Welririx.Core.Business.IComponent product = null;
+				Welririx.Core.Business.IComponent child = null;
 
 				if (_extraItemCostBaseData.EXTRAITEM == Welririx.Core.Business.NullDefault.StringDefault)
 				{
@@ -469,19 +469,19 @@ namespace Welririx.WorkManagement
 					_extraItemCostBaseData.SetNotNull("EXTRAITEM");
 				}
 
-				res = GetChild("Welririx.WorkManagement.ExtraItem", "ExtraItem", ref product, true);
+				res = GetChild("Welririx.WorkManagement.ExtraItem", "ExtraItem", ref child, true);
 
 				if (res[0].Code == 30)
 				{
-					((Welririx.Core.Business.IComponentCode) product).Code = _extraItemCostBaseData.EXTRAITEM;
+					((Welririx.Core.Business.IComponentCode) child).Code = _extraItemCostBaseData.EXTRAITEM;
 				}
-				else if (product != null)
+				else if (child != null)
 				{
-					_extraItemCostBaseData.EXTRAITEM = ((Welririx.Core.Business.IComponentCode) product).Code;
+					_extraItemCostBaseData.EXTRAITEM = ((Welririx.Core.Business.IComponentCode) child).Code;
 					InternalOnPropertyChanged("EXTRAITEM", _extraItemCostBaseData.EXTRAITEM);
 				}
 
-				return (Welririx.WorkManagement.IExtraItem) product;
+				return (Welririx.WorkManagement.IExtraItem) child;
 			}
 			set
 			{
@@ -661,7 +661,7 @@ namespace Welririx.WorkManagement
 				}
 
 				Welririx.Core.Result res = null;
-				Welririx.Core.Business.IComponent product = null;
+				Welririx.Core.Business.IComponent child = null;
 
 				if (_extraItemCostBaseData.SRCBGTKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -669,19 +669,19 @@ namespace Welririx.WorkManagement
 					_extraItemCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 
-				res = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref product, true);
+				res = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
 
 				if (res[0].Code == 30)
 				{
-					((Welririx.Resources.IBudgetNumberBase) product).BudgetNumberKey = _extraItemCostBaseData.SRCBGTKEY;
+					((Welririx.Resources.IBudgetNumberBase) child).BudgetNumberKey = _extraItemCostBaseData.SRCBGTKEY;
 				}
-				else if (product != null)
+				else if (child != null)
 				{
-					_extraItemCostBaseData.SRCBGTKEY = ((Welririx.Resources.IBudgetNumberBase) product).BudgetNumberKey;
+					_extraItemCostBaseData.SRCBGTKEY = ((Welririx.Resources.IBudgetNumberBase) child).BudgetNumberKey;
 					InternalOnPropertyChanged("SRCBGTKEY", _extraItemCostBaseData.SRCBGTKEY);
 				}
 
-				return (Welririx.Resources.IBudgetNumber) product;
+				return (Welririx.Resources.IBudgetNumber) child;
 			}
 			set
 			{
@@ -773,7 +773,7 @@ namespace Welririx.WorkManagement
 				}
 
 				Welririx.Core.Result res = null;
-				Welririx.Core.Business.IComponent product = null;
+				Welririx.Core.Business.IComponent child = null;
 
 				if (_extraItemCostBaseData.TASKKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -781,19 +781,19 @@ namespace Welririx.WorkManagement
 					_extraItemCostBaseData.SetNotNull("TASKKEY");
 				}
 
-				res = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref product, true);
+				res = GetChild("Welririx.WorkManagement.TaskDefinition", "Task", ref child, true);
 
 				if (res[0].Code == 30)
 				{
-					((Welririx.WorkManagement.ITaskDefinitionBase) product).TaskDefinitionKey = _extraItemCostBaseData.TASKKEY;
+					((Welririx.WorkManagement.ITaskDefinitionBase) child).TaskDefinitionKey = _extraItemCostBaseData.TASKKEY;
 				}
-				else if (product != null)
+				else if (child != null)
 				{
-					_extraItemCostBaseData.TASKKEY = ((Welririx.WorkManagement.ITaskDefinitionBase) product).TaskDefinitionKey;
+					_extraItemCostBaseData.TASKKEY = ((Welririx.WorkManagement.ITaskDefinitionBase) child).TaskDefinitionKey;
 					InternalOnPropertyChanged("TASKKEY", _extraItemCostBaseData.TASKKEY);
 				}
 
-				return (Welririx.WorkManagement.ITaskDefinition) product;
+				return (Welririx.WorkManagement.ITaskDefinition) child;
 			}
 			set
 			{
@@ -885,7 +885,7 @@ namespace Welririx.WorkManagement
 				}
 
 				Welririx.Core.Result res = null;
-				Welririx.Core.Business.IComponent product = null;
+				Welririx.Core.Business.IComponent child = null;
 
 				if (_extraItemCostBaseData.HISTKEY == Welririx.Core.Business.NullDefault.IntDefault)
 				{
@@ -893,19 +893,19 @@ namespace Welririx.WorkManagement
 					_extraItemCostBaseData.SetNotNull("HISTKEY");
 				}
 
-				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref product, true);
+				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref child, true);
 
 				if (res[0].Code == 30)
 				{
-					((Welririx.WorkManagement.IWorkOrderBase) product).WorkOrderNumber = _extraItemCostBaseData.HISTKEY;
+					((Welririx.WorkManagement.IWorkOrderBase) child).WorkOrderNumber = _extraItemCostBaseData.HISTKEY;
 				}
-				else if (product != null)
+				else if (child != null)
 				{
-					_extraItemCostBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase) product).WorkOrderNumber;
+					_extraItemCostBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase) child).WorkOrderNumber;
 					InternalOnPropertyChanged("HISTKEY", _extraItemCostBaseData.HISTKEY);
 				}
 
-				return (Welririx.WorkManagement.IWorkOrder) product;
+				return (Welririx.WorkManagement.IWorkOrder) child;
 			}
 			set
 			{
