@@ -1044,7 +1044,7 @@ namespace Welririx.WorkManagement {
                                         "DestinationBudgetKey"})));
                     }
                     else {
-                        this.DestinationBudgetKey = (IBudgetNumber)DestinationBudgetKey;
+                        this.DestinationBudgetKey = DestinationBudgetKey;
                     }
                 }
             }
@@ -1063,7 +1063,7 @@ namespace Welririx.WorkManagement {
                                         "Employee"})));
                     }
                     else {
-                        this.Employee = (IEmployee)Employee;
+                        this.Employee = Employee;
                     }
                 }
             }
@@ -1082,7 +1082,7 @@ namespace Welririx.WorkManagement {
                                         "JobClassification"})));
                     }
                     else {
-                        this.JobClassification = (IJobClass)JobClassification;
+                        this.JobClassification = JobClassification;
                     }
                 }
             }
@@ -1101,7 +1101,7 @@ namespace Welririx.WorkManagement {
                                         "LaborType"})));
                     }
                     else {
-                        this.LaborType = (ILaborType)LaborType;
+                        this.LaborType = LaborType;
                     }
                 }
             }
@@ -1120,7 +1120,7 @@ namespace Welririx.WorkManagement {
                                         "LeaveType"})));
                     }
                     else {
-                        this.LeaveType = (ILeaveType)LeaveType;
+                        this.LeaveType = LeaveType;
                     }
                 }
             }
@@ -1139,7 +1139,7 @@ namespace Welririx.WorkManagement {
                                         "PayType"})));
                     }
                     else {
-                        this.PayType = (IPayType)PayType;
+                        this.PayType = PayType;
                     }
                 }
             }
@@ -1158,7 +1158,7 @@ namespace Welririx.WorkManagement {
                                         "SourceBudgetKey"})));
                     }
                     else {
-                        this.SourceBudgetKey = (IBudgetNumber)SourceBudgetKey;
+                        this.SourceBudgetKey = SourceBudgetKey;
                     }
                 }
             }
@@ -1177,7 +1177,7 @@ namespace Welririx.WorkManagement {
                                         "Task"})));
                     }
                     else {
-                        this.Task = (ITaskDefinition)Task;
+                        this.Task = Task;
                     }
                 }
             }
@@ -1196,7 +1196,7 @@ namespace Welririx.WorkManagement {
                                         "WorkOrder"})));
                     }
                     else {
-                        this.WorkOrder = (IWorkOrder)WorkOrder;
+                        this.WorkOrder = WorkOrder;
                     }
                 }
             }

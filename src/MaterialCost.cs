@@ -48,7 +48,7 @@ namespace Welririx.WorkManagement
                 {
                     // Worked out through double, so the decimal result can differ from exact
                     // decimal arithmetic in the last digits.
-                    this.TotalCost =(decimal)((double)this.Rate * (double)this.QuantityUsed);
+                    this.TotalCost =(decimal)((double)this.Rate * this.QuantityUsed);
                     // Add the object
                     resTransaction = AddInternal();
 
@@ -92,7 +92,7 @@ namespace Welririx.WorkManagement
             Result resTransaction = Result.Success;
             // Works out the total before anything is saved. The comparison below and the new
             // journal both use this value. Example: rate 2.5 times quantity 4 gives 10.
-            this.TotalCost = (decimal)((double)this.Rate * (double)this.QuantityUsed);
+            this.TotalCost = (decimal)((double)this.Rate * this.QuantityUsed);
 
             // Loads the stored version before the update overwrites it. Its budgets and total are
             // needed to reverse the journal that was posted earlier.

@@ -68,7 +68,7 @@ namespace Welririx.WorkManagement
 					{
 						// This is computed before the insert so the stored row and the journal
 						// amount agree. For example, Rate 12.5 × QuantityUsed 4 gives 50.
-						this.TotalCost = (decimal)((double)this.Rate * (double)this.QuantityUsed);
+						this.TotalCost = (decimal)((double)this.Rate * this.QuantityUsed);
 						res = this.AddInternal();
 						
 						// A journal needs both accounts, each with a non-blank code and a positive
@@ -114,7 +114,7 @@ namespace Welririx.WorkManagement
 			}
 			else
 			{
-				this.TotalCost = (decimal)((double)this.Rate * (double)this.QuantityUsed);
+				this.TotalCost = (decimal)((double)this.Rate * this.QuantityUsed);
 				// The stored row is loaded before anything is written, so its old accounts and
 				// total are still available for the reversal.
 				IPlantEquipmentCost oldTrans = (IPlantEquipmentCost)ServerApplication.NewComponent("Welririx.WorkManagement.PlantEquipmentCost", null, this.UserInfo);

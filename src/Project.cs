@@ -35,7 +35,7 @@ namespace Welririx.WorkManagement {
 				try {
 					rslt = AddInternal();
 					if(rslt.IsSuccess) {
-						rslt = (Result)CommitTransaction("A_1064_3549");
+						rslt = CommitTransaction("A_1064_3549");
 					} else {
 						rslt = rslt + RollBackTransaction("A_1064_3549");
 					}
@@ -60,7 +60,7 @@ namespace Welririx.WorkManagement {
 				try {
 					rslt = UpdateInternal();
 					if(rslt.IsSuccess) {
-						rslt = (Result)CommitTransaction("U_1064_3549");
+						rslt = CommitTransaction("U_1064_3549");
 					} else {
 						rslt = rslt + RollBackTransaction("U_1064_3549");
 					}
@@ -82,7 +82,7 @@ namespace Welririx.WorkManagement {
 				try {
 					rslt = DeleteInternal();
 					if(rslt.IsSuccess) {
-						rslt = (Result)CommitTransaction("D_1064_3549");
+						rslt = CommitTransaction("D_1064_3549");
 					} else {
 						rslt = rslt + RollBackTransaction("D_1064_3549");
 					}

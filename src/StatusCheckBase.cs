@@ -663,7 +663,7 @@ namespace Welririx.WorkManagement
         }
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            return (string)null;
+            return null;
         }
         protected override Welririx.Core.Result GetTheSchemaTable(out SchemaTable oTable)
         {

@@ -539,7 +539,7 @@ namespace Welririx.WorkManagement
 
             // Approval type keys of 1 or below mean the activity needs no approval, and no log is
             // created.
-            if( ( int )this.Activity.ApprovalType.WOApprovalTypeKey > 1 )
+            if( this.Activity.ApprovalType.WOApprovalTypeKey > 1 )
             {
                 // Recursive collection processing is switched on so a log queued in WOApprovalLogs
                 // is saved along with the work order.
@@ -550,7 +550,7 @@ namespace Welririx.WorkManagement
                 if( log != null )
                 {
                     log.Acknowledged = false;
-                    log.ApprovalType.WOApprovalTypeKey = ( int )this.Activity.ApprovalType.WOApprovalTypeKey;
+                    log.ApprovalType.WOApprovalTypeKey = this.Activity.ApprovalType.WOApprovalTypeKey;
                     log.SubmittedDateTime = Core.ServerApplication.GetDateNow();
                     log.Status = WOApprovalStatus.Pending;
 
@@ -567,7 +567,7 @@ namespace Welririx.WorkManagement
 
                     if( levels != null )
                     {
-                        levels.ApprovalType = ( int )this.Activity.ApprovalType.WOApprovalTypeKey;
+                        levels.ApprovalType = this.Activity.ApprovalType.WOApprovalTypeKey;
                         // Levels are read in descending amount order, so the first level seen seeds
                         // resultCost and resultKey with the largest amount.
                         levels.SetOrderBy( "Amount", Core.Data.OrderByDirection.Descending );
@@ -628,7 +628,7 @@ namespace Welririx.WorkManagement
 
             // Mirrors the activity approval logic but takes the approval type from the milestone.
             // The cost used is still the work order estimate, falling back to the activity cost.
-            if ((int)this.Milestone.ApprovalType.WOApprovalTypeKey > 1)
+            if (this.Milestone.ApprovalType.WOApprovalTypeKey > 1)
             {
                 this.ProcessCollectionsRecursively = true;
 
@@ -637,7 +637,7 @@ namespace Welririx.WorkManagement
                 if (log != null)
                 {
 					log.Acknowledged = false;
-                    log.ApprovalType.WOApprovalTypeKey = (int)this.Milestone.ApprovalType.WOApprovalTypeKey;
+                    log.ApprovalType.WOApprovalTypeKey = this.Milestone.ApprovalType.WOApprovalTypeKey;
                     log.SubmittedDateTime = Core.ServerApplication.GetDateNow();
                     log.Status = WOApprovalStatus.Pending;
 
@@ -651,7 +651,7 @@ namespace Welririx.WorkManagement
 
                     if (levels != null)
                     {
-                        levels.ApprovalType = (int)this.Milestone.ApprovalType.WOApprovalTypeKey;
+                        levels.ApprovalType = this.Milestone.ApprovalType.WOApprovalTypeKey;
                         levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Descending);
 
                         result += levels.Load();
@@ -778,7 +778,7 @@ namespace Welririx.WorkManagement
 
 					if (levels != null)
 					{
-						levels.ApprovalType = (int)cWoApprovalLog.ApprovalType.WOApprovalTypeKey;
+						levels.ApprovalType = cWoApprovalLog.ApprovalType.WOApprovalTypeKey;
 						levels.SetOrderBy("Amount", Core.Data.OrderByDirection.Descending);
 
 						result += levels.Load();

@@ -39,7 +39,7 @@ namespace Welririx.WorkManagement
 			ArrayList hashLoopCheck = new ArrayList();
 			DateTime nullDate = NullDefault.DateTimeDefault;
 
-			if (((IEmployee)AssignedTo).EmployeeID.Trim().Length > 0)
+			if (AssignedTo.EmployeeID.Trim().Length > 0)
 				IsAssigned = true;
 			else
 				IsAssigned = false;
