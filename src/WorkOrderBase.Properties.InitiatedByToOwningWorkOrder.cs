@@ -43,7 +43,7 @@ namespace Welririx.WorkManagement
 				// On code 30, the key flows from this record into the new child. On any other code
 				// with a child present, the key flows the other way, from the child into the
 				// column.
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.Resources.IEmployee)temp).EmployeeID = _workOrderBaseData.INITBY;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.WorkManagement
 				// This getter has no auto-load step, so reading it does not load the order's own
 				// fields.
 				Result res = GetChild("Welririx.WorkManagement.LaborCostCollection", "LaborCosts", out nullComponent);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((ILaborCostCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -679,7 +679,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent nullComponent;
 				Result res = GetChild("Welririx.WorkManagement.WorkOrderLogCollection", "Logs", out nullComponent);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IWorkOrderLogCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -705,7 +705,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("MAINTTYPE");
 				}
 				res = GetChild("Welririx.WorkManagement.MaintenanceType", "MaintenanceType", ref temp,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.WorkManagement.IMaintenanceType)temp).Code = _workOrderBaseData.MAINTTYPE;
 				}
@@ -758,7 +758,7 @@ namespace Welririx.WorkManagement
 			{
 				IComponent nullComponent;
 				Result res = GetChild("Welririx.WorkManagement.MaterialCostCollection", "MaterialCosts", out nullComponent);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((IMaterialCostCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
@@ -827,7 +827,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("MILESTONE");
 				}
 				res = GetChild("Welririx.WorkManagement.Milestone", "Milestone", ref temp,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.WorkManagement.IMilestone)temp).MilestoneKey = _workOrderBaseData.MILESTONE;
 				}
@@ -931,7 +931,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("MOBILEEMP");
 				}
 				res = GetChild("Welririx.Resources.Employee", "MobileEmployee", ref temp,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.Resources.IEmployee)temp).EmployeeID = _workOrderBaseData.MOBILEEMP;
 				}
@@ -993,7 +993,7 @@ namespace Welririx.WorkManagement
 					_workOrderBaseData.SetNotNull("OWNKEY");
 				}
 				res = GetChild("Welririx.WorkManagement.WorkOrder", "OwningWorkOrder", ref temp,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
 					((Welririx.WorkManagement.IWorkOrder)temp).WorkOrderNumber = _workOrderBaseData.OWNKEY;
 				}

@@ -43,7 +43,7 @@ namespace Welririx.WorkManagement {
                 // Result code 30 from GetChild means a new child was created, so the child takes
                 // its code from this record; otherwise the loaded child's code wins and is copied
                 // back here.
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((ISource)child).Code = _workOrderBaseData.SRC;
                 }
                 else if (child != null) {
@@ -131,7 +131,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.ToolCostCollection", "ToolCosts", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IToolCostCollectionBase)(IToolCostCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IToolCostCollection)(child));
@@ -156,7 +156,7 @@ namespace Welririx.WorkManagement {
                     _workOrderBaseData.SetNotNull("UM");
                 }
                 childLoadResult = this.GetChild("Welririx.WorkManagement.UnitOfMeasure", "UnitOfMeasure", ref child, true);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IUnitOfMeasure)child).Code = _workOrderBaseData.UM;
                 }
                 else if (child != null) {
@@ -233,7 +233,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.VehicleCostCollection", "VehicleCosts", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IVehicleCostCollectionBase)(IVehicleCostCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IVehicleCostCollection)(child));
@@ -252,7 +252,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.WOApprovalLogCollection", "WOApprovalLogs", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IWOApprovalLogCollectionBase)(IWOApprovalLogCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IWOApprovalLogCollection)(child));
@@ -271,7 +271,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.WorkApplicationCollection", "WorkApplications", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IWorkApplicationCollectionBase)(IWorkApplicationCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IWorkApplicationCollection)(child));
@@ -290,7 +290,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.WorkOrderAttachmentCollection", "WorkOrderAttachments", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IWorkOrderAttachmentCollectionBase)(IWorkOrderAttachmentCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IWorkOrderAttachmentCollection)(child));
@@ -309,7 +309,7 @@ namespace Welririx.WorkManagement {
             get {
                 IComponent child;
                 Result childLoadResult = this.GetChild("Welririx.WorkManagement.WorkOrderCommentsCollection", "WorkOrderComments", out child);
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IWorkOrderCommentsCollectionBase)(IWorkOrderCommentsCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
                 return ((IWorkOrderCommentsCollection)(child));
@@ -335,7 +335,7 @@ namespace Welririx.WorkManagement {
                 childLoadResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrderLink", ref child, true);
                 // For a newly created linked work order the stored link key becomes its work order
                 // number; otherwise the loaded order's number replaces the stored key.
-                if (childLoadResult[0].Code == 30) {
+                if (childLoadResult[0].Code == StdResults.NEW_CHILD_CREATED) {
                     ((IWorkOrder)child).WorkOrderNumber = _workOrderBaseData.WOLINKKEY;
                 }
                 else if (child != null) {

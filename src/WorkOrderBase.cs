@@ -181,7 +181,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IActivityDefinitionBase)(IActivityDefinition)childObject).ActivityDefinitionKey = _workOrderBaseData.ACTKEY;
                 }
@@ -233,7 +233,7 @@ namespace Welririx.WorkManagement
             {
                 IComponent child;
                 Result res = GetChild("Welririx.WorkManagement.ActivityDetailCollection", "ActivityDetails", out child);
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IActivityDetailCollectionBase)(IActivityDetailCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
@@ -306,7 +306,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.Property.Address", "Address", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAddress)childObject).AddressKey = _workOrderBaseData.ADDRKEY;
                 }
@@ -372,7 +372,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAssetBase)(IAsset)childObject).AssetKey = _workOrderBaseData.COMPKEY;
                 }
@@ -479,7 +479,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAssetTypeBase)(IAssetType)childObject).AssetType = _workOrderBaseData.COMPTYPE;
                 }
@@ -586,7 +586,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IEmployeeBase)(IEmployee)childObject).EmployeeID = _workOrderBaseData.ASSIGNED;
                 }
@@ -638,7 +638,7 @@ namespace Welririx.WorkManagement
             {
                 IComponent child;
                 Result res = GetChild("Welririx.WorkManagement.AssociatedWorkOrderCollection", "AssociatedWorkOrders", out child);
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IAssociatedWorkOrderCollectionBase)(IAssociatedWorkOrderCollection)child).WorkOrder = _workOrderBaseData.HISTKEY;
                 }
@@ -670,7 +670,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.WorkManagement.Authorization", "AuthorizationSource", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IComponentCode)(IAuthorization)childObject).Code = _workOrderBaseData.AUTH;
                 }
@@ -736,7 +736,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IBudgetNumberBase)(IBudgetNumber)childObject).BudgetNumberKey = _workOrderBaseData.BUDGETKEY;
                 }
@@ -841,7 +841,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IBuildingFloorBase)(IBuildingFloor)childObject).FloorDetailKey = _workOrderBaseData.BLDGFLOOR;
                 }
@@ -905,7 +905,7 @@ namespace Welririx.WorkManagement
 
                 res = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref childObject, true);
 
-                if ((int)res[0].Code == 30)
+                if ((int)res[0].Code == StdResults.NEW_CHILD_CREATED)
                 {
                     ((IBuildingRoomBase)(IBuildingRoom)childObject).RoomDetailKey = _workOrderBaseData.BLDGROOM;
                 }
