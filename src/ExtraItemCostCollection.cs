@@ -91,7 +91,7 @@ namespace Welririx.WorkManagement
 
             set
             {
-                bool bSetBookReference = false;
+                bool bNotifyParent = false;
                 bool bNotify = false;
 
                 if (_extraItemCostBaseData.COSTKEY != value)
@@ -103,7 +103,7 @@ namespace Welririx.WorkManagement
                     this.IsValid = false;
                     this.IsLoaded = false;
 
-                    bSetBookReference = true;
+                    bNotifyParent = true;
                 }
 
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -116,7 +116,7 @@ namespace Welririx.WorkManagement
                     _extraItemCostBaseData.SetNotNull("COSTKEY");
                     _extraItemCostBaseData.COSTKEY = value;
                 }
-                if (bSetBookReference)
+                if (bNotifyParent)
                     this.NotifyParent();
                 
                 if (bNotify)

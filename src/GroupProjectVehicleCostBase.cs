@@ -193,11 +193,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.CHRGDTTM != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("CHRGDTTM");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -209,7 +209,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("CHRGDTTM");
 					this._groupProjectVehicleCostBaseData.CHRGDTTM = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("CHRGDTTM", this._groupProjectVehicleCostBaseData.CHRGDTTM);
 				}
@@ -232,11 +232,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.CHRGDTTMTO != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("CHRGDTTMTO");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -248,7 +248,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("CHRGDTTMTO");
 					this._groupProjectVehicleCostBaseData.CHRGDTTMTO = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("CHRGDTTMTO", this._groupProjectVehicleCostBaseData.CHRGDTTMTO);
 				}
@@ -271,11 +271,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.COMMENTS != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("COMMENTS");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -287,7 +287,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("COMMENTS");
 					this._groupProjectVehicleCostBaseData.COMMENTS = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("COMMENTS", this._groupProjectVehicleCostBaseData.COMMENTS);
 				}
@@ -302,15 +302,15 @@ namespace Welririx.WorkManagement
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.COSTKEY != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("COSTKEY");
-					flag2 = true;
+					isDirty = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -322,11 +322,11 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("COSTKEY");
 					this._groupProjectVehicleCostBaseData.COSTKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("COSTKEY", this._groupProjectVehicleCostBaseData.COSTKEY);
 				}
@@ -366,11 +366,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && this._groupProjectVehicleCostBaseData.DSTBGTKEY != NullDefault.IntDefault) || (value != null && this._groupProjectVehicleCostBaseData.DSTBGTKEY != value.BudgetNumberKey))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("DSTBGTKEY");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.BudgetNumberKey == 0)
 				{
@@ -383,7 +383,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.DSTBGTKEY = value.BudgetNumberKey;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("DSTBGTKEY");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("DSTBGTKEY", this._groupProjectVehicleCostBaseData.DSTBGTKEY);
 				}
@@ -406,11 +406,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.DSTBGTNO != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("DSTBGTNO");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -422,7 +422,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("DSTBGTNO");
 					this._groupProjectVehicleCostBaseData.DSTBGTNO = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("DSTBGTNO", this._groupProjectVehicleCostBaseData.DSTBGTNO);
 				}
@@ -462,11 +462,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && this._groupProjectVehicleCostBaseData.GRPPROJKEY != NullDefault.IntDefault) || (value != null && this._groupProjectVehicleCostBaseData.GRPPROJKEY != value.GroupProjectKey))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("GRPPROJKEY");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.GroupProjectKey == 0)
 				{
@@ -479,7 +479,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.GRPPROJKEY = value.GroupProjectKey;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("GRPPROJKEY");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("GRPPROJKEY", this._groupProjectVehicleCostBaseData.GRPPROJKEY);
 				}
@@ -519,11 +519,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && !StringComparer.Ordinal.Equals(this._groupProjectVehicleCostBaseData.OPERATOR, NullDefault.StringDefault)) || (value != null && !StringComparer.Ordinal.Equals(this._groupProjectVehicleCostBaseData.OPERATOR, value.EmployeeID)))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("OPERATOR");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.EmployeeID == "")
 				{
@@ -536,7 +536,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.OPERATOR = value.EmployeeID;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("OPERATOR");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("OPERATOR", this._groupProjectVehicleCostBaseData.OPERATOR);
 				}
@@ -559,11 +559,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.USAGE != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("USAGE");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -575,7 +575,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("USAGE");
 					this._groupProjectVehicleCostBaseData.USAGE = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("USAGE", this._groupProjectVehicleCostBaseData.USAGE);
 				}
@@ -598,11 +598,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.RATE != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("RATE");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -614,7 +614,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("RATE");
 					this._groupProjectVehicleCostBaseData.RATE = Math.Round(value, 4);
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("RATE", this._groupProjectVehicleCostBaseData.RATE);
 				}
@@ -654,11 +654,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && this._groupProjectVehicleCostBaseData.SRCBGTKEY != NullDefault.IntDefault) || (value != null && this._groupProjectVehicleCostBaseData.SRCBGTKEY != value.BudgetNumberKey))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("SRCBGTKEY");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.BudgetNumberKey == 0)
 				{
@@ -671,7 +671,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SRCBGTKEY = value.BudgetNumberKey;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("SRCBGTKEY");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("SRCBGTKEY", this._groupProjectVehicleCostBaseData.SRCBGTKEY);
 				}
@@ -694,11 +694,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.SRCBGTNO != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("SRCBGTNO");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -710,7 +710,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("SRCBGTNO");
 					this._groupProjectVehicleCostBaseData.SRCBGTNO = value;
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("SRCBGTNO", this._groupProjectVehicleCostBaseData.SRCBGTNO);
 				}
@@ -733,11 +733,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if (this._groupProjectVehicleCostBaseData.TOTCOST != value)
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("TOTCOST");
-					flag = true;
+					isDirty = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -749,7 +749,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.SetNotNull("TOTCOST");
 					this._groupProjectVehicleCostBaseData.TOTCOST = Math.Round(value, 4);
 				}
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("TOTCOST", this._groupProjectVehicleCostBaseData.TOTCOST);
 				}
@@ -789,11 +789,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && this._groupProjectVehicleCostBaseData.VEHKEY != NullDefault.IntDefault) || (value != null && this._groupProjectVehicleCostBaseData.VEHKEY != value.AssetKey))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("VEHKEY");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.AssetKey == 0)
 				{
@@ -806,7 +806,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.VEHKEY = value.AssetKey;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("VEHKEY");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("VEHKEY", this._groupProjectVehicleCostBaseData.VEHKEY);
 				}
@@ -846,11 +846,11 @@ namespace Welririx.WorkManagement
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool isDirty = false;
 				if ((value == null && !StringComparer.Ordinal.Equals(this._groupProjectVehicleCostBaseData.VEHTYPE, NullDefault.StringDefault)) || (value != null && !StringComparer.Ordinal.Equals(this._groupProjectVehicleCostBaseData.VEHTYPE, value.Code)))
 				{
 					this._groupProjectVehicleCostBaseData.SetDirty("VEHTYPE");
-					flag = true;
+					isDirty = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -863,7 +863,7 @@ namespace Welririx.WorkManagement
 					this._groupProjectVehicleCostBaseData.VEHTYPE = value.Code;
 				}
 				this._groupProjectVehicleCostBaseData.SetNotNull("VEHTYPE");
-				if (flag)
+				if (isDirty)
 				{
 					base.InternalOnPropertyChanged("VEHTYPE", this._groupProjectVehicleCostBaseData.VEHTYPE);
 				}

@@ -459,7 +459,7 @@ namespace Welririx.WorkManagement
             Result r = Result.Success;
             ds = null;
 			ComparisonOperator comparisonOperator = ComparisonOperator.Equal;
-			System.DateTime momentTime = new System.DateTime(1, 1, 1);
+			System.DateTime unsetDate = new System.DateTime(1, 1, 1);
 
             DBOperativeCollection op = new DBOperativeCollection();
 			string cBlockCode = "WorkManagement";
@@ -533,12 +533,12 @@ namespace Welririx.WorkManagement
 
 			// A date equal to DateTime(1,1,1) means that bound was not given and no filter is
 			// applied.
-			if (dtChargeDateFrom != momentTime)
+			if (dtChargeDateFrom != unsetDate)
 				opc.Add(new IDOperativeByCommonID(cBlockCode, cLayer + ".ChargeDateTime",
 							ComparisonOperator.GreaterThanOrEqual, dtChargeDateFrom));
 
 
-			if (dtChargeDateTo != momentTime)
+			if (dtChargeDateTo != unsetDate)
 			{
                 // we need to get records that have no ChargeDateTimeEnd value or
                 // where the ChargeDateTime is outside the query range

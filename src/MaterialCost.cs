@@ -102,15 +102,15 @@ namespace Welririx.WorkManagement
 
             // Reloads the budget numbers by code so BudgetNumberKey matches the stored record. The
             // new journal posts by key, not by code.
-            IBudgetNumber bgntNew = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", UserInfo);
-            bgntNew.Code = this.DestinationBudgetKey.Code;
-            bgntNew.LoadByID();
-            this.DestinationBudgetKey = bgntNew;
+            IBudgetNumber destinationBudget = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", UserInfo);
+            destinationBudget.Code = this.DestinationBudgetKey.Code;
+            destinationBudget.LoadByID();
+            this.DestinationBudgetKey = destinationBudget;
 
-            IBudgetNumber bgntNew1 = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", UserInfo);
-            bgntNew1.Code = this.SourceBudgetKey.Code;
-            bgntNew1.LoadByID();
-            this.SourceBudgetKey = bgntNew1;
+            IBudgetNumber sourceBudget = (IBudgetNumber)ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", UserInfo);
+            sourceBudget.Code = this.SourceBudgetKey.Code;
+            sourceBudget.LoadByID();
+            this.SourceBudgetKey = sourceBudget;
 
             // Begin the transaction
             resTransaction = BeginTransaction("Update_Costs");

@@ -63,11 +63,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("CHECKFRMLA", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (value == null && this._statusCheckBaseData.CHECKFRMLA != NullDefault.IntDefault || value != null && this._statusCheckBaseData.CHECKFRMLA != value.HandlerKey)
                 {
                     this._statusCheckBaseData.SetDirty("CHECKFRMLA");
-                    flag = true;
+                    isDirty = true;
                 }
                 if (value == null || value.HandlerKey == 0)
                 {
@@ -80,7 +80,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.CHECKFRMLA = value.HandlerKey;
                 }
                 this._statusCheckBaseData.SetNotNull("CHECKFRMLA");
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("CHECKFRMLA", (object)this._statusCheckBaseData.CHECKFRMLA);
             }
@@ -97,11 +97,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("CHECKTITLE", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (this._statusCheckBaseData.CHECKTITLE != value)
                 {
                     this._statusCheckBaseData.SetDirty("CHECKTITLE");
-                    flag = true;
+                    isDirty = true;
                     this.IsValid = false;
                     if (Component.IsEmptyValue((object)value))
                         this.StatusCheckKey = NullDefault.IntDefault;
@@ -116,7 +116,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.SetNotNull("CHECKTITLE");
                     this._statusCheckBaseData.CHECKTITLE = value;
                 }
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("CHECKTITLE", (object)this._statusCheckBaseData.CHECKTITLE);
             }
@@ -133,11 +133,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("COMMENTS", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (this._statusCheckBaseData.COMMENTS != value)
                 {
                     this._statusCheckBaseData.SetDirty("COMMENTS");
-                    flag = true;
+                    isDirty = true;
                 }
                 if (Component.IsEmptyValue((object)value))
                 {
@@ -149,7 +149,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.SetNotNull("COMMENTS");
                     this._statusCheckBaseData.COMMENTS = value;
                 }
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("COMMENTS", (object)this._statusCheckBaseData.COMMENTS);
             }
@@ -166,11 +166,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("EFFDATE", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (this._statusCheckBaseData.EFFDATE != value)
                 {
                     this._statusCheckBaseData.SetDirty("EFFDATE");
-                    flag = true;
+                    isDirty = true;
                 }
                 if (Component.IsEmptyValue((object)value))
                 {
@@ -182,7 +182,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.SetNotNull("EFFDATE");
                     this._statusCheckBaseData.EFFDATE = value;
                 }
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("EFFDATE", (object)this._statusCheckBaseData.EFFDATE);
             }
@@ -199,11 +199,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("EXPDATE", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (this._statusCheckBaseData.EXPDATE != value)
                 {
                     this._statusCheckBaseData.SetDirty("EXPDATE");
-                    flag = true;
+                    isDirty = true;
                 }
                 if (Component.IsEmptyValue((object)value))
                 {
@@ -215,7 +215,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.SetNotNull("EXPDATE");
                     this._statusCheckBaseData.EXPDATE = value;
                 }
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("EXPDATE", (object)this._statusCheckBaseData.EXPDATE);
             }
@@ -252,11 +252,11 @@ namespace Welririx.WorkManagement
             {
                 if (this.CanAutoLoad("MILESTONEKEY", false))
                     this.LoadByKey();
-                bool flag = false;
+                bool isDirty = false;
                 if (value == null && this._statusCheckBaseData.MILESTONEKEY != NullDefault.IntDefault || value != null && this._statusCheckBaseData.MILESTONEKEY != value.MilestoneKey)
                 {
                     this._statusCheckBaseData.SetDirty("MILESTONEKEY");
-                    flag = true;
+                    isDirty = true;
                     this.IsValid = false;
                     if (Component.IsEmptyValue((object)value))
                         this.StatusCheckKey = NullDefault.IntDefault;
@@ -272,7 +272,7 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.MILESTONEKEY = value.MilestoneKey;
                 }
                 this._statusCheckBaseData.SetNotNull("MILESTONEKEY");
-                if (!flag)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("MILESTONEKEY", (object)this._statusCheckBaseData.MILESTONEKEY);
             }
@@ -285,15 +285,15 @@ namespace Welririx.WorkManagement
             }
             set
             {
-                bool flag1 = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool isDirty = false;
                 if (this._statusCheckBaseData.STATUSCHECKKEY != value)
                 {
                     this._statusCheckBaseData.SetDirty("STATUSCHECKKEY");
-                    flag2 = true;
+                    isDirty = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    flag1 = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue((object)value))
                 {
@@ -305,9 +305,9 @@ namespace Welririx.WorkManagement
                     this._statusCheckBaseData.SetNotNull("STATUSCHECKKEY");
                     this._statusCheckBaseData.STATUSCHECKKEY = value;
                 }
-                if (flag1)
+                if (notifyParent)
                     this.NotifyParent();
-                if (!flag2)
+                if (!isDirty)
                     return;
                 this.InternalOnPropertyChanged("STATUSCHECKKEY", (object)this._statusCheckBaseData.STATUSCHECKKEY);
             }

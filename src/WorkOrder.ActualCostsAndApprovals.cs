@@ -426,10 +426,10 @@ namespace Welririx.WorkManagement
 						GetProvider().BeginTransaction( "AddAffectedIndexes" );
 
 						//for each affected index record
-						foreach ( IAffectedIndexes accessor in collAffectedIndexes )
+						foreach ( IAffectedIndexes affectedIndex in collAffectedIndexes )
 						{
 							AssetManagement.IAssetInspectionIndex loadInspIndex = (AssetManagement.IAssetInspectionIndex)Core.ServerApplication.NewComponent( "Welririx.AssetManagement.AssetInspectionIndex", this.UserInfo );
-							loadInspIndex.InspectionIndexKey = accessor.Index.InspectionIndexKey;
+							loadInspIndex.InspectionIndexKey = affectedIndex.Index.InspectionIndexKey;
 							result += loadInspIndex.LoadByKey();
 
 							//create appropriate asset class
@@ -459,7 +459,7 @@ namespace Welririx.WorkManagement
 
 							// Handler keys of 1 or below mean no handler. setValue then stays null
 							// and the record is added without an index value being set.
-							if ( accessor.HandlerKey.HandlerKey > 1 )
+							if ( affectedIndex.HandlerKey.HandlerKey > 1 )
 							{
 								double currentIndexValue = 0;
 								DateTime currentIndexDate = new DateTime();
@@ -478,7 +478,7 @@ namespace Welririx.WorkManagement
 									}
 								}
 
-								result += Core.ServerApplication.InvokeSpecificEvent( accessor.HandlerKey.HandlerKey, this.UserInfo,
+								result += Core.ServerApplication.InvokeSpecificEvent( affectedIndex.HandlerKey.HandlerKey, this.UserInfo,
 									ref setValue, this, currentIndexValue, currentIndexDate, currentIndexDeteriated );
 							}
 
@@ -492,12 +492,12 @@ namespace Welririx.WorkManagement
 									double value = ( double )setValue;
 
 									// Make sure index is within defined ranges
-									if ( accessor.Index.LowRange != 0 || accessor.Index.HighRange != 0 )
+									if ( affectedIndex.Index.LowRange != 0 || affectedIndex.Index.HighRange != 0 )
 									{
-										if ( value > accessor.Index.HighRange )
-											value = Core.Converter.CastToDouble( accessor.Index.HighRange );
-										else if ( value < accessor.Index.LowRange )
-											value = Core.Converter.CastToDouble( accessor.Index.LowRange );
+										if ( value > affectedIndex.Index.HighRange )
+											value = Core.Converter.CastToDouble( affectedIndex.Index.HighRange );
+										else if ( value < affectedIndex.Index.LowRange )
+											value = Core.Converter.CastToDouble( affectedIndex.Index.LowRange );
 									}
 									component.SetProperty( "IndexValue", value );
 								}

@@ -185,9 +185,9 @@ namespace Welririx.WorkManagement
 					result += new Result(1593995, Welririx.Core.ResultSeverity.Error, error);
 				} // end if
 
-				// i starts at 1 as a "not chosen yet" marker. Real work order numbers in a link
+				// newLinkKey starts at 1 as a "not chosen yet" marker. Real work order numbers in a link
 				// are greater than 1.
-				int i;
+				int newLinkKey;
 				// If this work order's link key is not default we will need to adjust the link
 				// keys of the other work orders in this link.
 				if (this.WorkOrderLink.WorkOrderNumber > 1)
@@ -215,16 +215,16 @@ namespace Welririx.WorkManagement
 						// 100 re-keys 105 and 110 to 105, the first other order in load order.
 						if ((this.WorkOrderLink.WorkOrderNumber == this.WorkOrderNumber) && (oWorkOrderList.Count > 0))
 						{
-							i = 1;
+							newLinkKey = 1;
 							foreach (IWorkOrder oWorkOrder in oWorkOrderList)
 							{
 								if (oWorkOrder.WorkOrderNumber != this.WorkOrderNumber)
 								{
-									if (i == 1)
+									if (newLinkKey == 1)
 									{
-										i = oWorkOrder.WorkOrderNumber;
+										newLinkKey = oWorkOrder.WorkOrderNumber;
 									}
-									oWorkOrder.WorkOrderLink.WorkOrderNumber = i;
+									oWorkOrder.WorkOrderLink.WorkOrderNumber = newLinkKey;
 									result += oWorkOrder.ValidateAndUpdate();
 								}
 							}

@@ -467,15 +467,15 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				IComponent nullComponent;
+				IComponent collection;
 				// This getter has no auto-load step, so reading it does not load the order's own
 				// fields.
-				Result res = GetChild("Welririx.WorkManagement.LaborCostCollection", "LaborCosts", out nullComponent);
+				Result res = GetChild("Welririx.WorkManagement.LaborCostCollection", "LaborCosts", out collection);
 				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
-					((ILaborCostCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
+					((ILaborCostCollection)collection).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
-				return (ILaborCostCollection)nullComponent;
+				return (ILaborCostCollection)collection;
 			}
 		}
 		public virtual double LinearFromFeet
@@ -677,13 +677,13 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				IComponent nullComponent;
-				Result res = GetChild("Welririx.WorkManagement.WorkOrderLogCollection", "Logs", out nullComponent);
+				IComponent collection;
+				Result res = GetChild("Welririx.WorkManagement.WorkOrderLogCollection", "Logs", out collection);
 				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
-					((IWorkOrderLogCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
+					((IWorkOrderLogCollection)collection).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
-				return (IWorkOrderLogCollection)nullComponent;
+				return (IWorkOrderLogCollection)collection;
 			}
 		}
 		public virtual Welririx.WorkManagement.IMaintenanceType MaintenanceType
@@ -756,13 +756,13 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				IComponent nullComponent;
-				Result res = GetChild("Welririx.WorkManagement.MaterialCostCollection", "MaterialCosts", out nullComponent);
+				IComponent collection;
+				Result res = GetChild("Welririx.WorkManagement.MaterialCostCollection", "MaterialCosts", out collection);
 				if (res[0].Code == StdResults.NEW_CHILD_CREATED)
 				{
-					((IMaterialCostCollection)nullComponent).WorkOrder = _workOrderBaseData.HISTKEY;
+					((IMaterialCostCollection)collection).WorkOrder = _workOrderBaseData.HISTKEY;
 				}
-				return (IMaterialCostCollection)nullComponent;
+				return (IMaterialCostCollection)collection;
 			}
 		}
 		public virtual double MeasuredFlow
