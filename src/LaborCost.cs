@@ -648,8 +648,7 @@ namespace Welririx.WorkManagement
 						this.ChargeDateTime = this.ChargeDateTimeEnd;
 				}
 
-                System.DateTime chgDtEndBnd = this.ChargeDateTimeEnd;
-				if (chgDtEndBnd.CompareTo(NullDefault.DateTimeDefault) != 0 && this.ChargeDateTimeEnd.CompareTo(this.ChargeDateTime) < 0)
+				if (this.ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && this.ChargeDateTimeEnd.CompareTo(this.ChargeDateTime) < 0)
 				{
 					errMsg = "";
 					r = this.LoadLocalString(ref errMsg, "ChargeToGTChargeFrom");
