@@ -55,7 +55,7 @@ namespace Welririx.WorkManagement
             set { }
         }
 
-		#region Method to Add and change the CostKey started DA2000150
+		#region Method to Add and change the CostKey
 		/// <summary>
 		/// Add Work Order Cost datail
 		/// New code to add the CostKey

@@ -27,7 +27,7 @@ namespace Welririx.WorkManagement
 		/// <returns>Result</returns>
 		public Result ValidateTheWorkOrder()
 		{
-			/*CRR 75915
+			/*
 				********************************************
 				Status change will depend on two factors:
 				1. Is the estimate okay?
@@ -283,7 +283,6 @@ namespace Welririx.WorkManagement
 				}
 			}
 			object tmpObj = string.Empty;
-			//Defect (CRR) 175227 - Valuation Type Event for Activity CULVERT-117 not set up correctly
 			if (Activity.ValuationTypeFormula.HandlerKey > 1)
 			{
 				// This assignment replaces the result gathered so far, including any milestone
@@ -315,7 +314,7 @@ namespace Welririx.WorkManagement
 		/// <returns>Result</returns>
 		public Result ProcessStatusChecks(out bool bStatusChecksSatisfied)
 		{
-			// 153816 (CRR) WO status is set based upon completetion of Status Checks using the
+			// WO status is set based upon completetion of Status Checks using the
 			// flagPendingSatisfied. This wasnt getting set if there were no Status Checks
 			bStatusChecksSatisfied = true; //will be true for those without status checks
 			object progressionFeedback = null;
@@ -330,7 +329,7 @@ namespace Welririx.WorkManagement
 					{
 						if (milestoneStatus.CheckFormula.HandlerKey > 1)
 						{
-							//151672 - provide the route event with the work order
+							//provide the route event with the work order
 							result += ServerApplication.InvokeSpecificEvent(milestoneStatus.CheckFormula.HandlerKey, UserInfo, ref progressionFeedback, this);
 							// Unlike the validation loop, this one stops at the first check that
 							// explicitly returns false.
@@ -456,7 +455,7 @@ namespace Welririx.WorkManagement
         /// primary key (defaultDS) declared in the corresponding metadata.xml file. The update is valid, if only 1 row is affected.
         /// If a standard concurrency check (ie. LastOperator, LastOperatorApp,DateLastUpdated and HsnModificationHistory fields 
         /// ) exists in the metadata.xml, then the update will only be successful if the data has not been updated by another transaction.
-        /// 161110 - Advanced validation of units and usage
+        /// Advanced validation of units and usage
         /// </summary>
         /// <returns>Result</returns>
         public override Result Update()
@@ -502,7 +501,7 @@ namespace Welririx.WorkManagement
                         {
                             /*********************************
                              * 
-                             *     Update the Asset Usage - CRR 71490: they want it updated regardless of whether the WO is initiated, open or completed
+                             *     Update the Asset Usage regardless of whether the WO is initiated, open or completed
                              *     
                              ***********************************/
                              if (usageChanged)
@@ -520,7 +519,7 @@ namespace Welririx.WorkManagement
 
                         if (result.IsSuccess)
                         {
-                            //Due date should not be set on initiated WO - 160575
+                            //Due date should not be set on initiated WO
                             result += this.GetDueDate(false);
                             if (result.IsSuccess)
                                 result += this.UpdateMain();
@@ -536,7 +535,6 @@ namespace Welririx.WorkManagement
                            result += this.RunWorkOrderCalcIndex(false);
                     }
                 }
-                //161110
                 if (result.IsSuccess)
                     result += base.CommitTransaction("ValidateUpdate");
                 else
@@ -610,7 +608,6 @@ namespace Welririx.WorkManagement
                 result += UpdateEstimatedCost(true);
             }
 
-            //151788
             result += this.Update();
 			return result;
 		}
@@ -643,7 +640,6 @@ namespace Welririx.WorkManagement
                 this.CompletedDateTime != NullDefault.DateTimeDefault  &&
                 this.GeneratingMaintenanceSchedule.LastCompletedDateTime != this.CompletedDateTime
                 && this.GeneratingMaintenanceSchedule.UsageInterval > 0  && this.GeneratingMaintenanceSchedule.TimeInterval == 0)
-            //UCRRs 159725, 160017, 161274
             {
                 this.GeneratingMaintenanceSchedule.LastCompletedDateTime = this.CompletedDateTime;
                 result += this.GeneratingMaintenanceSchedule.Update();
