@@ -69,7 +69,7 @@ namespace Welririx.WorkManagement
 				    {
 					    // As the Welririx templates do not support decimal arithmetic last minute changes can cause the calculated totalcost
 					    // -in InternalAdd- to be inconsistent with the client value - so recalculate here.
-					    TotalCost = (decimal) (double) ((double) (double) Rate * (double) QuantityUsed); 
+					    TotalCost = (decimal)((double) Rate * (double) QuantityUsed); 
 					
 					    result = AddInternal();
 
@@ -127,7 +127,7 @@ namespace Welririx.WorkManagement
             else
             {
 			    // recalculate the total cost so that it is consistent with rate and quantity
-			    TotalCost = (decimal) (double) ((double) (double) Rate * (double) QuantityUsed);
+			    TotalCost = (decimal)((double) Rate * (double) QuantityUsed);
 
 			    //load the old values for the object for journalizing
 			    IToolCost oOldTran = (IToolCost)ServerApplication.NewComponent("Welririx.WorkManagement.ToolCost", null, UserInfo);

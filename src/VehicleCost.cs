@@ -38,7 +38,7 @@ namespace Welririx.WorkManagement
 			{
 				string strLocalString = "";
 				result = base.LoadLocalString(ref strLocalString, "ChargeToGTChargeFrom");
-				result = result.Add(new Result(-1002145993, ResultSeverity.Error, (string) strLocalString));
+				result = result.Add(new Result(-1002145993, ResultSeverity.Error, strLocalString));
 			}
 			else
 			{

@@ -97,7 +97,7 @@ namespace Welririx.WorkManagement
                 else
                 {
                     SetChild("Welririx.WorkManagement.Condition", "Condition", value);
-                    _standardWorkOrderBaseData.COND = (( ICondition ) (value) ).Code;
+                    _standardWorkOrderBaseData.COND = value.Code;
                 }
                 
                 // Make sure the Empty flag is set the value of COND
@@ -456,7 +456,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					SetChild("Welririx.WorkManagement.WorkResult", "HistResult", value);
-					_standardWorkOrderBaseData.RES = (( IWorkResult ) (value) ).Code;
+					_standardWorkOrderBaseData.RES = value.Code;
 				}
 
 				// Make sure the Empty flag is set the value of RES
@@ -539,7 +539,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
-					_standardWorkOrderBaseData.INITBY = (( IEmployee ) (value) ).EmployeeID;
+					_standardWorkOrderBaseData.INITBY = value.EmployeeID;
 				}
 
 				// Make sure the Empty flag is set the value of INITBY
@@ -885,7 +885,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					SetChild("Welririx.WorkManagement.MaintenanceType", "MaintenanceType", value);
-					_standardWorkOrderBaseData.MAINTTYPE = (( IMaintenanceType ) (value) ).Code;
+					_standardWorkOrderBaseData.MAINTTYPE = value.Code;
 				}
 
 				// Make sure the Empty flag is set the value of MAINTTYPE
@@ -1077,7 +1077,7 @@ namespace Welririx.WorkManagement
 				else
 				{
 					SetChild("Welririx.Planning.Plan", "Plan", value);
-					_standardWorkOrderBaseData.PLANKEY = (( IPlan ) (value) ).PlanKey;
+					_standardWorkOrderBaseData.PLANKEY = value.PlanKey;
 				}
 
 				// Make sure the Empty flag is set the value of PLANKEY

@@ -403,7 +403,7 @@ public interface IWorkOrderStatusBase : Welririx.Core.Business.IComponent
 				bool bNotifySet = false;
 				bool bPropertyChanged = false;
 				// NOTE: Primary key CAN be changed from client code.
-				if (((int)_workOrderStatusBaseData.WORKORDERSTATUSKEY) != ((int)value))
+				if (_workOrderStatusBaseData.WORKORDERSTATUSKEY != value)
 				{
 					// The data should already be marked for update by SetDirty.  We're here because the user has changed data on us and not saved it to the DB yet.
 					// we MUST set this column to Dirty so any new data gets written to the DB.

@@ -80,7 +80,7 @@ namespace Welririx.WorkManagement
 		{
 			get
 			{
-				return (Int32)_workOrderStatusBaseData.WORKORDERSTATUSKEY;
+				return _workOrderStatusBaseData.WORKORDERSTATUSKEY;
 			}
 			set
 			{
