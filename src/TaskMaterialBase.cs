@@ -285,15 +285,15 @@ namespace Welririx.WorkManagement
 		} 
 		set 
 		{
-			bool val = false;
-			bool pch = false;
+			bool bNotifyParent = false;
+			bool bPropChanged = false;
 			if (_taskMaterialBaseData.TASKPARTKEY != value)
 			{
 				_taskMaterialBaseData.SetDirty("TASKPARTKEY");
-				pch = true;				
+				bPropChanged = true;				
         IsValid = false;
         IsLoaded = false;
-				val = true;
+				bNotifyParent = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -305,9 +305,9 @@ namespace Welririx.WorkManagement
 				_taskMaterialBaseData.SetNotNull("TASKPARTKEY");
 				_taskMaterialBaseData.TASKPARTKEY = value;
 			}
-			if (val) 
+			if (bNotifyParent) 
           NotifyParent();
-			if (pch)
+			if (bPropChanged)
 				InternalOnPropertyChanged("TASKPARTKEY", _taskMaterialBaseData.TASKPARTKEY);
 		} 
 	}

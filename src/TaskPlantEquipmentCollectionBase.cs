@@ -153,17 +153,17 @@ namespace Welririx.WorkManagement
 			}
 			set
 			{
-				bool raiseOnChangedEvent = false;
 				bool notifyParent = false;
+				bool raiseOnChangedEvent = false;
 				
 				if(_taskPlantEquipmentBaseData.TASKPEQKEY != value)
 				{
 					_taskPlantEquipmentBaseData.SetDirty("TASKPEQKEY");
-					notifyParent = true;
+					raiseOnChangedEvent = true;
 					IsValid = false;
 					
 					this.IsLoaded = false;
-					raiseOnChangedEvent = true;
+					notifyParent = true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -175,11 +175,11 @@ namespace Welririx.WorkManagement
 					_taskPlantEquipmentBaseData.SetNotNull("TASKPEQKEY");;
 					_taskPlantEquipmentBaseData.TASKPEQKEY = value;
 				}
-				if (raiseOnChangedEvent)
+				if (notifyParent)
 				{		
 					NotifyParent();
 				}
-				if (notifyParent)
+				if (raiseOnChangedEvent)
 				{		
 					this.InternalOnPropertyChanged("TASKPEQKEY", _taskPlantEquipmentBaseData.TASKPEQKEY);
 				}

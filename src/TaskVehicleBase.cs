@@ -365,17 +365,17 @@ namespace Welririx.WorkManagement
 			}
 			set
 			{
-				bool m_fireEvent = false;
 				bool m_fireReload = false;
+				bool m_fireEvent = false;
 
 				if (_taskVehicleBaseData.TASKVEHKEY != value)
 				{
 					_taskVehicleBaseData.SetDirty("TASKVEHKEY");
 					
-					m_fireReload = true;
+					m_fireEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					m_fireEvent = true;
+					m_fireReload = true;
 				}
 
 				
@@ -390,12 +390,12 @@ namespace Welririx.WorkManagement
 					_taskVehicleBaseData.SetNotNull("TASKVEHKEY");
 					_taskVehicleBaseData.TASKVEHKEY = value;
 				}
-				if (m_fireEvent)
+				if (m_fireReload)
 				{
 					NotifyParent();
 				}
 
-				if (m_fireReload)
+				if (m_fireEvent)
 				{
 					InternalOnPropertyChanged("TASKVEHKEY", _taskVehicleBaseData.TASKVEHKEY);
 				}

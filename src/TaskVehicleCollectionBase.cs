@@ -172,16 +172,16 @@ namespace Welririx.WorkManagement
            get { return _taskVehicleBaseData.TASKVEHKEY; }
            set
            {
+               bool notifyParent = false;
                bool propertyChanged = false;
-               bool loadByKeyPropertyChanged = false;
 
                if (_taskVehicleBaseData.TASKVEHKEY != value)
                {
                    _taskVehicleBaseData.SetDirty(@"TASKVEHKEY");
-                   loadByKeyPropertyChanged = true;
+                   propertyChanged = true;
                    IsValid = false;
                    IsLoaded = false;
-                   propertyChanged = true;
+                   notifyParent = true;
                }
 
                if (Component.IsEmptyValue(value))
@@ -195,10 +195,10 @@ namespace Welririx.WorkManagement
                    _taskVehicleBaseData.TASKVEHKEY = value;
                }
 
-               if (propertyChanged)
+               if (notifyParent)
                    NotifyParent();
 
-               if (loadByKeyPropertyChanged)
+               if (propertyChanged)
                    InternalOnPropertyChanged(@"TASKVEHKEY", _taskVehicleBaseData.TASKVEHKEY);
 
            }

@@ -117,8 +117,8 @@ namespace Welririx.WorkManagement
             }
             set
             {
-                bool hasChanged = false;
                 bool fireParentEvent = false;
+                bool hasChanged = false;
 
                 // A new key means the loaded data belongs to another record, so validity and
                 // loaded state are cleared; the next auto loading read then fetches by the new
@@ -126,10 +126,10 @@ namespace Welririx.WorkManagement
                 if (_milestoneTaskBaseData.MILESTONETASKKEY != value)
                 {
                     _milestoneTaskBaseData.SetDirty("MILESTONETASKKEY");
-                    fireParentEvent = true;
+                    hasChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    hasChanged = true;
+                    fireParentEvent = true;
                 }
 
                 if (IsEmptyValue(value))
@@ -145,12 +145,12 @@ namespace Welririx.WorkManagement
 
                 // The parent is notified before the property changed event, so listeners on this
                 // component see a parent that already knows about the key change.
-                if (hasChanged)
+                if (fireParentEvent)
                 {
                     NotifyParent();
                 }
 
-                if (fireParentEvent)
+                if (hasChanged)
                 {
                     InternalOnPropertyChanged("MILESTONETASKKEY", _milestoneTaskBaseData.MILESTONETASKKEY);
                 }

@@ -129,9 +129,9 @@ namespace Welririx.WorkManagement
             set
             {
                 bool dataChanged;
-                bool isLoaded;
+                bool notifyParent;
                 dataChanged = false;
-                isLoaded = false;
+                notifyParent = false;
 
 
                 if (_workOrderFailureBaseData.HSTFAILKEY != value)
@@ -140,7 +140,7 @@ namespace Welririx.WorkManagement
                     dataChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    isLoaded = true;
+                    notifyParent = true;
                 }
 
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -157,7 +157,7 @@ namespace Welririx.WorkManagement
 
 
 
-                if (isLoaded) NotifyParent();
+                if (notifyParent) NotifyParent();
                 if (dataChanged) InternalOnPropertyChanged("HSTFAILKEY", _workOrderFailureBaseData.HSTFAILKEY);
             }
 
