@@ -425,7 +425,7 @@ namespace Welririx.WorkManagement
 		/// <returns>Result</returns>
 		public Result GetLastWOActivityDate(out System.DateTime activityDate, out string activityCode, int assetKey)
 		{
-			Result to = Result.Success;
+			Result result = Result.Success;
 			// These defaults are what the caller receives when nothing is found: the current time
 			// and an empty code, not a null date.
 			activityDate = DateTime.Now;
@@ -451,22 +451,22 @@ namespace Welririx.WorkManagement
 			Welririx.Core.Data.DataSource objDataSource = new Welririx.Core.Data.DataSource();
 			SchemaLoader loader = new SchemaLoader( GetProvider() );
 			Welririx.Core.Data.Paging.DataSetPager pager=null;
-			to += loader.GenerateSchemaByCommonID("WorkManagement", "WorkOrder", ref schema );
-			if(to.IsSuccess)
+			result += loader.GenerateSchemaByCommonID("WorkManagement", "WorkOrder", ref schema );
+			if(result.IsSuccess)
 			{
 				// The asset relation is added to the schema so that the asset filter in whereList2
 				// can be resolved.
-				to += loader.AddToSchemaByCommonID("WorkManagement" , "WorkOrder.Asset", ref schema);
+				result += loader.AddToSchemaByCommonID("WorkManagement" , "WorkOrder.Asset", ref schema);
 			}
-			if(to.IsSuccess)
+			if(result.IsSuccess)
 			{
-				to += objDataSource.Init(schema, GetProvider());
+				result += objDataSource.Init(schema, GetProvider());
 			}
-			if(to.IsSuccess)
+			if(result.IsSuccess)
 			{
-				to += objDataSource.Select_AsSingleTable( whereList, whereList2, order, ref pager);
+				result += objDataSource.Select_AsSingleTable( whereList, whereList2, order, ref pager);
 			}
-			if(to.IsSuccess && pager != null && pager.Tables.Count > 0 && pager.Tables[0].Rows.Count > 0)
+			if(result.IsSuccess && pager != null && pager.Tables.Count > 0 && pager.Tables[0].Rows.Count > 0)
 			{
 				DataRow dr = pager.Tables[0].Rows[0];
 				// The date travels through a string and is parsed with the current culture, so it
@@ -483,9 +483,9 @@ namespace Welririx.WorkManagement
 			}
 			else
 			{
-				to +=  Welririx.Core.Result.NoDataFound ;
+				result +=  Welririx.Core.Result.NoDataFound ;
 			}
-			return to;
+			return result;
 		}
 
 		/// <summary>

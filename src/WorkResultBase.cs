@@ -154,63 +154,63 @@ namespace Welririx.WorkManagement
 			string name  // Name of the property or column
 		)
 		{
-			object __i = null;
+			object dataValue = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.ADDBY;
+					dataValue = _workResultBaseData.ADDBY;
 					break;
 				}
 				case "ADDDTTM" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.ADDDTTM;
+					dataValue = _workResultBaseData.ADDDTTM;
 					break;
 				}
 				case "CODE" :
 				{
-					__i = _workResultBaseData.CODE;
+					dataValue = _workResultBaseData.CODE;
 					break;
 				}
 				case "DESCRIPT" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.DESCRIPT;
+					dataValue = _workResultBaseData.DESCRIPT;
 					break;
 				}
 				case "EFFDATE" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.EFFDATE;
+					dataValue = _workResultBaseData.EFFDATE;
 					break;
 				}
 				case "EXPDATE" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.EXPDATE;
+					dataValue = _workResultBaseData.EXPDATE;
 					break;
 				}
 				case "MODBY" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.MODBY;
+					dataValue = _workResultBaseData.MODBY;
 					break;
 				}
 				case "MODDTTM" :
 				{
 			        if (CanAutoLoad(name)) { LoadByKey(); }
-					__i = _workResultBaseData.MODDTTM;
+					dataValue = _workResultBaseData.MODDTTM;
 					break;
 				}
 				default:
 				{
-					__i = base.GetDataValue(name);
+					dataValue = base.GetDataValue(name);
 					break;
 				}
 			}
-			return __i;
+			return dataValue;
 		}
 	#endregion Overriden methods
 
