@@ -357,47 +357,15 @@ namespace Welririx.WorkManagement.Tests
 		[Fact]
 		public void MaterialIsPricedFromTheStockIssuesNotYetCosted()
 		{
-			WorkOrder workOrder = NewWorkOrder();
-			Welririx.Inventory.IStockInformation stock = Other<Welririx.Inventory.IStockInformation>("Welririx.Inventory.StockInformation");
-			Ok(stock.Add());
-			decimal[] unitCosts = { 2, 3 };
-			for (int i = 0; i < unitCosts.Length; i++)
-			{
-				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
-				issue.SetProperty("STKKEY", stock.PrimaryKey);
-				issue.SetProperty("HISTKEY", workOrder.WorkOrderNumber);
-				issue.SetProperty("TRNDTTM", Day.AddDays(i));
-				issue.SetProperty("ACTISSQTY", 10.0);
-				issue.SetProperty("UNITCOST", unitCosts[i]);
-				Ok(issue.Add());
-			}
-			MaterialCost costed = New<MaterialCost>("MaterialCost");
-			costed.WorkOrder = workOrder;
-			costed.StockInformation = stock;
-			costed.QuantityUsed = 12;
-			costed.Rate = 2;
-			Ok(costed.Add());
-
-			MaterialCost material = New<MaterialCost>("MaterialCost");
-			material.WorkOrder = workOrder;
-			material.StockInformation = stock;
-			material.QuantityUsed = 5;
-			Ok(material.SetRateForCheckIssues());
-
-			Assert.Equal(3m, material.Rate);
-		}
-
-		[Fact]
-		public void MaterialIsPricedAfterFractionalCostedQuantitiesAreCovered()
-		{
-			// 0.2 + 0.7 does not add up to 0.9 in doubles; the issues of 0.01 and 0.12 are used up whole by 0.13.
 			WorkOrder other = NewWorkOrder();
-			Assert.Equal(3m, RateFromIssues(other, 0.9, new[] { 0.2, 5 }, new decimal[] { 2, 3 }));
-			Assert.Equal(3m, RateFromIssues(other, 0.13, new[] { 0.01, 0.12, 5 }, new decimal[] { 1, 2, 3 }));
+			Assert.Equal(3m, RateFromIssues(other, 12, new double[] { 10, 10 }, new decimal[] { 2, 3 }, 5));
+			// 0.2 + 0.7 does not add up to 0.9 in doubles; the issues of 0.01 and 0.12 are used up whole by 0.13.
+			Assert.Equal(3m, RateFromIssues(other, 0.9, new[] { 0.2, 5 }, new decimal[] { 2, 3 }, 1));
+			Assert.Equal(3m, RateFromIssues(other, 0.13, new[] { 0.01, 0.12, 5 }, new decimal[] { 1, 2, 3 }, 1));
 		}
 
-		/// <summary>The rate of one more unit of a stock item, after the given issues to a new work order of other's activity and a cost of costedQuantity.</summary>
-		private decimal RateFromIssues(WorkOrder other, double costedQuantity, double[] quantities, decimal[] unitCosts)
+		/// <summary>The rate of <paramref name="quantity"/> of a stock item, after the given issues to a new work order of other's activity and a cost of costedQuantity.</summary>
+		private decimal RateFromIssues(WorkOrder other, double costedQuantity, double[] quantities, decimal[] unitCosts, double quantity)
 		{
 			WorkOrder workOrder = New<WorkOrder>("WorkOrder");
 			workOrder.Activity = other.Activity;
@@ -425,7 +393,7 @@ namespace Welririx.WorkManagement.Tests
 			MaterialCost material = New<MaterialCost>("MaterialCost");
 			material.WorkOrder = workOrder;
 			material.StockInformation = stock;
-			material.QuantityUsed = 1;
+			material.QuantityUsed = quantity;
 			Ok(material.SetRateForCheckIssues());
 			return material.Rate;
 		}

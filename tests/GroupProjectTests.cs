@@ -324,36 +324,11 @@ namespace Welririx.WorkManagement.Tests
 		public void APartCostIsRatedFromTheProjectsIssuesItsEarlierCostsHaveNotUsed()
 		{
 			GroupProject project = Project();
-			IComponent stock = Other<IComponent>("Welririx.Inventory.StockInformation");
-			Ok(stock.Add());
-			// Issues of 3 at 2.00, 4 at 3.00 and 10 at 4.00, in that order; earlier costs used 5.
-			decimal[][] issues = { new[] { 3m, 2m }, new[] { 4m, 3m }, new[] { 10m, 4m } };
-			for (int i = 0; i < issues.Length; i++)
-			{
-				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
-				issue.SetProperty("STKKEY", stock.PrimaryKey);
-				issue.SetProperty("GRPPROJKEY", project.GroupProjectKey);
-				issue.SetProperty("TRNDTTM", Day.AddDays(3 - i));
-				issue.SetProperty("ACTISSQTY", (double)issues[2 - i][0]);
-				issue.SetProperty("UNITCOST", issues[2 - i][1]);
-				Ok(issue.Add());
-			}
-			foreach (double used in new[] { 2.0, 3.0 })
-			{
-				GroupProjectPartCost earlier = New<GroupProjectPartCost>("GroupProjectPartCost");
-				earlier.GroupProject = project;
-				earlier.StockInformation = (Welririx.Inventory.IStockInformation)stock;
-				earlier.QuantityUsed = used;
-				Ok(earlier.Add());
-			}
-
-			GroupProjectPartCost part = New<GroupProjectPartCost>("GroupProjectPartCost");
-			part.GroupProject = project;
-			part.StockInformation = (Welririx.Inventory.IStockInformation)stock;
-			part.QuantityUsed = 6;
-			Ok(part.SetRateForCheckIssues());
+			// Issues of 3 at 2.00, 4 at 3.00 and 10 at 4.00; earlier costs used 5.
 			// 2 × 3.00 + 4 × 4.00 = 22 over 6
-			Assert.Equal(Math.Round(22m / 6, 4), part.Rate);
+			Assert.Equal(Math.Round(22m / 6, 4), PartRate(project, new[] { new[] { 3.0, 2 }, new[] { 4.0, 3 }, new[] { 10.0, 4 } }, new[] { 2.0, 3 }, 6));
+			// 0.2 + 0.7 does not add up to 0.9 in doubles.
+			Assert.Equal(3m, PartRate(Project(), new[] { new[] { 0.2, 2 }, new[] { 5.0, 3 } }, new[] { 0.9 }, 1));
 
 			// The project's stock issues keep it from being deleted.
 			Result blocked = project.Delete();
@@ -396,7 +371,6 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(DateTime.MinValue, stored.CompletedDateTime);
 		}
 
-
 		[Fact]
 		public void AnExtraItemCostUpdatedToABudgetCodeNotOnFileIsReversedAndNotPostedToTheNullBudget()
 		{
@@ -431,37 +405,37 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(new[] { destination.BudgetNumberKey, source.BudgetNumberKey }, ds.Tables[0].Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row["DEBITBGTKEY"])).ToArray());
 		}
 
-		[Fact]
-		public void APartCostIsRatedAfterAFractionalEarlierCostIsCovered()
+		/// <summary>The rate of <paramref name="quantity"/> of a new stock item on the project, after its issues
+		/// (quantity, unit cost; oldest first, but added newest first) and earlier costs of the given quantities.</summary>
+		private decimal PartRate(GroupProject project, double[][] issues, double[] earlier, double quantity)
 		{
-			Project();
-			GroupProject project = Project();
 			IComponent stock = Other<IComponent>("Welririx.Inventory.StockInformation");
 			Ok(stock.Add());
-			// Issues of 0.2 at 2.00 and then 5 at 3.00; an earlier cost used 0.9.
-			double[][] issues = { new[] { 0.2, 2.0 }, new[] { 5.0, 3.0 } };
 			for (int i = 0; i < issues.Length; i++)
 			{
 				IComponent issue = Other<IComponent>("Welririx.Inventory.IssueTransaction");
 				issue.SetProperty("STKKEY", stock.PrimaryKey);
 				issue.SetProperty("GRPPROJKEY", project.GroupProjectKey);
-				issue.SetProperty("TRNDTTM", Day.AddDays(i));
-				issue.SetProperty("ACTISSQTY", issues[i][0]);
-				issue.SetProperty("UNITCOST", (decimal)issues[i][1]);
+				issue.SetProperty("TRNDTTM", Day.AddDays(issues.Length - i));
+				issue.SetProperty("ACTISSQTY", issues[issues.Length - 1 - i][0]);
+				issue.SetProperty("UNITCOST", (decimal)issues[issues.Length - 1 - i][1]);
 				Ok(issue.Add());
 			}
-			GroupProjectPartCost earlier = New<GroupProjectPartCost>("GroupProjectPartCost");
-			earlier.GroupProject = project;
-			earlier.StockInformation = (Welririx.Inventory.IStockInformation)stock;
-			earlier.QuantityUsed = 0.9;
-			Ok(earlier.Add());
+			foreach (double used in earlier)
+			{
+				GroupProjectPartCost cost = New<GroupProjectPartCost>("GroupProjectPartCost");
+				cost.GroupProject = project;
+				cost.StockInformation = (Welririx.Inventory.IStockInformation)stock;
+				cost.QuantityUsed = used;
+				Ok(cost.Add());
+			}
 
 			GroupProjectPartCost part = New<GroupProjectPartCost>("GroupProjectPartCost");
 			part.GroupProject = project;
 			part.StockInformation = (Welririx.Inventory.IStockInformation)stock;
-			part.QuantityUsed = 1;
+			part.QuantityUsed = quantity;
 			Ok(part.SetRateForCheckIssues());
-			Assert.Equal(3m, part.Rate);
+			return part.Rate;
 		}
 
 		private static float[] Split(DataTable preview)
