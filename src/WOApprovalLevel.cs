@@ -491,10 +491,10 @@ namespace Welririx.WorkManagement
 					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.ApprovalType", ComparisonOperator.Equal, ApprovalType.WOApprovalTypeKey));
 					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.WOApprovalLevelKey", ComparisonOperator.NotEquals, WOApprovalLevelKey));
 					// Only levels of the same approval type, other than this one, whose Amount is
-					// at or below this level's Amount are loaded. For example, when checking a
-					// 5000 level in a type with levels of 1000, 5000 and 9000, a right on the 1000
-					// level is enough, but a right on the 9000 level is not.
-					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.Amount", ComparisonOperator.LessThanOrEqual, Amount));				
+					// at or above this level's Amount are loaded. For example, when checking a
+					// 5000 level in a type with levels of 1000, 5000 and 9000, a right on the 9000
+					// level is enough, but a right on the 1000 level is not.
+					dbops.Add(new IDOperativeByCommonID("WorkManagement", "WOApprovalLevel.Amount", ComparisonOperator.GreaterThanOrEqual, Amount));				
 					result = wfComps.Load(dbops);
 					if (result.IsSuccess && !result.IsNoDataFound)
 					{

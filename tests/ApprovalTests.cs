@@ -100,22 +100,22 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
-		public void ALevelIsPermittedByARightOnItOrOnALowerLevelOfItsType()
+		public void ALevelIsPermittedByARightOnItOrOnAHigherLevelOfItsType()
 		{
 			WOApprovalType type = NewType("Cost");
 			NewLevel(type, "L1000", 1000m);
 			WOApprovalLevel mid = NewLevel(type, "L5000", 5000m);
 			NewLevel(type, "L9000", 9000m);
-			NewLevel(NewType("Safety"), "L1000", 1000m);
+			NewLevel(NewType("Safety"), "L9000", 9000m);
 
-			Assert.False(mid.CheckApprovalLevelPermission());
-
-			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L9000");
-			Assert.False(mid.CheckApprovalLevelPermission());
-			User.AccessRights.Add(LevelPath + "Safety/Approval Levels/L1000");
 			Assert.False(mid.CheckApprovalLevelPermission());
 
 			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L1000");
+			Assert.False(mid.CheckApprovalLevelPermission());
+			User.AccessRights.Add(LevelPath + "Safety/Approval Levels/L9000");
+			Assert.False(mid.CheckApprovalLevelPermission());
+
+			User.AccessRights.Add(LevelPath + "Cost/Approval Levels/L9000");
 			Assert.True(mid.CheckApprovalLevelPermission());
 
 			User.AccessRights.Clear();
