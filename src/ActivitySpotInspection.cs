@@ -185,9 +185,9 @@ namespace Welririx.WorkManagement
 					foreach (IActivitySpotInspection record in records)
 					{
 						// Comments are compared ignoring case, so "OK" and "ok" count as the same.
-						// On update the record being saved is also loaded, so its unchanged
-						// comments match themselves.
-						if (String.Compare(record.Comments, Comments, true) == 0)
+						// On update the record being saved is also loaded; it is skipped, so its
+						// unchanged comments do not match themselves.
+						if (record.ActivitySpotInspectionKey != ActivitySpotInspectionKey && String.Compare(record.Comments, Comments, true) == 0)
 						{
 							noDup = false;
 							break;

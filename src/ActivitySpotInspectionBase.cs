@@ -17,6 +17,7 @@ namespace Welririx.WorkManagement
 	/// <summary>The members of <see cref="ActivitySpotInspectionBase"/> that its callers use.</summary>
 	public interface IActivitySpotInspectionBase : Welririx.Core.Business.IComponent
 	{
+		int ActivitySpotInspectionKey { get; set; }
 		string Comments { get; set; }
 		ISpotInspectionType DetailCode { get; set; }
 	}

@@ -112,6 +112,29 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
+		public void ASpotInspectionKeepsItsOwnCommentsOnUpdateButNotAnothersOfTheSameDetail()
+		{
+			ActivityDefinition activity = NewActivity("PATCH");
+			SpotInspectionType depth = New<SpotInspectionType>("SpotInspectionType");
+			depth.Code = "DEPTH";
+			Ok(depth.Add());
+			ActivitySpotInspection[] inspections = new ActivitySpotInspection[2];
+			for (int i = 0; i < 2; i++)
+			{
+				inspections[i] = New<ActivitySpotInspection>("ActivitySpotInspection");
+				inspections[i].Activity = activity;
+				inspections[i].DetailCode = depth;
+				inspections[i].Comments = i == 0 ? "Depth at centre" : "Depth at edge";
+				Ok(inspections[i].Add());
+			}
+
+			inspections[0].Comments = "Depth at centre";
+			Ok(inspections[0].Update());
+			inspections[0].Comments = "DEPTH AT EDGE";
+			Assert.Equal(ResultSeverity.FatalError, inspections[0].Update()[0].Severity);
+		}
+
+		[Fact]
 		public void ValidateActivityCodeRefusesAnotherActivitysCodeAndDotsOrUnderscores()
 		{
 			ActivityDefinition road = NewActivity("ROAD");
