@@ -136,7 +136,8 @@ namespace Welririx.WorkManagement
 				// The loop advances one milestone per pass and stops when the current milestone
 				// has no progression formula and no next milestone, when a formula returns the
 				// current code or something that is not a string, when a status check or pending
-				// approval holds the order, or when a target code was already visited.
+				// approval holds the order, when a call has failed, or when a target code was
+				// already visited.
 				while(stillValidating)
 				{
 					//If no ProgressionFormula or no StatusCheck and no differet formula to determine next. Set Next = current.
@@ -279,6 +280,10 @@ namespace Welririx.WorkManagement
 								}
 							}
 						}
+					}
+					else
+					{
+						stillValidating = false;
 					}
 				}
 			}

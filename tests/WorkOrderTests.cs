@@ -463,6 +463,59 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
+		public void AMoveWhoseApprovalCannotBeLoggedEndsTheMilestoneLoopWithItsError()
+		{
+			ActivityDefinition activity = NewActivity("EXCAVATE");
+			WOApprovalType permit = New<WOApprovalType>("WOApprovalType");
+			permit.Name = "Permit";
+			Ok(permit.Add());
+			WOApprovalLevel level = New<WOApprovalLevel>("WOApprovalLevel");
+			level.ApprovalType = permit;
+			level.Name = "Any";
+			level.Amount = 1000m;
+			Ok(level.Add());
+			Milestone fill = New<Milestone>("Milestone");
+			fill.ParentActivity = activity;
+			fill.Code = "FILL";
+			fill.MilestoneOrder = 3;
+			Ok(fill.Add());
+			Milestone dig = New<Milestone>("Milestone");
+			dig.ParentActivity = activity;
+			dig.Code = "DIG";
+			dig.MilestoneOrder = 2;
+			dig.NextMilestone = fill;
+			dig.ApprovalType = permit;
+			Ok(dig.Add());
+			permit.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(permit.Update());
+			Milestone locate = New<Milestone>("Milestone");
+			locate.ParentActivity = activity;
+			locate.Code = "LOCATE";
+			locate.MilestoneOrder = 1;
+			locate.NextMilestone = dig;
+			Ok(locate.Add());
+			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+			handler.HandlerKey = 905;
+			Ok(handler.Add());
+			StatusCheck check = New<StatusCheck>("StatusCheck");
+			check.Milestone = locate;
+			check.CheckTitle = "Utilities marked";
+			check.CheckFormula = handler;
+			Ok(check.Add());
+			bool marked = false;
+			ServerApplication.EventHandlers[905] = args => marked;
+			Added(activity);
+			WorkOrder workOrder = Added(activity);
+
+			marked = true;
+			WorkOrder edit = Load(workOrder.WorkOrderNumber);
+			System.Threading.Tasks.Task<Result> update = System.Threading.Tasks.Task.Run(() => edit.ValidateAndUpdate());
+			Assert.True(update.Wait(TimeSpan.FromSeconds(30)));
+			Assert.Contains(2029L, Codes(update.Result));
+			Assert.Equal("LOCATE", Load(workOrder.WorkOrderNumber).Milestone.Code);
+		}
+
+		[Fact]
 		public void DuplicateFromCopiesTheFailuresIntoTheNewOrder()
 		{
 			ActivityDefinition activity = NewActivity("REPAIR");
