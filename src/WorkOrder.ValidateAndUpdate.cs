@@ -290,9 +290,9 @@ namespace Welririx.WorkManagement
 			object tmpObj = string.Empty;
 			if (Activity.ValuationTypeFormula.HandlerKey > 1)
 			{
-				// This assignment replaces the result gathered so far, including any milestone
-				// errors, with the valuation formula's result.
-				result = ServerApplication.InvokeSpecificEvent(Activity.ValuationTypeFormula.HandlerKey, UserInfo, ref tmpObj, this);
+				// The valuation formula's result is added to the result gathered so far, so
+				// earlier errors such as a missing milestone still stop the update.
+				result += ServerApplication.InvokeSpecificEvent(Activity.ValuationTypeFormula.HandlerKey, UserInfo, ref tmpObj, this);
 				if (result.IsSuccess && tmpObj != null && tmpObj.GetType() == typeof(string))
 					AssetValuationType = (string)tmpObj;
             }

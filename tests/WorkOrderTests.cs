@@ -516,6 +516,36 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
+		public void AValuationFormulaKeepsTheErrorOfAMoveToAMissingMilestone()
+		{
+			ActivityDefinition activity = NewActivity("EXCAVATE");
+			Welririx.Core.EventHandler[] handlers = new Welririx.Core.EventHandler[2];
+			for (int i = 0; i < 2; i++)
+			{
+				handlers[i] = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+				handlers[i].HandlerKey = 903 + i;
+				Ok(handlers[i].Add());
+			}
+			Milestone locate = New<Milestone>("Milestone");
+			locate.ParentActivity = activity;
+			locate.Code = "LOCATE";
+			locate.ProgressionFormula = handlers[0];
+			Ok(locate.Add());
+			string next = "LOCATE";
+			ServerApplication.EventHandlers[903] = args => next;
+			ServerApplication.EventHandlers[904] = args => "Replacement";
+			activity.ValuationTypeFormula = handlers[1];
+			Ok(activity.Update());
+			WorkOrder workOrder = Added(activity);
+
+			next = "BACKFILL";
+			WorkOrder edit = Load(workOrder.WorkOrderNumber);
+			edit.Comments = "moved on";
+			Assert.Contains(80080L, Codes(edit.ValidateAndUpdate()));
+			Assert.Equal("", Load(workOrder.WorkOrderNumber).Comments);
+		}
+
+		[Fact]
 		public void DuplicateFromCopiesTheFailuresIntoTheNewOrder()
 		{
 			ActivityDefinition activity = NewActivity("REPAIR");
