@@ -138,7 +138,7 @@ namespace Welririx.WorkManagement
 				// current code or something that is not a string, when a status check or pending
 				// approval holds the order, when a call has failed, or when a target code was
 				// already visited.
-				while(stillValidating)
+				while(stillValidating && result.IsSuccess)
 				{
 					//If no ProgressionFormula or no StatusCheck and no differet formula to determine next. Set Next = current.
 					if (Milestone.ProgressionFormula.HandlerKey == 1 && Milestone.NextMilestone.Code.Length == 0)
@@ -280,10 +280,6 @@ namespace Welririx.WorkManagement
 								}
 							}
 						}
-					}
-					else
-					{
-						stillValidating = false;
 					}
 				}
 			}

@@ -462,8 +462,10 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("DIG", Load(workOrder.WorkOrderNumber).Milestone.Code);
 		}
 
-		[Fact]
-		public void AMoveWhoseApprovalCannotBeLoggedEndsTheMilestoneLoopWithItsError()
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void AMoveWhoseApprovalCannotBeLoggedEndsTheMilestoneLoopWithItsError(bool digHasAProgressionFormula)
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
 			WOApprovalType permit = New<WOApprovalType>("WOApprovalType");
@@ -485,6 +487,14 @@ namespace Welririx.WorkManagement.Tests
 			dig.MilestoneOrder = 2;
 			dig.NextMilestone = fill;
 			dig.ApprovalType = permit;
+			if (digHasAProgressionFormula)
+			{
+				Welririx.Core.EventHandler stay = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+				stay.HandlerKey = 906;
+				Ok(stay.Add());
+				ServerApplication.EventHandlers[906] = args => "DIG";
+				dig.ProgressionFormula = stay;
+			}
 			Ok(dig.Add());
 			permit.ExpireDate = DateTime.Today.AddDays(-1);
 			Ok(permit.Update());
