@@ -259,8 +259,9 @@ namespace Welririx.WorkManagement
 								{
 									hashLoopCheck.Add(oldmilestone);
 									Milestone.Code = newmilestone;
-									result += Milestone.Load();
-									if (result.IsNoDataFound)
+									Result milestoneLoad = Milestone.Load();
+									result += milestoneLoad;
+									if (milestoneLoad.IsNoDataFound)
 									{
 										Milestone.Code = oldmilestone;
 										string msg = "MilestoneDoesNotExist";

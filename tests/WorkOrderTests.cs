@@ -462,20 +462,21 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("DIG", Load(workOrder.WorkOrderNumber).Milestone.Code);
 		}
 
-		[Theory]
-		[InlineData(false)]
-		[InlineData(true)]
-		public void AMoveWhoseApprovalCannotBeLoggedEndsTheMilestoneLoopWithItsError(bool digHasAProgressionFormula)
+		/// <summary>A stored event handler whose formula gives <paramref name="feedback"/>.</summary>
+		private Welririx.Core.EventHandler Handler(int key, Func<object[], object> feedback)
+		{
+			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+			handler.HandlerKey = key;
+			Ok(handler.Add());
+			ServerApplication.EventHandlers[key] = feedback;
+			return handler;
+		}
+
+		/// <summary>The second of two orders of an activity whose milestones run LOCATE, held until
+		/// <paramref name="marked"/> gives true, then DIG, which needs <paramref name="permit"/>, then FILL.</summary>
+		private WorkOrder ExcavationThroughAPermit(WOApprovalType permit, Func<object[], object> marked, Welririx.Core.EventHandler digFormula = null)
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
-			WOApprovalType permit = New<WOApprovalType>("WOApprovalType");
-			permit.Name = "Permit";
-			Ok(permit.Add());
-			WOApprovalLevel level = New<WOApprovalLevel>("WOApprovalLevel");
-			level.ApprovalType = permit;
-			level.Name = "Any";
-			level.Amount = 1000m;
-			Ok(level.Add());
 			Milestone fill = New<Milestone>("Milestone");
 			fill.ParentActivity = activity;
 			fill.Code = "FILL";
@@ -487,35 +488,40 @@ namespace Welririx.WorkManagement.Tests
 			dig.MilestoneOrder = 2;
 			dig.NextMilestone = fill;
 			dig.ApprovalType = permit;
-			if (digHasAProgressionFormula)
-			{
-				Welririx.Core.EventHandler stay = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
-				stay.HandlerKey = 906;
-				Ok(stay.Add());
-				ServerApplication.EventHandlers[906] = args => "DIG";
-				dig.ProgressionFormula = stay;
-			}
+			if (digFormula != null) dig.ProgressionFormula = digFormula;
 			Ok(dig.Add());
-			permit.ExpireDate = DateTime.Today.AddDays(-1);
-			Ok(permit.Update());
 			Milestone locate = New<Milestone>("Milestone");
 			locate.ParentActivity = activity;
 			locate.Code = "LOCATE";
 			locate.MilestoneOrder = 1;
 			locate.NextMilestone = dig;
 			Ok(locate.Add());
-			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
-			handler.HandlerKey = 905;
-			Ok(handler.Add());
 			StatusCheck check = New<StatusCheck>("StatusCheck");
 			check.Milestone = locate;
 			check.CheckTitle = "Utilities marked";
-			check.CheckFormula = handler;
+			check.CheckFormula = Handler(905, marked);
 			Ok(check.Add());
-			bool marked = false;
-			ServerApplication.EventHandlers[905] = args => marked;
 			Added(activity);
-			WorkOrder workOrder = Added(activity);
+			return Added(activity);
+		}
+
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void AMoveWhoseApprovalCannotBeLoggedEndsTheMilestoneLoopWithItsError(bool digHasAProgressionFormula)
+		{
+			WOApprovalType permit = New<WOApprovalType>("WOApprovalType");
+			permit.Name = "Permit";
+			Ok(permit.Add());
+			WOApprovalLevel level = New<WOApprovalLevel>("WOApprovalLevel");
+			level.ApprovalType = permit;
+			level.Name = "Any";
+			level.Amount = 1000m;
+			Ok(level.Add());
+			bool marked = false;
+			WorkOrder workOrder = ExcavationThroughAPermit(permit, args => marked, digHasAProgressionFormula ? Handler(906, args => "DIG") : null);
+			permit.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(permit.Update());
 
 			marked = true;
 			WorkOrder edit = Load(workOrder.WorkOrderNumber);
@@ -526,25 +532,31 @@ namespace Welririx.WorkManagement.Tests
 		}
 
 		[Fact]
+		public void AMilestoneWhoseApprovalTypeHasNoLevelsPassesTheOrderOnToItsNextMilestone()
+		{
+			WOApprovalType permit = New<WOApprovalType>("WOApprovalType");
+			permit.Name = "Permit";
+			Ok(permit.Add());
+			bool marked = false;
+			WorkOrder workOrder = ExcavationThroughAPermit(permit, args => marked);
+
+			marked = true;
+			WorkOrder edit = Load(workOrder.WorkOrderNumber);
+			Ok(edit.ValidateAndUpdate());
+			Assert.Equal("FILL", Load(workOrder.WorkOrderNumber).Milestone.Code);
+		}
+
+		[Fact]
 		public void AValuationFormulaKeepsTheErrorOfAMoveToAMissingMilestone()
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
-			Welririx.Core.EventHandler[] handlers = new Welririx.Core.EventHandler[2];
-			for (int i = 0; i < 2; i++)
-			{
-				handlers[i] = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
-				handlers[i].HandlerKey = 903 + i;
-				Ok(handlers[i].Add());
-			}
+			string next = "LOCATE";
 			Milestone locate = New<Milestone>("Milestone");
 			locate.ParentActivity = activity;
 			locate.Code = "LOCATE";
-			locate.ProgressionFormula = handlers[0];
+			locate.ProgressionFormula = Handler(903, args => next);
 			Ok(locate.Add());
-			string next = "LOCATE";
-			ServerApplication.EventHandlers[903] = args => next;
-			ServerApplication.EventHandlers[904] = args => "Replacement";
-			activity.ValuationTypeFormula = handlers[1];
+			activity.ValuationTypeFormula = Handler(904, args => "Replacement");
 			Ok(activity.Update());
 			WorkOrder workOrder = Added(activity);
 
