@@ -749,6 +749,10 @@ namespace Welririx.WorkManagement
                                 result += this.GeneratingMaintenanceSchedule.Update();
                             }
                         }
+                        // A group schedule that does not reschedule by completion loads no orders
+                        // to mark.
+                        else
+                            nextScheduleOk = false;
                         // The other orders from the same group schedule are marked so that later
                         // completions do not reschedule the group again.
                         if (nextScheduleOk)

@@ -401,6 +401,21 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(new DateTime(2024, 4, 4, 10, 0, 0), stored.GetProperty<DateTime>("SCHEDDTTM"));
 			Assert.True(Load(second.WorkOrderNumber).IsNextScheduleSet);
 			Assert.True(Load(first.WorkOrderNumber).IsNextScheduleSet);
+
+			// A schedule that moves by its interval alone marks no order but the one completed.
+			IComponent byInterval = ServerApplication.NewComponent("Welririx.AssetManagement.GroupScheduledMaintenance", User);
+			byInterval.PrimaryKey = 21;
+			Ok(byInterval.SetProperty("TIMEINTERVAL", 30));
+			Ok(byInterval.SetProperty("RESCHEDBY", 2));
+			Ok(byInterval.Add());
+			WorkOrder unrelated = Added(activity);
+			WorkOrder third = NewWorkOrder(activity);
+			third.GeneratingGroupMaintenanceSchedule = (IGroupScheduledMaintenance)byInterval;
+			Ok(third.ValidateAndAdd());
+			edit = Load(third.WorkOrderNumber);
+			edit.CompletedDateTime = new DateTime(2024, 3, 6, 10, 0, 0);
+			Ok(edit.ValidateAndUpdate());
+			Assert.False(Load(unrelated.WorkOrderNumber).IsNextScheduleSet);
 		}
 
 		[Fact]
