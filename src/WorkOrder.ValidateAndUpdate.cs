@@ -376,7 +376,7 @@ namespace Welririx.WorkManagement
 			{
 				// These three asset type codes have their own meter reading components. Any other
 				// type falls through to the general usage reading collection.
-				if (this.AssetType.AssetType == 23)
+				if (this.Asset.AssetType.AssetType == 23)
 				{
 					Welririx.AssetManagement.Sewer.IMeterReading reading = (Welririx.AssetManagement.Sewer.IMeterReading)ServerApplication.NewComponent("Welririx.AssetManagement.Sewer.MeterReading", UserInfo);
 					reading.WorkOrder = this;
@@ -385,7 +385,7 @@ namespace Welririx.WorkManagement
 					reading.ReadingDateTime = ServerApplication.GetDateNow();
 					result += reading.AddOrUpdateUsage();
 				}
-				else if (AssetType.AssetType == 88)
+				else if (Asset.AssetType.AssetType == 88)
 				{
 					Welririx.AssetManagement.Storm.IMeterReading reading = (Welririx.AssetManagement.Storm.IMeterReading)ServerApplication.NewComponent("Welririx.AssetManagement.Storm.MeterReading", UserInfo);
 					reading.WorkOrder = this;
@@ -394,7 +394,7 @@ namespace Welririx.WorkManagement
 					reading.ReadingDateTime = ServerApplication.GetDateNow();
 					result += reading.AddOrUpdateUsage();
 				}
-				else if (AssetType.AssetType == 42)
+				else if (Asset.AssetType.AssetType == 42)
 				{
 					Welririx.AssetManagement.Water.IMeterReading reading = (Welririx.AssetManagement.Water.IMeterReading)ServerApplication.NewComponent("Welririx.AssetManagement.Water.MeterReading", UserInfo);
 					reading.WorkOrder = this;

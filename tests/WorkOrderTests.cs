@@ -325,6 +325,23 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Throws<NotSupportedException>(() => stored.GISToString("GISSearchStreet"));
 		}
 
+		[Fact]
+		public void UsageOnAnOrderMovedToAnotherAssetGoesByThatAssetsType()
+		{
+			ActivityDefinition activity = NewActivity("READ");
+			Added(activity);
+			WorkOrder workOrder = NewWorkOrder(activity);
+			workOrder.Asset = NewAsset(60, 42, "Y");
+			Ok(workOrder.ValidateAndAdd());
+
+			// The water meter reading kind would be taken for a type 42 asset.
+			WorkOrder edit = Load(workOrder.WorkOrderNumber);
+			edit.Asset = NewAsset(61, 9, "Y");
+			edit.Usage = 5;
+			Ok(edit.ValidateAndUpdate());
+			Assert.Equal(9, Load(workOrder.WorkOrderNumber).AssetType.AssetType);
+		}
+
 		private WorkOrder Completed(ActivityDefinition activity, IAsset asset, DateTime completed)
 		{
 			WorkOrder workOrder = NewWorkOrder(activity);
