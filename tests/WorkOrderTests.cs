@@ -458,31 +458,40 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal(2, completed.Count);
 		}
 
+		/// <summary>A stored event handler whose formula gives <paramref name="feedback"/>.</summary>
+		private Welririx.Core.EventHandler Handler(int key, Func<object[], object> feedback)
+		{
+			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
+			handler.HandlerKey = key;
+			Ok(handler.Add());
+			ServerApplication.EventHandlers[key] = feedback;
+			return handler;
+		}
+
+		private Milestone NewMilestone(ActivityDefinition activity, string code, int order, IMilestone next = null, IWOApprovalType approvalType = null, Welririx.Core.EventHandler progressionFormula = null)
+		{
+			Milestone milestone = New<Milestone>("Milestone");
+			milestone.ParentActivity = activity;
+			milestone.Code = code;
+			milestone.MilestoneOrder = order;
+			if (next != null) milestone.NextMilestone = next;
+			if (approvalType != null) milestone.ApprovalType = approvalType;
+			if (progressionFormula != null) milestone.ProgressionFormula = progressionFormula;
+			Ok(milestone.Add());
+			return milestone;
+		}
+
 		[Fact]
 		public void TheOrderMovesAlongTheMilestonesUntilAStatusCheckHoldsIt()
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
-			Milestone dig = New<Milestone>("Milestone");
-			dig.ParentActivity = activity;
-			dig.Code = "DIG";
-			dig.MilestoneOrder = 2;
-			Ok(dig.Add());
-			Milestone locate = New<Milestone>("Milestone");
-			locate.ParentActivity = activity;
-			locate.Code = "LOCATE";
-			locate.MilestoneOrder = 1;
-			locate.NextMilestone = dig;
-			Ok(locate.Add());
-			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
-			handler.HandlerKey = 902;
-			Ok(handler.Add());
+			Milestone locate = NewMilestone(activity, "LOCATE", 1, NewMilestone(activity, "DIG", 2));
+			bool marked = false;
 			StatusCheck check = New<StatusCheck>("StatusCheck");
 			check.Milestone = locate;
 			check.CheckTitle = "Utilities marked";
-			check.CheckFormula = handler;
+			check.CheckFormula = Handler(902, args => marked);
 			Ok(check.Add());
-			bool marked = false;
-			ServerApplication.EventHandlers[902] = args => marked;
 
 			WorkOrder workOrder = Added(activity);
 			Assert.Equal("LOCATE", Load(workOrder.WorkOrderNumber).Milestone.Code);
@@ -494,40 +503,13 @@ namespace Welririx.WorkManagement.Tests
 			Assert.Equal("DIG", Load(workOrder.WorkOrderNumber).Milestone.Code);
 		}
 
-		/// <summary>A stored event handler whose formula gives <paramref name="feedback"/>.</summary>
-		private Welririx.Core.EventHandler Handler(int key, Func<object[], object> feedback)
-		{
-			Welririx.Core.EventHandler handler = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", User);
-			handler.HandlerKey = key;
-			Ok(handler.Add());
-			ServerApplication.EventHandlers[key] = feedback;
-			return handler;
-		}
-
 		/// <summary>The second of two orders of an activity whose milestones run LOCATE, held until
 		/// <paramref name="marked"/> gives true, then DIG, which needs <paramref name="permit"/>, then FILL.</summary>
 		private WorkOrder ExcavationThroughAPermit(WOApprovalType permit, Func<object[], object> marked, Welririx.Core.EventHandler digFormula = null)
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
-			Milestone fill = New<Milestone>("Milestone");
-			fill.ParentActivity = activity;
-			fill.Code = "FILL";
-			fill.MilestoneOrder = 3;
-			Ok(fill.Add());
-			Milestone dig = New<Milestone>("Milestone");
-			dig.ParentActivity = activity;
-			dig.Code = "DIG";
-			dig.MilestoneOrder = 2;
-			dig.NextMilestone = fill;
-			dig.ApprovalType = permit;
-			if (digFormula != null) dig.ProgressionFormula = digFormula;
-			Ok(dig.Add());
-			Milestone locate = New<Milestone>("Milestone");
-			locate.ParentActivity = activity;
-			locate.Code = "LOCATE";
-			locate.MilestoneOrder = 1;
-			locate.NextMilestone = dig;
-			Ok(locate.Add());
+			Milestone dig = NewMilestone(activity, "DIG", 2, NewMilestone(activity, "FILL", 3), permit, digFormula);
+			Milestone locate = NewMilestone(activity, "LOCATE", 1, dig);
 			StatusCheck check = New<StatusCheck>("StatusCheck");
 			check.Milestone = locate;
 			check.CheckTitle = "Utilities marked";
@@ -583,11 +565,7 @@ namespace Welririx.WorkManagement.Tests
 		{
 			ActivityDefinition activity = NewActivity("EXCAVATE");
 			string next = "LOCATE";
-			Milestone locate = New<Milestone>("Milestone");
-			locate.ParentActivity = activity;
-			locate.Code = "LOCATE";
-			locate.ProgressionFormula = Handler(903, args => next);
-			Ok(locate.Add());
+			NewMilestone(activity, "LOCATE", 0, progressionFormula: Handler(903, args => next));
 			activity.ValuationTypeFormula = Handler(904, args => "Replacement");
 			Ok(activity.Update());
 			WorkOrder workOrder = Added(activity);
